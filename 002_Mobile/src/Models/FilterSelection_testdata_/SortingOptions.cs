@@ -1,0 +1,15 @@
+using Mobile.Localization.Resx;
+
+namespace Mobile.Models.FilterSelection_testdata_
+{
+    /// <summary>
+    /// This array stores the sorting options.
+    /// </summary>
+    public static class SortingOptions
+    {
+        /// <summary>
+        /// Read once on first use, so later culture changes leave these titles unchanged.
+        /// </summary>
+        public static string[] SortingTitle = { AppResources.SortOptionOne, AppResources.SortOptionTwo };
+    }
+}
