@@ -2,6 +2,7 @@ namespace Bradetec.Libraries.TemplateRender
 {
     /// <summary>
     /// Template object kinds; explicit values start at 1, and DONTCARE is -1, outside that range.
+    /// Undefined (no object) and Design (the design as a whole) name the builder's tabs.
     /// </summary>
     public enum ObjectType
     {
@@ -16,5 +17,7 @@ namespace Bradetec.Libraries.TemplateRender
         TOT_COLLAGE = 9,
         TOT_3DMESH = 10,
         TOT_DONTCARE = -1,
+        Undefined = 0,
+        Design = 11,
     }
 }

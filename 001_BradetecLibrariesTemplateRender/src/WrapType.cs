@@ -9,6 +9,9 @@ namespace Bradetec.Libraries.TemplateRender
         Image,
         White,
         Black,
-        CustomColor
+        CustomColor,
+        CENTER_CROP,
+        BORDERED,
+        MIRRORED
     }
 }

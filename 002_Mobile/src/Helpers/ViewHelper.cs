@@ -112,11 +112,11 @@ namespace Mobile.Helpers
         {
             switch (templateTextAlignment)
             {
-                case TemplateTextAlignment.TopLeft:
+                case TemplateTextAlignment.LEFT:
                     return TextAlignment.Start;
-                case TemplateTextAlignment.Center:
+                case TemplateTextAlignment.CENTER:
                     return TextAlignment.Center;
-                case TemplateTextAlignment.BottomRight:
+                case TemplateTextAlignment.RIGHT:
                     return TextAlignment.End;
 
                 default:
@@ -128,11 +128,11 @@ namespace Mobile.Helpers
         {
             switch (templateTextAlignment)
             {
-                case TemplateTextAlignment.Top:
+                case TemplateTextAlignment.TOP:
                     return TextAlignment.Start;
-                case TemplateTextAlignment.Center:
+                case TemplateTextAlignment.VCENTER:
                     return TextAlignment.Center;
-                case TemplateTextAlignment.Bottom:
+                case TemplateTextAlignment.BOTTOM:
                     return TextAlignment.End;
 
                 default:

@@ -789,10 +789,10 @@ namespace Mobile.Models
                             case WrapType.Image:
                                 wrapTypeValues = AppResources.ImageWrap;
                                 break;
-                            case WrapType.WhiteWrap:
+                            case WrapType.White:
                                 wrapTypeValues = AppResources.WhiteWrap;
                                 break;
-                            case WrapType.BlackWrap:
+                            case WrapType.Black:
                                 wrapTypeValues = AppResources.BlackWrap;
                                 break;
                         }
@@ -883,10 +883,10 @@ namespace Mobile.Models
                         case WrapType.Image:
                             wrapTypeValues = AppResources.ImageWrap;
                             break;
-                        case WrapType.WhiteWrap:
+                        case WrapType.White:
                             wrapTypeValues = AppResources.WhiteWrap;
                             break;
-                        case WrapType.BlackWrap:
+                        case WrapType.Black:
                             wrapTypeValues = AppResources.BlackWrap;
                             break;
                     }

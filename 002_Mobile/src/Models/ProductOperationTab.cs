@@ -77,7 +77,7 @@ namespace Mobile.Models
                     ProductOperation.Zoom,
                     ProductOperation.Rotate
                 },
-                OperationForObjectType = ObjectType.Image
+                OperationForObjectType = ObjectType.TOT_IMAGE
             };
         }
 
@@ -96,7 +96,7 @@ namespace Mobile.Models
                     ProductOperation.LetterSpacing,
                     ProductOperation.Orientation
                 },
-                OperationForObjectType = ObjectType.Text
+                OperationForObjectType = ObjectType.TOT_TEXT
             };
         }
 

@@ -817,7 +817,7 @@ namespace Mobile.ViewModels
             Print = await Task.Run(async () => await ViewModel.SetupTemplate(App.WorkingProduct, Template));
             Print.ProductThemeDescription = _selectedTheme.Name;
             Print.ProductThemeSkuModifier = _selectedTheme.SkuModifier;
-            templateTextObjects = Template.GetObjectByType(ObjectType.Text);
+            templateTextObjects = Template.GetObjectByType(ObjectType.TOT_TEXT);
             if (_selectedTheme.PageUrls.Length != 0)
             {
                 foreach (var page in _selectedTheme.PageUrls)
@@ -838,7 +838,7 @@ namespace Mobile.ViewModels
 
             foreach (var template in Print.Templates)
             {
-                foreach (TemplateText templateText in template.GetObjectByType(ObjectType.Text))
+                foreach (TemplateText templateText in template.GetObjectByType(ObjectType.TOT_TEXT))
                 {
                     // Every text object on every surface gets the product's default user text for
                     // the current culture.
@@ -932,8 +932,8 @@ namespace Mobile.ViewModels
                     SetFirstPlaceHolderAsSelectedObject();
                 }
                 DrawOnCanvas(canvas, surface);
-                SetCropWarningViews?.Invoke(Template.GetObjectByType(ObjectType.Text));
-                SetLowResolutionWarningViews?.Invoke(Template.GetObjectByType(ObjectType.Image));
+                SetCropWarningViews?.Invoke(Template.GetObjectByType(ObjectType.TOT_TEXT));
+                SetLowResolutionWarningViews?.Invoke(Template.GetObjectByType(ObjectType.TOT_IMAGE));
                 // The flag is set only once a photo is found, so a surface without photos repeats
                 // this check on every paint.
                 if(!IsLowResCheckedOnAppearing)
@@ -949,7 +949,7 @@ namespace Mobile.ViewModels
                 }
                 // A swap needs two image objects, so the drag ghost is drawn only when the surface
                 // has more than one.
-                bool showDragAnimation                                  = Template.GetObjectByType(ObjectType.Image).Count > 1;
+                bool showDragAnimation                                  = Template.GetObjectByType(ObjectType.TOT_IMAGE).Count > 1;
                 if (showDragAnimation && _isDragging && _savedImgForswap != null && _savedImgForswap.GetImage() != null)
                 {
                     SKRect src                                          = (SKRect)_savedImgForswap.GetPixelRect();
@@ -1006,9 +1006,9 @@ namespace Mobile.ViewModels
 
         private void DrawCornertype(SKCanvas canvas)
         {
-            if(Template.CurrentCornerType == CornerType.Standard)
+            if(Template.CurrentCornerType == CornerType.Round)
             {
-                // CornerType.Standard is the rounded option that SetCornerTypeToRound selects.
+                // CornerType.Round is the rounded option that SetCornerTypeToRound selects.
                 // Only that type is drawn through the corner mask; every other type is drawn
                 // plain.
                 DrawTemplateWithMask(canvas, RectBounds, _resourceBitmap, SKBlendMode.Xor);
@@ -1050,7 +1050,7 @@ namespace Mobile.ViewModels
         private void HighlightClearedObjects(SKCanvas canvas)
         {
             var c = new SKColor(128, 128, 128);
-            var t = Template.GetObjectByType(ObjectType.Text);
+            var t = Template.GetObjectByType(ObjectType.TOT_TEXT);
             foreach (var obj in t)
             {
                 var to = (TemplateText) obj;
@@ -1089,7 +1089,7 @@ namespace Mobile.ViewModels
         {
             foreach (var obj in Template.Objects)
             {
-                if (obj.Type == ObjectType.Image || obj.Type == ObjectType.Text)
+                if (obj.Type == ObjectType.TOT_IMAGE || obj.Type == ObjectType.TOT_TEXT)
                 {
                     if (Template.SelectedObject == obj)
                     {
@@ -1155,7 +1155,7 @@ namespace Mobile.ViewModels
 
         private void OnMove(SKTouchEventArgs e)
         {
-            if (!(Template.SelectedObject != null && Template.SelectedObject.Type == ObjectType.Image) ||
+            if (!(Template.SelectedObject != null && Template.SelectedObject.Type == ObjectType.TOT_IMAGE) ||
                 _savedImgForswap == null) return;
             if (_savedImgForswap.Photo == null)
             {
@@ -1199,7 +1199,7 @@ namespace Mobile.ViewModels
             }
 
             DoEdits(obj, pointHitTest);
-            if (ObjectType.Image == obj.Type)
+            if (ObjectType.TOT_IMAGE == obj.Type)
             {
                 TemplateImage img = (TemplateImage)obj;
                 if (img.GetImage() != null && img.Photo != null)
@@ -1215,7 +1215,7 @@ namespace Mobile.ViewModels
         {
             if(templateTextObjects == null)
             {
-                templateTextObjects = Template.GetObjectByType(ObjectType.Text);
+                templateTextObjects = Template.GetObjectByType(ObjectType.TOT_TEXT);
             }
             return templateTextObjects;
         }
@@ -1239,7 +1239,7 @@ namespace Mobile.ViewModels
             TemplateObject temp = GetSelectedObject(pointHitTest);
             float distanceDragged = (_lastLocation[e.Id] - e.Location).Length;
 
-            if (temp != null && ObjectType.Image == temp.Type)
+            if (temp != null && ObjectType.TOT_IMAGE == temp.Type)
             {
                 var tapInSinglePlaceHolder = false;
                 var sameObject = Template.SelectedObject == _previouslySelectedObject;
@@ -1321,7 +1321,7 @@ namespace Mobile.ViewModels
                 return;
             }
 
-            if (Template.SelectedObject.Type == ObjectType.Text)
+            if (Template.SelectedObject.Type == ObjectType.TOT_TEXT)
             {
                 if (e.ActionType == SKTouchAction.Pressed)
                 {
@@ -1334,7 +1334,7 @@ namespace Mobile.ViewModels
                     }
                 }
             }
-            else if (Template.SelectedObject.Type == ObjectType.Image && !IsLowResolutionWarningDisplayed && e.ActionType == SKTouchAction.Released)
+            else if (Template.SelectedObject.Type == ObjectType.TOT_IMAGE && !IsLowResolutionWarningDisplayed && e.ActionType == SKTouchAction.Released)
             {
                 // The low-resolution popup shows at most once while
                 // IsLowResolutionWarningDisplayed stays true.
@@ -1383,7 +1383,7 @@ namespace Mobile.ViewModels
             var templateObject = GetSelectedTemplateObject() as TemplateText;
             // Any selection that is not text gives index 0.
             return (templateObject != null &&
-                    templateObject.Type == ObjectType.Text) ? templateObject.CurrentFontColorIndex : 0;
+                    templateObject.Type == ObjectType.TOT_TEXT) ? templateObject.CurrentFontColorIndex : 0;
         }
 
         public async void DoEdits(TemplateObject Object, SKPoint point)
@@ -1393,7 +1393,7 @@ namespace Mobile.ViewModels
             ChangeTheControlForSelectedObj();
             // A placeholder that already has a photo does not open the photo chooser here.
             // Swapping or editing its photo is handled on release.
-            if (Template.SelectedObject.Type == ObjectType.Image)
+            if (Template.SelectedObject.Type == ObjectType.TOT_IMAGE)
             {
                 if (((TemplateImage)Template.SelectedObject).Photo != null &&
                     Template.SelectedObject.Placeholder)
@@ -1408,7 +1408,7 @@ namespace Mobile.ViewModels
                     await Navigation.PushAsync(new ImageSourcePage(ChoosePhotoActions.ChoosePhotosForMultiSurfaceProduct));
                 }
             }
-            else if (Template.SelectedObject.Type == ObjectType.Text)
+            else if (Template.SelectedObject.Type == ObjectType.TOT_TEXT)
             {
                 if (Template.SelectedObject.Contains((TemplatePoint)point))
                 {
@@ -1419,7 +1419,7 @@ namespace Mobile.ViewModels
 
         private void SetFontPropertiesForTemplateTextForAllSurfaces()
         {
-            if (Template.SelectedObject.Type == ObjectType.Text)
+            if (Template.SelectedObject.Type == ObjectType.TOT_TEXT)
             {
                 SelectedFontSize  = (int) (((TemplateText) Template.SelectedObject).FontSize);
             }
@@ -1432,7 +1432,7 @@ namespace Mobile.ViewModels
 
         private void SetAvailableFontColorsWhenThemeIsChanged()
         {
-              var templateTextObjects = Template.GetObjectByType(ObjectType.Text);
+              var templateTextObjects = Template.GetObjectByType(ObjectType.TOT_TEXT);
             foreach (var templateObject in templateTextObjects)
             {
                 var templateText = templateObject as TemplateText;
@@ -1715,8 +1715,8 @@ namespace Mobile.ViewModels
         private async Task SetCornerTypeToRound()
         {
             PreviousSelectedCornerType = SelectedCornerType;
-            // CornerType.Standard is the rounded choice, shown by the second corner button.
-            SelectedCornerType = CornerType.Standard;
+            // CornerType.Round is the rounded choice, shown by the second corner button.
+            SelectedCornerType = CornerType.Round;
             SetCornerTypeTwoToActive();
             Template.CurrentCornerType = SelectedCornerType;
             Template.InvalidateTemplate();
@@ -1725,10 +1725,10 @@ namespace Mobile.ViewModels
 
         private void InitializeCornerType()
         {
-            if (Template.CurrentCornerType == CornerType.Standard)
+            if (Template.CurrentCornerType == CornerType.Round)
             {
                 SetCornerTypeTwoToActive();
-                SelectedCornerType = CornerType.Standard;
+                SelectedCornerType = CornerType.Round;
             }
             else
             {
@@ -1748,7 +1748,7 @@ namespace Mobile.ViewModels
             if (Print != null && Print.AdditionalInfo.ContainsKey(SpecificationKey.OverrideCornerTypeToSquare.ToString()))
             {
                 // The key is removed from both prints first, so the Add calls below never meet an
-                // existing key. After Apply, the key is present only when CornerType.Standard is
+                // existing key. After Apply, the key is present only when CornerType.Round is
                 // selected.
                 Print.AdditionalInfo.Remove(SpecificationKey.OverrideCornerTypeToSquare.ToString());
             }
@@ -1757,7 +1757,7 @@ namespace Mobile.ViewModels
                 PrintUnderEdit.AdditionalInfo.Remove(SpecificationKey.OverrideCornerTypeToSquare.ToString());
             }
 
-            if (SelectedCornerType == CornerType.Standard)
+            if (SelectedCornerType == CornerType.Round)
             {
                 if (Print != null) Print.AdditionalInfo.Add(SpecificationKey.OverrideCornerTypeToSquare.ToString(), "1");
                 // The identity check stops the key being added twice when PrintUnderEdit and Print
@@ -1773,7 +1773,7 @@ namespace Mobile.ViewModels
         /// </summary>
         public void ResetStateOfCornerType()
         {
-            if(PreviousSelectedCornerType == CornerType.Standard)
+            if(PreviousSelectedCornerType == CornerType.Round)
             {
                 SetCornerTypeTwoToActive();
             }
@@ -1859,7 +1859,7 @@ namespace Mobile.ViewModels
         public async Task UpdateTemplateText()
         {
             if (Template == null || Template.SelectedObject == null) return;
-            if (!(Template.SelectedObject.Type == ObjectType.Text))
+            if (!(Template.SelectedObject.Type == ObjectType.TOT_TEXT))
             {
                 return;
             }
@@ -1899,7 +1899,7 @@ namespace Mobile.ViewModels
 
             // The crop icon is toggled on every update, but the popup shows only once until
             // IsCropWarningDisplayed is reset.
-            if(Template.SelectedObject.Type == ObjectType.Text && !IsCropWarningDisplayed)
+            if(Template.SelectedObject.Type == ObjectType.TOT_TEXT && !IsCropWarningDisplayed)
             {
                 if (isWarningVisible)
                 {
@@ -1922,12 +1922,12 @@ namespace Mobile.ViewModels
 
             switch (templateObject.Type)
             {
-                case ObjectType.Image:
+                case ObjectType.TOT_IMAGE:
                 {
                     var templateImage = (TemplateImage) templateObject;
                     return templateImage.Photo == null;
                 }
-                case ObjectType.Text:
+                case ObjectType.TOT_TEXT:
                 {
                     var templateText = (TemplateText) templateObject;
                     return templateText.UserText == null;
@@ -1995,7 +1995,7 @@ namespace Mobile.ViewModels
                 Template.ChangeSelectedObject(objForTappedControl);
             }
 
-            if (SelectedProductOperationTab.OperationForObjectType == ObjectType.Text)
+            if (SelectedProductOperationTab.OperationForObjectType == ObjectType.TOT_TEXT)
             {
                 Template.ChangeSelectedObject(Template.GetFirstTextPlaceholder());
                 EntryText = ((TemplateText)Template.SelectedObject).UserText;
@@ -2081,7 +2081,7 @@ namespace Mobile.ViewModels
 
         public async void ReplacePhoto()
         {
-            if ((Template.SelectedObject.Type == ObjectType.Image) && (Template.SelectedObject != null))
+            if ((Template.SelectedObject.Type == ObjectType.TOT_IMAGE) && (Template.SelectedObject != null))
             {
                 App.MultSurfaceProductTemplateImageForLowResChecking = (TemplateImage) Template.SelectedObject;
                 await Navigation.PushAsync(new ImageSourcePage(ChoosePhotoActions.ChoosePhotosForMultiSurfaceProduct));
@@ -2181,7 +2181,7 @@ namespace Mobile.ViewModels
 
         private bool TypeIsTemplateBackground(TemplateObject templateObject)
         {
-            return templateObject.Type == ObjectType.Image && !templateObject.Placeholder;
+            return templateObject.Type == ObjectType.TOT_IMAGE && !templateObject.Placeholder;
         }
 
         private async Task SetBitmapOfTemplateImage(TemplateImage templateImage)
@@ -2234,7 +2234,7 @@ namespace Mobile.ViewModels
 
             TurnOffWarning?.Invoke();
 
-            foreach (var obj in Template.GetObjectByType(ObjectType.Text))
+            foreach (var obj in Template.GetObjectByType(ObjectType.TOT_TEXT))
             {
                 var templateText = obj as TemplateText;
                 var isTextCropped = templateText.IsTextCropped();
@@ -2242,7 +2242,7 @@ namespace Mobile.ViewModels
 
             }
 
-            foreach (var obj in Template.GetObjectByType(ObjectType.Image))
+            foreach (var obj in Template.GetObjectByType(ObjectType.TOT_IMAGE))
             {
                 var templateImage = obj as TemplateImage;
                 var HasImageLowResOnNavigateSurfaces = templateImage.ResolutionWarningPresent;
@@ -2254,7 +2254,7 @@ namespace Mobile.ViewModels
 
         public async Task CheckForTemplatePhotoLowResOnAppearing()
         {
-            var templateObjects = Template.GetObjectByType(ObjectType.Image);
+            var templateObjects = Template.GetObjectByType(ObjectType.TOT_IMAGE);
             
             if(templateObjects.Count <= 0)
             {
@@ -2389,7 +2389,7 @@ namespace Mobile.ViewModels
             foreach (var template in Print.Templates)
             {
                 IList<TemplateImage> templateImageBackgroundImages = template.Objects.Where
-                                               (x => x.Type == ObjectType.Image && x.Placeholder == false)
+                                               (x => x.Type == ObjectType.TOT_IMAGE && x.Placeholder == false)
                                                 .Cast<TemplateImage>().ToList();
                 if (templateImageBackgroundImages.Any(x => x.GetImage() == null))
                 {
@@ -2407,7 +2407,7 @@ namespace Mobile.ViewModels
            foreach(var template in Print.Templates)
             {
                 IList<TemplateImage> templateImagePlaceholders = template.Objects.Where
-                                               (x => x.Type == ObjectType.Image && x.Placeholder == true)
+                                               (x => x.Type == ObjectType.TOT_IMAGE && x.Placeholder == true)
                                                 .Cast<TemplateImage>().ToList();
                 if (templateImagePlaceholders.Any(x => x.GetImage() == null && x.Photo != null))
                 {
@@ -2477,7 +2477,7 @@ namespace Mobile.ViewModels
         /// </summary>
         private async Task LoadPlaceholderImages(Template template, bool onlyMissing = false)
         {
-            IList<TemplateImage> images = template.GetObjectByType(ObjectType.Image, true).Cast<TemplateImage>().ToList();
+            IList<TemplateImage> images = template.GetObjectByType(ObjectType.TOT_IMAGE, true).Cast<TemplateImage>().ToList();
             foreach (TemplateImage image in images)
             {
                 if (image.Photo == null)
@@ -2577,7 +2577,7 @@ namespace Mobile.ViewModels
         {
             ProductOperationTabs = new ObservableRangeCollection<ProductOperationTab>();
 
-            IList<TemplateObject> templateImages = Template.GetObjectByType(ObjectType.Image);
+            IList<TemplateObject> templateImages = Template.GetObjectByType(ObjectType.TOT_IMAGE);
             var isPhotoTabVisible = templateImages != null ? templateImages.Count > 0 : false;
             if (isPhotoTabVisible)
             {
@@ -2589,7 +2589,7 @@ namespace Mobile.ViewModels
                 if (_currentTemplate != null) foiled = _currentTemplate.hasFoil();
                 ProductOperationTabs.Add(ProductOperationTab.CreateDesignOperationTab(AppResources.Theme, foiled));
             }
-            IList<TemplateObject> templateTexts = Template.GetObjectByType(ObjectType.Text);
+            IList<TemplateObject> templateTexts = Template.GetObjectByType(ObjectType.TOT_TEXT);
             var isTextTabVisible = templateTexts != null ? templateTexts.Count > 0 : false;
             if (isTextTabVisible)
             {
@@ -2709,7 +2709,7 @@ namespace Mobile.ViewModels
         public bool IsTextCroppedOnFontSizeChange (double newFontSize)
         {
             TemplateObject templateObject = GetSelectedTemplateObject();
-            if (templateObject.Type == ObjectType.Text)
+            if (templateObject.Type == ObjectType.TOT_TEXT)
             {
                 float oldFontSize = ((TemplateText)templateObject).FontSize;
                 ((TemplateText)templateObject).FontSize = (float)newFontSize;

@@ -326,7 +326,7 @@ namespace Mobile.Views
         /// </summary>
         public void SetupTemplateInAccessibilityTree(IList<TemplateObject> templateObjects)
         {
-            var tempObjects = templateObjects.Where(x => (x.Type == ObjectType.PHOTO || x.Type == ObjectType.TEXT) && x.Placeholder);
+            var tempObjects = templateObjects.Where(x => (x.Type == ObjectType.TOT_IMAGE || x.Type == ObjectType.TOT_TEXT) && x.Placeholder);
 
             foreach (var tempObject in tempObjects)
             {
@@ -341,7 +341,7 @@ namespace Mobile.Views
                 AbsoluteLayout.SetLayoutFlags(placeholder, AbsoluteLayoutFlags.None);
                 placeholder.SetValue(AutomationProperties.IsInAccessibleTreeProperty, true);
 
-                if (tempObject.Type == ObjectType.PHOTO && tempObject.Placeholder)
+                if (tempObject.Type == ObjectType.TOT_IMAGE && tempObject.Placeholder)
                 {
                     placeholder.SetValue(AutomationProperties.NameProperty,
                         AppResources.AccessibilityPhotoPlaceholderName);
@@ -349,7 +349,7 @@ namespace Mobile.Views
                         AppResources.AccessibilityPhotoPlaceholderHelp);
                 }
 
-                if (tempObject.Type == ObjectType.TEXT && tempObject.Placeholder)
+                if (tempObject.Type == ObjectType.TOT_TEXT && tempObject.Placeholder)
                 {
                     placeholder.SetValue(AutomationProperties.NameProperty,
                         AppResources.AccessibilityTextPlaceholderName);

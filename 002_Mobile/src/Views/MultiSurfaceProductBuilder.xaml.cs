@@ -263,7 +263,7 @@ namespace Mobile.Views
         {
             // A photo's own pixel size is checked against the product's minimum DPI. Objects
             // without a photo or without a warning view are skipped.
-            List<TemplateObject> images = _viewModel.Template.GetObjectByType(ObjectType.Photo, true);
+            List<TemplateObject> images = _viewModel.Template.GetObjectByType(ObjectType.TOT_IMAGE, true);
 
             foreach (TemplateObject to in images)
             {

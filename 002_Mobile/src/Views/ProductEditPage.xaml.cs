@@ -654,7 +654,7 @@ namespace Mobile.Views
 
                                 if (_viewModel.UseTemplate != null && _viewModel.UseTemplate.SelectedObject != null)
                                 {
-                                    if (_viewModel.UseTemplate.SelectedObject.Type == ObjectType.Image)
+                                    if (_viewModel.UseTemplate.SelectedObject.Type == ObjectType.TOT_IMAGE)
                                     {
                                         ((TemplateImage)_viewModel.UseTemplate.SelectedObject).MoveCrop(delta);
                                     }
@@ -679,7 +679,7 @@ namespace Mobile.Views
                                 var frac = currPinchDistance / _lastPinchDistance;
                                 if (_viewModel.UseTemplate.SelectedObject != null)
                                 {
-                                    if (_viewModel.UseTemplate.SelectedObject.Type == ObjectType.Image)
+                                    if (_viewModel.UseTemplate.SelectedObject.Type == ObjectType.TOT_IMAGE)
                                     {
                                         ((TemplateImage)_viewModel.UseTemplate.SelectedObject).ScaleZoom(frac);
                                     }

@@ -54,13 +54,13 @@ namespace Mobile.Views
             var text = string.Empty;
             switch (wrapType)
             {
-                case WrapType.ImageWrap:
+                case WrapType.Image:
                     text = AppResources.ImageWrap;
                     break;
-                case WrapType.WhiteWrap:
+                case WrapType.White:
                     text = AppResources.WhiteWrap;
                     break;
-                case WrapType.BlackWrap:
+                case WrapType.Black:
                     text = AppResources.BlackWrap;
                     break;
             }
