@@ -12,7 +12,7 @@ using Java.Interop;
 using AndroidX.RecyclerView.Widget;
 using Com.Valsato.App.Models.PhotoLayout;
 using Com.Valsato.App.Models.Books;
-using Com.Valsato.App.Core.BookAlertDialog;
+using static Com.Valsato.App.Core.BookAlertDialog;
 
 namespace Com.Valsato.App.Adapters
 {
@@ -85,7 +85,7 @@ namespace Com.Valsato.App.Adapters
         /// before the call; later changes to the managed lists do not reach the Java copies.
         /// </summary>
         [Register(".ctor", "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", "")]
-        public unsafe AutoBookAdaptor(Activity context, IList<BookStructure> dataList, IList<LayoutModel> _layoutModels) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AutoBookAdaptor(global::Android.App.Activity context, IList<BookStructure> dataList, IList<LayoutModel> _layoutModels) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/util/ArrayList;)V";
 
@@ -210,7 +210,7 @@ namespace Com.Valsato.App.Adapters
             return Java.Lang.Object.GetObject<AutoBookAdaptor>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ItemCount;
         }
 
-        public override int ItemCount
+        public override unsafe int ItemCount
         {
             [Register("getItemCount", "()I", "GetGetItemCountHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getItemCount.()I", this, null); }
@@ -229,7 +229,7 @@ namespace Com.Valsato.App.Adapters
         }
 
         [Register("adapterDataRefresh", "()V", "GetAdapterDataRefreshHandler")]
-        public virtual void AdapterDataRefresh()
+        public virtual unsafe void AdapterDataRefresh()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("adapterDataRefresh.()V", this, null);
         }

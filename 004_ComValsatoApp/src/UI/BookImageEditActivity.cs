@@ -78,7 +78,7 @@ namespace Com.Valsato.App.UI
         /// it is still zero is a new Java instance created here.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public BookImageEditActivity()
+        public unsafe BookImageEditActivity()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
@@ -118,7 +118,7 @@ namespace Com.Valsato.App.UI
         /// <summary>
         /// Read from Java on every access; nothing is cached on the managed side.
         /// </summary>
-        public virtual int MaxRenderSize
+        public virtual unsafe int MaxRenderSize
         {
             [Register("getMaxRenderSize", "()I", "GetGetMaxRenderSizeHandler")]
             get { return _members.InstanceMethods.InvokeVirtualInt32Method("getMaxRenderSize.()I", this, null); }
@@ -199,7 +199,7 @@ namespace Com.Valsato.App.UI
         /// the registered name must match the Java side exactly.
         /// </summary>
         [Register("LockRotation", "()V", "GetLockRotationHandler")]
-        public virtual void LockRotation()
+        public virtual unsafe void LockRotation()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("LockRotation.()V", this, null);
         }
@@ -510,7 +510,7 @@ namespace Com.Valsato.App.UI
         /// exact name.
         /// </summary>
         [Register("unlockRotation", "()V", "GetUnlockRotationHandler")]
-        public virtual void UnlockRotation()
+        public virtual unsafe void UnlockRotation()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("unlockRotation.()V", this, null);
         }

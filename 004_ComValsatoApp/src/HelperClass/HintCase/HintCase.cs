@@ -636,7 +636,7 @@ namespace Com.Valsato.App.HelperClass.HintCase {
         private static IntPtr n_SetOverDecorView_ZLandroid_app_Activity_(IntPtr jnienv, IntPtr native__this, bool setOver, IntPtr native_activity) {
             var self = GetSelf(jnienv, native__this);
             // The activity reference is borrowed from the Java frame and is not released here.
-            var activity = GetObject<Activity>(native_activity, JniHandleOwnership.DoNotTransfer);
+            var activity = GetObject<global::Android.App.Activity>(native_activity, JniHandleOwnership.DoNotTransfer);
             return JNIEnv.ToLocalJniHandle(self.SetOverDecorView(setOver, activity));
         }
 
@@ -644,7 +644,7 @@ namespace Com.Valsato.App.HelperClass.HintCase {
         /// Whether the overlay is drawn over the activity's decor view.
         /// </summary>
         [Register("setOverDecorView", "(ZLandroid/app/Activity;)Lcom/valsato/app/helperClass/hintCase/HintCase;", "GetSetOverDecorView_ZLandroid_app_Activity_Handler")]
-        public virtual unsafe HintCase SetOverDecorView(bool setOver, Activity activity) {
+        public virtual unsafe HintCase SetOverDecorView(bool setOver, global::Android.App.Activity activity) {
             try {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 // The bool goes first and the activity second, matching

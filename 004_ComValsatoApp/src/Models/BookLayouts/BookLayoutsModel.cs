@@ -177,7 +177,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
         /// These callbacks are marshalled as native function pointers, so their signatures must
         /// match the JNI descriptor in the matching RegisterAttribute.
         /// </summary>
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetBookId (IntPtr jnienv, IntPtr native__this)
         {
             // DoNotTransfer is used because the Java caller still owns native__this; the wrapper
@@ -193,7 +192,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_setBookId_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBookId_Ljava_lang_String_);
             return cb_setBookId_Ljava_lang_String_;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_SetBookId_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bookId)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -208,7 +206,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_getId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetId);
             return cb_getId;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -220,7 +217,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_setId_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetId_Ljava_lang_String_);
             return cb_setId_Ljava_lang_String_;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_SetId_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_id)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -233,7 +229,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_getLayoutId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLayoutId);
             return cb_getLayoutId;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static IntPtr n_GetLayoutId (IntPtr jnienv, IntPtr native__this)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -245,7 +240,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_setLayoutId_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLayoutId_Ljava_lang_String_);
             return cb_setLayoutId_Ljava_lang_String_;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_SetLayoutId_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_layoutId)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -258,7 +252,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_getPageNo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetPageNo);
             return cb_getPageNo;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static int n_GetPageNo (IntPtr jnienv, IntPtr native__this)
         {
             // The null-forgiving operator assumes Java always passes a live instance of this
@@ -272,7 +265,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_setPageNo_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetPageNo_I);
             return cb_setPageNo_I;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_SetPageNo_I (IntPtr jnienv, IntPtr native__this, int pageNo)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -284,7 +276,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetType);
             return cb_getType;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static int n_GetType (IntPtr jnienv, IntPtr native__this)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -296,7 +287,6 @@ namespace Com.Valsato.App.Models.BookLayouts {
                 cb_setType_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetType_I);
             return cb_setType_I;
         }
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
         static void n_SetType_I (IntPtr jnienv, IntPtr native__this, int type)
         {
             global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel __this = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.Models.BookLayouts.BookLayoutsModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

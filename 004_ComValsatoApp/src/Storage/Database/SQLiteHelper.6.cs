@@ -24,7 +24,7 @@ namespace Com.Valsato.App.Storage.Database {
 				// marks the boolean parameter and the boolean return, and a mismatch fails at
 				// lookup time rather than at compile time. Virtual dispatch lets a Java-side
 				// override run.
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDeletePhotoInfoBookLayoutPhototable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;Z)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDeletePhotoInfoBookLayoutPhototable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;Z)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Holds the managed peer reachable until the Java call has returned. Without this,
 				// the collector could finalize the model after its handle is read on line 21, and
@@ -73,7 +73,7 @@ namespace Com.Valsato.App.Storage.Database {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_photoModels);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDuplicatePhoto.(Ljava/util/ArrayList;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDuplicatePhoto.(Ljava/util/ArrayList;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Releasing the reference in finally frees it even when the Java method throws.
 				// Repeated calls from one long-running native frame would otherwise pile up
@@ -121,7 +121,7 @@ namespace Com.Valsato.App.Storage.Database {
 				// The int is passed by value, and "I" in the signature must stay in second
 				// position to match this slot.
 				__args [1] = new JValue (holidayCount);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setHolidayNumber.(Ljava/util/ArrayList;I)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setHolidayNumber.(Ljava/util/ArrayList;I)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_photoModels);
 				GC.KeepAlive (photoModels);
@@ -191,7 +191,7 @@ namespace Com.Valsato.App.Storage.Database {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_id);
 				__args [1] = new JValue (native_thumbnailUrl);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setPhotoThumbNailUrl.(Ljava/lang/String;Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setPhotoThumbNailUrl.(Ljava/lang/String;Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Both local references are released on every path, including when the Java call
 				// throws.
@@ -239,7 +239,7 @@ namespace Com.Valsato.App.Storage.Database {
 				__args [2] = new JValue (native_photoid);
 				// The argument order must match both the signature and the Java parameter order.
 				// Swapping two strings compiles but writes the wrong ids.
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setPhotoThumbNailUrlBookLayoutPhotoTable.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setPhotoThumbNailUrlBookLayoutPhotoTable.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_bookLayoutId);
 				JNIEnv.DeleteLocalRef (native_thumbnailUrl);
@@ -278,7 +278,7 @@ namespace Com.Valsato.App.Storage.Database {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_photoModels);
 				__args [1] = new JValue (vacationCount);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setVacationNumber.(Ljava/util/ArrayList;I)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setVacationNumber.(Ljava/util/ArrayList;I)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_photoModels);
 				GC.KeepAlive (photoModels);
@@ -315,7 +315,7 @@ namespace Com.Valsato.App.Storage.Database {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_bookPageModels);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("upDatePageRearrangeData.(Ljava/util/ArrayList;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("upDatePageRearrangeData.(Ljava/util/ArrayList;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Releasing the reference in finally keeps the local reference count bounded
 				// across repeated rearranges.
@@ -353,7 +353,7 @@ namespace Com.Valsato.App.Storage.Database {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_bookid);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateAutoCreatedBookAsUserCreated.(Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateAutoCreatedBookAsUserCreated.(Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_bookid);
 			}
@@ -391,7 +391,7 @@ namespace Com.Valsato.App.Storage.Database {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_bookLayoutID);
 				__args [1] = new JValue (native_updatedLayoutID);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookCoverInfoInBookLayout.(Ljava/lang/String;Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookCoverInfoInBookLayout.(Ljava/lang/String;Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_bookLayoutID);
 				JNIEnv.DeleteLocalRef (native_updatedLayoutID);
@@ -433,7 +433,7 @@ namespace Com.Valsato.App.Storage.Database {
 				// Java receives either null or the model's existing handle. No local reference is
 				// created, so only KeepAlive is needed afterwards.
 				__args [0] = new JValue (bookLayoutPhotosModel == null ? IntPtr.Zero : ((global::Java.Lang.Object) bookLayoutPhotosModel).Handle);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookCoverInfoInBookLayoutPhotostable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookCoverInfoInBookLayoutPhotostable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Keeps the model peer alive for the whole Java call.
 				GC.KeepAlive (bookLayoutPhotosModel);
@@ -472,7 +472,7 @@ namespace Com.Valsato.App.Storage.Database {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (bookLayoutPhotosModel == null ? IntPtr.Zero : ((global::Java.Lang.Object) bookLayoutPhotosModel).Handle);
 				__args [1] = new JValue (native_id);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookLayOutPhotosTable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBookLayOutPhotosTable.(Lcom/valsato/app/models/bookLayoutPhotos/BookLayoutPhotosModel;Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// This method has two kinds of cleanup. The string's local reference is deleted,
 				// while the model only needs to be kept alive.
@@ -513,7 +513,7 @@ namespace Com.Valsato.App.Storage.Database {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_layoutid);
 				__args [1] = new JValue (native_pageid);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBooklayoutAddphotoinfo.(Ljava/lang/String;Ljava/lang/String;)Z", this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("updateBooklayoutAddphotoinfo.(Ljava/lang/String;Ljava/lang/String;)Z", this, (global::Java.Interop.JniArgumentValue*) __args);
 			} finally {
 				// Both are released in finally regardless of the call's outcome.
 				JNIEnv.DeleteLocalRef (native_layoutid);

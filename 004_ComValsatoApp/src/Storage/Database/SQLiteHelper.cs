@@ -681,6 +681,7 @@ public partial class SQLiteHelper : global::Android.Database.Sqlite.SQLiteOpenHe
 	static Delegate? cb_getUniqueYearFromPhotoTable;
 	static Delegate? cb_getVacationNumber;
 	static Delegate? cb_checkAlrezaPhotoExists_Ljava_lang_String_;
+	static Delegate? cb_checkCostcoPhotoExists_Ljava_lang_String_;
 	static Delegate? cb_checkExistsAlbumCluster_Ljava_lang_String_I;
 	static Delegate? cb_checkExistsCluster_Ljava_lang_String_I;
 	static Delegate? cb_checkExistsTrayData_Ljava_lang_String_;

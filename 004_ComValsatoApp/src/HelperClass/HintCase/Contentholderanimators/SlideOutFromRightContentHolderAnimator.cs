@@ -8,7 +8,7 @@ namespace Com.Valsato.App.HelperClass.HintCase.Contentholderanimators {
 	/// The JNI path must match the Java class exactly, or class lookup fails at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/valsato/app/helperClass/hintCase/contentholderanimators/SlideOutFromRightContentHolderAnimator", DoNotGenerateAcw=true)]
-	public class SlideOutFromRightContentHolderAnimator : global::Com.Valsato.App.HelperClass.HintCase.Contentholderanimators.ContentHolderAnimator {
+	public class SlideOutFromRightContentHolderAnimator : global::Com.Valsato.App.HelperClass.HintCase.ContentHolderAnimator {
 
 		/// <summary>
 		/// Hides the base class_ref so code in this type gets this Java class, not
@@ -92,7 +92,7 @@ namespace Com.Valsato.App.HelperClass.HintCase.Contentholderanimators {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Valsato.App.HelperClass.HintCase.Contentholderanimators.SlideOutFromRightContentHolderAnimator> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Com.Valsato.App.HelperClass.HintCase.Contentholderanimators.ContentHolderAnimator.IOnFinishListener? onFinishListener = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.HelperClass.HintCase.Contentholderanimators.ContentHolderAnimator.IOnFinishListener> (native_onFinishListener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Valsato.App.HelperClass.HintCase.ContentHolderAnimator.IOnFinishListener? onFinishListener = global::Java.Lang.Object.GetObject<global::Com.Valsato.App.HelperClass.HintCase.ContentHolderAnimator.IOnFinishListener> (native_onFinishListener, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Java receives a fresh local reference it owns; a null animator becomes a null
 			// handle.
 			return JNIEnv.ToLocalJniHandle (__this.GetAnimator (view, onFinishListener));
@@ -103,7 +103,7 @@ namespace Com.Valsato.App.HelperClass.HintCase.Contentholderanimators {
 		/// Java method exactly, or the override is never connected.
 		/// </summary>
 		[global::Android.Runtime.Register ("getAnimator", "(Landroid/view/View;Lcom/valsato/app/helperClass/hintCase/ContentHolderAnimator$OnFinishListener;)Landroid/animation/ValueAnimator;", "GetGetAnimator_Landroid_view_View_Lcom_valsato_app_helperClass_hintCase_ContentHolderAnimator_OnFinishListener_Handler")]
-		public override unsafe global::Android.Animation.ValueAnimator? GetAnimator (global::Android.Views.View? view, global::Com.Valsato.App.HelperClass.HintCase.Contentholderanimators.ContentHolderAnimator.IOnFinishListener? onFinishListener)
+		public override unsafe global::Android.Animation.ValueAnimator? GetAnimator (global::Android.Views.View? view, global::Com.Valsato.App.HelperClass.HintCase.ContentHolderAnimator.IOnFinishListener? onFinishListener)
 		{
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
