@@ -1,0 +1,149 @@
+// Replaces Xamarin.Auth (the Xamarin.Auth NuGet library, not served here).
+// A small replacement written from this app's callers (ChooseAlbumPage presents
+// AuthService.Authenticator with OAuthLoginPresenter; the app's auth services build the
+// authenticator and listen to its events). It is a plain stand-in for a sign-in flow: no browser
+// and no provider are reached. The authenticator is told the outcome beforehand (CompleteWith an
+// Account, FailWith a message); presenting it then raises Completed with that account, Error with
+// that message, or Completed unauthenticated (cancelled) when it was told nothing.
+using System;
+using System.Collections.Generic;
+
+namespace Xamarin.Auth
+{
+    /// <summary>A signed-in user: a name and the provider's properties (e.g. access_token).</summary>
+    public class Account
+    {
+        public Account() : this(null, null)
+        {
+        }
+
+        public Account(string username, IDictionary<string, string> properties = null)
+        {
+            Username = username;
+            Properties = properties != null ? new Dictionary<string, string>(properties) : new Dictionary<string, string>();
+        }
+
+        public string Username { get; set; }
+
+        public Dictionary<string, string> Properties { get; }
+    }
+
+    /// <summary>Outcome of a sign-in: the account, or none when the user cancelled.</summary>
+    public class AuthenticatorCompletedEventArgs : EventArgs
+    {
+        public AuthenticatorCompletedEventArgs(Account account)
+        {
+            Account = account;
+        }
+
+        public Account Account { get; }
+
+        public bool IsAuthenticated => Account != null;
+    }
+
+    /// <summary>A failed sign-in.</summary>
+    public class AuthenticatorErrorEventArgs : EventArgs
+    {
+        public AuthenticatorErrorEventArgs(string message) : this(message, null)
+        {
+        }
+
+        public AuthenticatorErrorEventArgs(Exception exception) : this(exception?.Message, exception)
+        {
+        }
+
+        private AuthenticatorErrorEventArgs(string message, Exception exception)
+        {
+            Message = message;
+            Exception = exception;
+        }
+
+        public string Message { get; }
+
+        public Exception Exception { get; }
+    }
+
+    /// <summary>A sign-in flow: raises Completed (with or without an account) or Error once per presentation.</summary>
+    public abstract class Authenticator
+    {
+        private Account _plannedAccount;
+        private string _plannedError;
+
+        /// <summary>Title of the sign-in screen.</summary>
+        public string Title { get; set; }
+
+        /// <summary>Whether the user may cancel the sign-in.</summary>
+        public bool AllowCancel { get; set; } = true;
+
+        /// <summary>True while a presentation is under way.</summary>
+        public bool IsPresenting { get; private set; }
+
+        public event EventHandler<AuthenticatorCompletedEventArgs> Completed;
+
+        public event EventHandler<AuthenticatorErrorEventArgs> Error;
+
+        /// <summary>The next presentation signs in as <paramref name="account"/>.</summary>
+        public void CompleteWith(Account account)
+        {
+            _plannedAccount = account ?? throw new ArgumentNullException(nameof(account));
+            _plannedError = null;
+        }
+
+        /// <summary>The next presentation fails with <paramref name="message"/>.</summary>
+        public void FailWith(string message)
+        {
+            _plannedError = string.IsNullOrEmpty(message) ? "Sign-in failed." : message;
+            _plannedAccount = null;
+        }
+
+        /// <summary>Called by a presenter: runs the sign-in to the outcome the authenticator was told.</summary>
+        public void Present()
+        {
+            if (IsPresenting)
+                return;
+            IsPresenting = true;
+            try
+            {
+                if (_plannedError != null)
+                    OnError(_plannedError);
+                else if (_plannedAccount != null)
+                    OnSucceeded(_plannedAccount);
+                else
+                    OnCancelled();
+            }
+            finally
+            {
+                IsPresenting = false;
+            }
+        }
+
+        /// <summary>Ends the sign-in with <paramref name="account"/>.</summary>
+        public virtual void OnSucceeded(Account account)
+        {
+            Completed?.Invoke(this, new AuthenticatorCompletedEventArgs(account));
+        }
+
+        /// <summary>Ends the sign-in with a new account of that name and properties.</summary>
+        public void OnSucceeded(string username, IDictionary<string, string> accountProperties)
+        {
+            OnSucceeded(new Account(username, accountProperties));
+        }
+
+        /// <summary>Ends the sign-in as cancelled: Completed without an account.</summary>
+        public virtual void OnCancelled()
+        {
+            Completed?.Invoke(this, new AuthenticatorCompletedEventArgs(null));
+        }
+
+        /// <summary>Ends the sign-in with an error.</summary>
+        public virtual void OnError(string message)
+        {
+            Error?.Invoke(this, new AuthenticatorErrorEventArgs(message));
+        }
+
+        public virtual void OnError(Exception exception)
+        {
+            Error?.Invoke(this, new AuthenticatorErrorEventArgs(exception));
+        }
+    }
+}
