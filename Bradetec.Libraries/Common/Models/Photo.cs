@@ -18,6 +18,8 @@ namespace Bradetec.Libraries.Common.Models
 
         public string ScreenSizeUrl { get; set; }
 
+        public string ThumbnailUrl { get; set; }
+
         public MediaSource MediaSource { get; set; }
 
         public RepositorySource RepositorySource { get; set; }

@@ -1,0 +1,24 @@
+namespace Bradetec.Libraries.Common.Models.Interfaces
+{
+    /// <summary>
+    /// A postal address.
+    /// </summary>
+    public interface ICivicAddress
+    {
+        string AddressLine1 { get; set; }
+
+        string AddressLine2 { get; set; }
+
+        string AddressLine3 { get; set; }
+
+        string Building { get; set; }
+
+        string City { get; set; }
+
+        CountryRegion CountryRegion { get; set; }
+
+        string StateProvince { get; set; }
+
+        string PostalCode { get; set; }
+    }
+}
