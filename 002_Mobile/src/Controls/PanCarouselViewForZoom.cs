@@ -10,6 +10,7 @@ using PanCardView;
 using Bradetec.Libraries.Common.Models.Extensions;
 using Mobile.ViewModels;
 using PanCardView.EventArgs;
+using CarouselView = PanCardView.CarouselView;
 
 namespace Mobile.Controls
 {

@@ -15,7 +15,6 @@ using Mobile.Localization.Resx;
 using Mobile.Models;
 using Mobile.Services;
 using Mobile.Services.Cart;
-using Mobile.Services.Product;
 using Mobile.Views;
 using Newtonsoft.Json;
 using SimpleInjector;

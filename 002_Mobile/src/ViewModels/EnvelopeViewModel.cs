@@ -17,7 +17,6 @@ using Mobile.Models;
 using Mobile.Services;
 using Mobile.Services.Account;
 using Mobile.Services.Map;
-using Mobile.Services.Product;
 using Mobile.Services.Shipping;
 using Mobile.Views;
 using Newtonsoft.Json;

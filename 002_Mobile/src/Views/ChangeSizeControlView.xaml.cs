@@ -20,7 +20,7 @@ namespace Mobile.Views
 			BindingContext = ps;
 			SizeLabel.Text = ps.product.GetDescription("ShortDescription", App.CultureInfo.Name);
 			// for mugs you don't want prices in the subdescription
-			if (ps.product.Type.Name.Equals(Product.ProductType.Mug) == false)
+			if (ps.product.Type.Name.Equals(ProductType.Mug) == false)
 			{
 				PriceLabel.Text = Mobile.Models.MobileCart.GetUnitPriceString(ps.product, false);
 

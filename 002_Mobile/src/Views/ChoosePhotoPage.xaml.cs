@@ -2,7 +2,6 @@ using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Bradetec.Libraries.TemplateRender;
 using DLToolkit.Forms.Controls;
-using Microsoft.AppCenter.Analytics;
 using Mobile.Controls;
 using Mobile.Extensions;
 using Mobile.Helpers;
@@ -19,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static Bradetec.Libraries.Common.Models.Product;
 
 namespace Mobile.Views
 {

@@ -5,8 +5,6 @@ using DLToolkit.Forms.Controls;
 
 using Mobile.Helpers;
 using Mobile.ViewModels;
-using Mobile.Models.Product;
-using Mobile.Models.GraphQL;
 using Mobile.Localization;
 
 using Xamarin.Forms;

@@ -1,6 +1,5 @@
 using Bradetec.Libraries.Common.Models.Product;
 using Bradetec.Libraries.Telemetry.Interfaces;
-using Microsoft.AppCenter.Analytics;
 using Mobile.Helpers;
 using Mobile.Localization.Resx;
 using Mobile.Models;

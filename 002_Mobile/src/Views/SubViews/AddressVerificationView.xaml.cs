@@ -1,4 +1,3 @@
-using Microsoft.AppCenter.Crashes;
 using Mobile.Models;
 using Mobile.Models.Functions;
 using Mobile.Services.Account;

@@ -4,7 +4,6 @@ using Mobile.Localization.Resx;
 using Mobile.Models.FilterSelection;
 using Mobile.ViewModels;
 using MvvmHelpers;
-using Sharpnado.Presentation.Forms.RenderedViews;
 using System;
 using System.Collections.Generic;
 using System.Linq;

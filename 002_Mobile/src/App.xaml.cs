@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using Bradetec.Libraries.Common.Enumerations;
+using Bradetec.Libraries.Common.Models;
+using Bradetec.Libraries.Common.Models.Product;
+using Bradetec.Libraries.ServiceApi.Enumerations;
+using Bradetec.Libraries.TemplateRender;
+using Mobile.Helpers;
+using Mobile.Models;
+using Mobile.Services.Tenant;
+using Mobile.Views;
+using SimpleInjector;
+using Xamarin.Forms;
+
+namespace Mobile
+{
+    /// <summary>
+    /// The app: a side menu (MenuPage) beside a navigation stack that starts at the home page.
+    /// Region picks the retailer, Staging the test backend; InitOnly starts without the pages.
+    /// </summary>
+    public partial class App : Application
+    {
+        public static Container Container { get; private set; }
+        public static ITenantContext TenantContext { get; set; }
+        public static App MobileApp { get; private set; }
+        public static MasterDetailPage MasterDetail { get; private set; }
+        public static INavigation MainNavgation => (MasterDetail?.Detail as NavigationPage)?.Navigation;
+        public static CartLandingPage CartLandingPage { get; set; }
+        public static MultiSurfaceProductBuilder MultiSurfaceProductBuilder { get; set; }
+        public static Product WorkingProduct { get; set; }
+        public static List<MobilePrint> WorkingMobilePrints { get; } = new List<MobilePrint>();
+        public static TemplateImage MultSurfaceProductTemplateImageForEditImage { get; set; }
+        public static TemplateImage MultSurfaceProductTemplateImageForLowResChecking { get; set; }
+        public static CultureInfo CultureInfo => TenantContext?.Culture ?? CultureInfo.CurrentCulture;
+        public static CountryCode CountryCode => TenantHelper.RetailerCodeToCountryCode.TryGetValue(TenantContext.Code, out CountryCode code) ? code : CountryCode.US;
+        public static CountryRegion CountryRegion { get; set; }
+        public static ServiceEnvironment Environment { get; private set; }
+        public static string VersionFriendly => typeof(App).Assembly.GetName().Version.ToString(3);
+
+        public static Guid InstallId
+        {
+            get
+            {
+                if (Settings.InstallId == Guid.Empty)
+                {
+                    Settings.InstallId = Guid.NewGuid();
+                }
+                return Settings.InstallId;
+            }
+        }
+
+        public App(string region = null, bool staging = false, bool initOnly = false)
+        {
+            InitializeComponent();
+            MobileApp = this;
+            Environment = staging ? ServiceEnvironment.Staging : ServiceEnvironment.Production;
+            TenantContext = new TenantContext()
+            {
+                Code = TenantHelper.StringToRetailerCode(region),
+                Culture = new CultureInfo("en-US")
+            };
+            Container = new Container();
+            Register(Container);
+            if (initOnly)
+                return;
+
+            MasterDetail = new MasterDetailPage()
+            {
+                Master = new MenuPage() { Title = "Master" },
+                Detail = new NavigationPage(new AppLandingPage())
+            };
+            MainPage = MasterDetail;
+        }
+
+        private static void Register(Container container)
+        {
+            container.Verify();
+        }
+
+        public static bool IsWorkingProductType(string productType)
+        {
+            return WorkingProduct != null && WorkingProduct.IsType(productType);
+        }
+
+        /// <summary>
+        /// Pops the main stack down to the nearest page of that type, or to the root without one.
+        /// </summary>
+        public static async Task PopToPage(Type pageType)
+        {
+            IReadOnlyList<Page> stack = MainNavgation.NavigationStack;
+            while (stack.Count > 1 && stack[stack.Count - 1].GetType() != pageType)
+            {
+                await MainNavgation.PopAsync(false);
+                stack = MainNavgation.NavigationStack;
+            }
+        }
+
+        public string GetCultureStringForUrl()
+        {
+            return CultureInfo.Name.ToLowerInvariant();
+        }
+    }
+}
