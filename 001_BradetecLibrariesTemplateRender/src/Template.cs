@@ -588,7 +588,7 @@ namespace Bradetec.Libraries.TemplateRender
         /// true without drawing when a bitmap exists and nothing is dirty. Returns false only when
         /// some object failed to draw.
         /// </summary>
-        public bool Render(bool showScreen, bool showPrinter)
+        public bool Render(bool showScreen = true, bool showPrinter = false)
         {
             _lastrenderscreenflag = showScreen;
             _lastrenderprintflag = showPrinter;

@@ -65,6 +65,15 @@ namespace Bradetec.Libraries.TemplateRender
             SetDirty();
         }
 
+        /// <summary>
+        /// Puts another bitmap of the photo in, keeping the crop where it still fits.
+        /// </summary>
+        public void UpdateImage(SKBitmap image)
+        {
+            SetImage(image);
+            ImageCrop.FixCrop();
+        }
+
         internal TemplateSize? GetImageSize()
         {
             if (_image == null) return null;

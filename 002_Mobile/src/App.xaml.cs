@@ -4,12 +4,26 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Bradetec.Libraries.Common.Enumerations;
+using Bradetec.Libraries.Common.Interfaces.Repositories;
 using Bradetec.Libraries.Common.Models;
+using Bradetec.Libraries.Common.Models.Api;
+using Bradetec.Libraries.Common.Models.Content;
 using Bradetec.Libraries.Common.Models.Product;
+using Bradetec.Libraries.ServiceApi;
 using Bradetec.Libraries.ServiceApi.Enumerations;
+using Bradetec.Libraries.ServiceApi.Interfaces;
+using Bradetec.Libraries.ServiceApi.Models;
+using Bradetec.Libraries.Telemetry;
+using Bradetec.Libraries.Telemetry.Interfaces;
 using Bradetec.Libraries.TemplateRender;
 using Mobile.Helpers;
 using Mobile.Models;
+using Mobile.Services;
+using Mobile.Services.Account;
+using Mobile.Services.Auth;
+using Mobile.Services.Cart;
+using Mobile.Services.Project;
+using Mobile.Services.Promo;
 using Mobile.Services.Tenant;
 using Mobile.Views;
 using SimpleInjector;
@@ -38,6 +52,22 @@ namespace Mobile
         public static CountryCode CountryCode => TenantHelper.RetailerCodeToCountryCode.TryGetValue(TenantContext.Code, out CountryCode code) ? code : CountryCode.US;
         public static CountryRegion CountryRegion { get; set; }
         public static ServiceEnvironment Environment { get; private set; }
+        public static IAlbumRepository DeviceAlbumRepository { get; } = new AlbumRepository();
+        public static ThumbnailRenderThread ThumbnailRenderThread { get; } = new ThumbnailRenderThread();
+        public static OAuthService FacebookAuthService { get; } = new OAuthService(Settings.FacebookScope, "https://www.facebook.com/dialog/oauth", () => Settings.FacebookRedirectUrl) { ProviderAppId = Settings.FacebookAppId };
+        public static OAuthService GooglePhotoAuthService { get; } = new OAuthService(Settings.GooglePhotosScope, "https://accounts.google.com/o/oauth2/auth", () => Settings.GooglePhotosRedirectUrl) { ProviderAppId = Settings.GooglePhotosAppId };
+        public static CloudProvider CloudProvider { get; private set; }
+
+        /// <summary>
+        /// Who calls the backend: this install, the retailer, the culture and the app version.
+        /// </summary>
+        public static ClientDetails ClientDetails => new ClientDetails()
+        {
+            ClientId = InstallId,
+            Retailer = TenantContext.Code.ToString(),
+            Culture = CultureInfo.Name,
+            AppVersion = VersionFriendly
+        };
         public static string VersionFriendly => typeof(App).Assembly.GetName().Version.ToString(3);
 
         public static Guid InstallId
@@ -64,6 +94,8 @@ namespace Mobile
             };
             Container = new Container();
             Register(Container);
+            CloudProvider = new CloudProvider(Container.GetInstance<IServiceApi>(), FacebookAuthService, GooglePhotoAuthService);
+            DependencyService.Register<ILoadingPageService, LoadingPageService>();
             if (initOnly)
                 return;
 
@@ -73,11 +105,30 @@ namespace Mobile
                 Detail = new NavigationPage(new AppLandingPage())
             };
             MainPage = MasterDetail;
+            CartLandingPage = new CartLandingPage();
         }
 
         private static void Register(Container container)
         {
+            container.RegisterSingleton<ITelemetryService>(() => new TelemetryService());
+            container.RegisterSingleton<IServiceApi>(() => new HttpServiceApi());
+            container.RegisterSingleton<ICartService, CartService>();
+            container.RegisterSingleton<IAccountService, AccountService>();
+            container.RegisterSingleton<IProjectCache, ProjectCache>();
+            container.RegisterSingleton<IDialogService, DialogService>();
+            container.RegisterSingleton<IValidateThemesService, ValidateThemesService>();
+            container.RegisterSingleton<IFontCache, FontCache>();
+            container.RegisterSingleton<ICreateTemplateFrameService, CreateTemplateFrameService>();
+            container.RegisterSingleton<IPromoService>(() => new PromoService(container.GetInstance<IServiceApi>()));
             container.Verify();
+        }
+
+        /// <summary>
+        /// The backend's address for this environment (from the settings) and its key.
+        /// </summary>
+        public static ApiDetails GetApiDetails(ApiService apiService)
+        {
+            return new ApiDetails(Settings.GetWhitelabelApiUrl(Environment == ServiceEnvironment.Staging), Settings.WhitelabelApiFucntionsKey);
         }
 
         public static bool IsWorkingProductType(string productType)

@@ -4,6 +4,7 @@ using Mobile;
 using Mobile.Helpers;
 using Mobile.Services;
 using Mobile.Localization.Resx;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 
@@ -40,7 +41,7 @@ namespace Mobile.Controls
                     if (!_navigationWasCancelled)
                     {
                         this.IsVisible = false;
-                        var permissionType = Connectivity.NetworkAccess;
+                        var permissionType = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
                         if (permissionType != NetworkAccess.Internet)
                         {
                             Application.Current.MainPage.DisplayAlert(AppResources.NoNetworkTitle, AppResources.NoNetworkMessage, AppResources.OK);

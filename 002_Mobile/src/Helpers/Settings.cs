@@ -3,7 +3,8 @@ using System.Linq;
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
 using Mobile.Services.Config;
-using Xamarin.Essentials;
+using Mobile.Interfaces;
+using Xamarin.Forms;
 using System.Threading.Tasks;
 
 namespace Mobile.Helpers
@@ -87,13 +88,13 @@ namespace Mobile.Helpers
         {
             get
             {
-                var cachedTask = SecureStorage.GetAsync(PhotoCenterUsernameKey);
+                var cachedTask = DependencyService.Get<IDeviceEssentials>().GetSecureAsync(PhotoCenterUsernameKey);
                 var value = cachedTask.Result;
                 return value;
             }
             set
             {
-                Task.Run(async () => await SecureStorage.SetAsync(PhotoCenterUsernameKey, value));
+                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterUsernameKey, value));
             }
         }
 
@@ -102,15 +103,19 @@ namespace Mobile.Helpers
         {
             get
             {
-                var cachedTask = SecureStorage.GetAsync(PhotoCenterPasswordKey);
+                var cachedTask = DependencyService.Get<IDeviceEssentials>().GetSecureAsync(PhotoCenterPasswordKey);
                 var value = cachedTask.Result;
                 return value;
             }
             set
             {
-                Task.Run(async () => await SecureStorage.SetAsync(PhotoCenterPasswordKey, value));
+                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterPasswordKey, value));
             }
         }
+
+        /// <summary>  Get The photo centre's sign-up and password-reset pages</summary>
+        public static string PhotoCenterRegisterUrl => AppSettings.GetValueOrDefault("photocenter_register_url", string.Empty);
+        public static string PhotoCenterForgotPasswordUrl => AppSettings.GetValueOrDefault("photocenter_forgot_password_url", string.Empty);
 
         private const string PhotoCenterUploadBlobStorageBaseUrlKey = "photo_center_upload_blob_base_key";
         private const string PhotoCenterUploadBlobStorageBaseUrlDefault = "https://orders-dev.example";
@@ -254,6 +259,14 @@ namespace Mobile.Helpers
         {
             get => AppSettings.GetValueOrDefault(WhitelabelApiFucntionsKeyKey, WhitelabelApiFunctionsKeyKeyDefault);
             set => AppSettings.AddOrUpdateValue(WhitelabelApiFucntionsKeyKey, value);
+        }
+
+        /// <summary>  Get The Whitelabel API address of an environment</summary>
+        public static string GetWhitelabelApiUrl(bool staging)
+        {
+            return staging
+                ? AppSettings.GetValueOrDefault("whitelabel_api_url_dev", WhitelabelApiCloudUrlDev)
+                : AppSettings.GetValueOrDefault("whitelabel_api_url_prod", WhitelabelApiCloudUrlProd);
         }
 
         public static string PhotoHelpUrl

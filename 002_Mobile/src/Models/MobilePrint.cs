@@ -1,6 +1,5 @@
 using Bradetec.Libraries.Common.Enumerations;
 using Bradetec.Libraries.Common.Models;
-using Bradetec.Libraries.Common.Models.API;
 using Bradetec.Libraries.Common.Models.Extensions;
 using Bradetec.Libraries.Common.Models.Product;
 using Bradetec.Libraries.Common.Models.Shipping;
@@ -152,7 +151,7 @@ namespace Mobile.Models
         /// Creates the folder on demand, so every path helper can assume it exists.
         /// </summary>
         static string GetTemplateDirectory() {
-            string photoPath = Path.Combine(FileSystem.CacheDirectory, "Templates");
+            string photoPath = Path.Combine(Mobile.Services.LocalFolders.GetFolder("Cache"), "Templates");
             if (!Directory.Exists(photoPath))
             {
                 Directory.CreateDirectory(photoPath);

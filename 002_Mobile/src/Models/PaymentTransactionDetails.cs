@@ -1,4 +1,3 @@
-using Bradetec.Libraries.Common.Functions.Payment;
 using Mobile.Models.Functions;
 using Newtonsoft.Json;
 using System;

@@ -7,19 +7,15 @@ using System.Windows.Input;
 using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Common.Models.Extensions;
 using Bradetec.Libraries.Common.Models.Product;
-using Bradetec.Libraries.Common.Models.Themes;
-using Bradetec.Libraries.ServiceApi.Models.Logging;
 using Bradetec.Libraries.TemplateRender;
 using MvvmHelpers;
 using Xamarin.Essentials;
 using Mobile.Services;
-using Mobile.Services.Analytics;
 using Mobile.Services.Auth;
 using Mobile.Services.Cart;
 using Mobile.Services.Promo;
 using Mobile.Services.Project;
-using Mobile.Services.ServiceApi;
-using Mobile.TranscendentObjects.Models;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Core = Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Point = Xamarin.Forms.Point;
@@ -27,17 +23,12 @@ using Size = Xamarin.Forms.Size;
 using Mobile.Extensions;
 using Mobile.Models;
 using Mobile.Views;
-using Mobile.TranscendentObjects;
 using Mobile.Enumerations;
-using Mobile.Services.EventLogging;
 using Mobile.Helpers;
 using Mobile.Models.Functions;
 using Mobile.Localization.Resx;
-using Bradetec.Libraries.ServiceApi.Models.Enumerations;
 using SettingsObj = Mobile.Helpers.Settings;
 using Mobile.Services.Tenant;
-using Bradetec.Libraries.ServiceApi.Models.Delivery;
-using Mobile.Renderers;
 
 namespace Mobile.ViewModels
 {
@@ -370,7 +361,7 @@ namespace Mobile.ViewModels
                 
 
                 // if not connected to internet
-                if (Connectivity.NetworkAccess != NetworkAccess.Internet)
+                if (DependencyService.Get<IDeviceEssentials>().NetworkAccess != NetworkAccess.Internet)
                 {
                     AreButtonsEnabled = false;
                     await App.CartLandingPage.DisplayAlert(AppResources.NoNetworkTitle, AppResources.NoNetworkMessage, AppResources.OK);

@@ -16,13 +16,12 @@ using Mobile.Localization.Resx;
 using Mobile.Models;
 using Mobile.Services;
 using Mobile.Services.Account;
-using Mobile.Services.Map;
-using Mobile.Services.Shipping;
 using Mobile.Views;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using static Bradetec.Libraries.Common.Models.Extensions.SpecificationKey;
+using Region = Bradetec.Libraries.Common.Models.Region;
 
 namespace Mobile.ViewModels
 {

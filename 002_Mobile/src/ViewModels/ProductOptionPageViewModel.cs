@@ -1,12 +1,9 @@
-using MobileBackend.BusinessLogic;
-using MobileBackend.OrderStore;
 using System.Net.Http;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Mobile.Localization.Resx;
 using Mobile.Controls;
 
-using MobileBackend.BusinessLogic.product;
 
 namespace Mobile.ViewModels
 {

@@ -9,7 +9,6 @@ using Bradetec.Libraries.Common.Models.Extensions;
 using Mobile.Localization.Resx;
 using Mobile.Helpers;
 using Mobile.ViewModels;
-using Mobile.Views.Cart;
 
 namespace Mobile.Views
 {

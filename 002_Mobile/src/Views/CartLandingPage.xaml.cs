@@ -85,7 +85,7 @@ namespace Mobile.Views
             // While offline, only the alert is shown and the layout refresh below is skipped.
             if (_viewmodel.IsNoNetworkAvailable)
             {
-                var current = Connectivity.NetworkAccess;
+                var current = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
                 if (current != NetworkAccess.Internet)
                 {
                     DisplayAlert(Localization.Resx.AppResources.NoNetworkTitle, Localization.Resx.AppResources.NoNetworkMessage, Localization.Resx.AppResources.OK);
@@ -252,6 +252,14 @@ namespace Mobile.Views
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the cart's current item count in the badge of this page's toolbar item.
+        /// </summary>
+        public void UpdateToolBarBadge(ToolbarItem item)
+        {
+            ContentPageHelper.UpdateToolBarBadge(this, item);
         }
 
         public void SetupCartIsEmptyPage(bool value)

@@ -7,8 +7,6 @@ using Mobile.Controls;
 using Mobile.Helpers;
 using Mobile.Localization.Resx;
 using Mobile.Models;
-using Mobile.Services.Assets;
-using Mobile.Services.Print;
 using Mobile.ViewModels;
 using MvvmHelpers;
 using Xamarin.Forms;

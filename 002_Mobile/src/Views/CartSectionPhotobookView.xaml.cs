@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradetec.Libraries.Telemetry.Events;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using MvvmHelpers;
 using Mobile.Services.Cart;
@@ -9,7 +8,6 @@ using Xamarin.Forms.Xaml;
 using Mobile.Models;
 using Mobile.Controls;
 using Mobile.ViewModels;
-using Mobile.Cells;
 using Mobile.Interfaces;
 using Mobile.Helpers;
 

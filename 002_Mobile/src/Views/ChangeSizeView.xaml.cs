@@ -111,6 +111,15 @@ namespace Mobile.Views
         }
 
         /// <summary>
+        /// Shows a tile for every product of productType, with the products in selectedProducts
+        /// ticked; multiSelect lets several sizes be ticked at once.
+        /// </summary>
+        public void LoadSize(ProductType productType, IEnumerable<Product> selectedProducts, bool multiSelect)
+        {
+            CreateProducts(Helpers.ViewModel.GetWorkingProducts(productType), multiSelect, selectedProducts);
+        }
+
+        /// <summary>
         /// Rebuilds all tiles from scratch; MultiSelect is set first because it governs how later
         /// selection changes are handled. An empty product list leaves the popup with no tiles.
         /// </summary>

@@ -15,7 +15,6 @@ using Mobile.Localization.Resx;
 using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Xamarin.Auth.Presenters;
-using Mobile.Services.ServicesApi.IntegrationServices;
 
 namespace Mobile.Views
 {

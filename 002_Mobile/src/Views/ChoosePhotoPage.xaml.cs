@@ -5,11 +5,8 @@ using DLToolkit.Forms.Controls;
 using Mobile.Controls;
 using Mobile.Extensions;
 using Mobile.Helpers;
-using Mobile.Helpers.ClientCommunication;
 using Mobile.Models;
-using Mobile.Services.Background;
 using Mobile.Services.Cart;
-using Mobile.Services.ThumbnailRender;
 using Mobile.ViewModels;
 using Rg.Plugins.Popup.Services;
 using System;
@@ -18,6 +15,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using CheckBox = Mobile.Controls.CheckBox;
 
 namespace Mobile.Views
 {
@@ -381,15 +379,15 @@ namespace Mobile.Views
             // body starts with a blank line.
             switch (App.TenantContext.Code)
             {
-                case Services.Tenant.RetailerCode.Weldenia:
+                case RetailerCode.Weldenia:
                     return Localization.Resx.AppResources.CopyrightStatementBody;
-                case Services.Tenant.RetailerCode.Mirefen:
+                case RetailerCode.Mirefen:
                     return Localization.Resx.AppResources.CopyrightStatementBodyCA;
-                case Services.Tenant.RetailerCode.Gartano:
+                case RetailerCode.Gartano:
                     {
                         break;
                     }
-                case Services.Tenant.RetailerCode.Belmenia:
+                case RetailerCode.Belmenia:
                     {
                         break;
                     }

@@ -9,6 +9,7 @@ using Mobile.ViewModels;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Region = Bradetec.Libraries.Common.Models.Region;
 
 namespace Mobile.Views
 {
@@ -112,6 +113,14 @@ namespace Mobile.Views
         {
             Title = theme.Name;
             ViewModel.SetupCartIcon(this, CartToolbarItem);
+        }
+
+        /// <summary>
+        /// The cart button of this page has no command bound, so its tap opens the cart here.
+        /// </summary>
+        private async void CartIcon_Clicked(object sender, System.EventArgs e)
+        {
+            await new CommonViewModel().GoToCartPage();
         }
 
         private void EnvelopeActionButton_Clicked(object sender, System.EventArgs e)

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Bradetec.Abstractions;
 using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -44,7 +44,7 @@ namespace Mobile.Views
                 // Only online sources need the network. NotDefined and Device skip this check.
                 if (source.RepositorySource != RepositorySource.NotDefined && source.RepositorySource != RepositorySource.Device)
                 {
-                    var current = Connectivity.NetworkAccess;
+                    var current = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
                     if (current != NetworkAccess.Internet)
                     {
                         // Alert user that internet connectivity is needed

@@ -1,4 +1,5 @@
 using System;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
@@ -56,7 +57,7 @@ namespace Mobile.Views
                    menuOption.TargetType == typeof( PhotoHelpPage )    ||
                    menuOption.TargetType == typeof( TermPage )         ||
                    menuOption.TargetType == typeof( PrivacyPage ) )
-                && Connectivity.NetworkAccess != NetworkAccess.Internet )
+                && DependencyService.Get<IDeviceEssentials>().NetworkAccess != NetworkAccess.Internet )
             {
                 // The alert task is discarded, so the method returns at once while the alert is
                 // still showing.

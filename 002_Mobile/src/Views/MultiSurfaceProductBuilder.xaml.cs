@@ -15,18 +15,19 @@ using Mobile.Enumerations;
 using Mobile.Helpers;
 using Mobile.Localization;
 using Mobile.Localization.Resx;
-using Mobile.Messages;
 using Mobile.Models;
 using Mobile.Services;
 using Mobile.ViewModels;
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.Xaml;
 using MessagingCenter = Xamarin.Forms.MessagingCenter;
+using VisualElement = Xamarin.Forms.VisualElement;
 
 namespace Mobile.Views
 {
@@ -203,7 +204,7 @@ namespace Mobile.Views
             // Density is passed on every time the binding context becomes this view model type.
             if (BindingContext is MultiSurfaceProductBuilderViewModel)
             {
-                DisplayInfo displayInfo = DeviceDisplay.MainDisplayInfo;
+                DisplayInfo displayInfo = DependencyService.Get<IDeviceEssentials>().MainDisplayInfo;
                 ((MultiSurfaceProductBuilderViewModel)BindingContext).SetDevicePixelDensity(displayInfo.Density);
             }
         }

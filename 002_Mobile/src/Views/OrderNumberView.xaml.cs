@@ -10,8 +10,6 @@ using DLToolkit.Forms.Controls;
 using Mobile.Converters;
 using Mobile.Localization;
 using Mobile.Services;
-using Mobile.Services.Helpers;
-using Mobile.Services.Media;
 using Mobile.Services.Order;
 using static SkiaSharp.SKEncodedImageFormat;
 

@@ -1,8 +1,5 @@
 using Newtonsoft.Json;
 using Mobile.Models;
-using Mobile.PrintService.Facades;
-using Mobile.PrintService.Recipes;
-using Mobile.ServiceApi.Responses;
 using Mobile.Services;
 using Mobile.ViewModels;
 using Xamarin.Forms;

@@ -4,19 +4,13 @@ using Xamarin.Forms.Xaml;
 
 namespace Mobile.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OrderSummaryView : ContentView
     {
-        public OrderSummaryView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds one order line. The top row holds product, quantity, unit price and total, and
         /// the bottom row holds the status.
         /// </summary>
-        private ViewCell CreateOrderLineCell()
+        internal ViewCell CreateOrderLineCell()
         {
             var grid = new Grid
             {

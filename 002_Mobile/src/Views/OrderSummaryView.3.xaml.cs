@@ -7,7 +7,7 @@ namespace Mobile.Views
 {
     public partial class OrderSummaryView : ContentView
     {
-        private View CreateOrderItemView()
+        internal View CreateOrderItemView()
         {
             // The bottom margin of 10 spaces consecutive order lines apart.
             var item = new StackLayout

@@ -10,9 +10,92 @@ namespace Mobile.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OrderSummaryView : ContentView
     {
+        /// <summary>
+        /// The view model's command that removes an applied discount; run with the discount row.
+        /// </summary>
+        public static readonly BindableProperty RemoveDiscountCommandProperty =
+            BindableProperty.Create(nameof(RemoveDiscountCommand), typeof(System.Windows.Input.ICommand), typeof(OrderSummaryView), null);
+
+        private Grid EntryField;
+        private Label PromoCodeApplied;
+        private Label PromoCodeHeading;
+        private Span ShippingMethod;
+        private Label SubTotal;
+        private Label SubTotalLabel;
+        private Label Tax;
+        private Label TaxLabel;
+        private Span TaxRate;
+        private Label Total;
+        private Label TotalLabel;
+        private CollectionView collectionView;
+        private Entry entry;
+        private ListView orderList;
+        private Label shiplabel;
+        private Label shipvalue;
+
         public OrderSummaryView()
         {
             InitializeComponent();
+            this.SetBinding(RemoveDiscountCommandProperty, "RemovePromoCodeCommand");
+        }
+
+        public System.Windows.Input.ICommand RemoveDiscountCommand
+        {
+            get => (System.Windows.Input.ICommand)GetValue(RemoveDiscountCommandProperty);
+            set => SetValue(RemoveDiscountCommandProperty, value);
+        }
+
+        /// <summary>The promo code entry and its discounts (hidden on a placed order).</summary>
+        public Grid EntryContainer => EntryField;
+        public Span OrderShippingMethodText => ShippingMethod;
+        public Label PromoCodeText => PromoCodeApplied;
+        public Label PromoCodeTitle => PromoCodeHeading;
+        public Label ShipText => shipvalue;
+        public Label Shiplabel => shiplabel;
+        public Label SubTotalText => SubTotal;
+        public Label TaxText => Tax;
+        public Label TotalText => Total;
+
+        /// <summary>
+        /// The place-order buttons bind to the cart's KeyboardPrompted: they are hidden while the
+        /// promo code is typed, and shown again when the entry loses focus (unless the order is
+        /// already placed).
+        /// </summary>
+        private void Entry_OnFocused(object sender, FocusEventArgs e)
+        {
+            var cart = App.CartLandingPage?.CurrentCart;
+            if (cart != null)
+                cart.KeyboardPrompted = false;
+        }
+
+        private void Entry_OnUnfocused(object sender, FocusEventArgs e)
+        {
+            var cart = App.CartLandingPage?.CurrentCart;
+            if (cart != null && !cart.OrderVerified)
+                cart.KeyboardPrompted = true;
+        }
+
+        /// <summary>
+        /// The help icon of a discount row shows the discount's description in full.
+        /// </summary>
+        private async void ImageButton_OnClicked(object sender, System.EventArgs e)
+        {
+            var row = (sender as View)?.Parent as Layout<View>;
+            var description = row != null && row.Children.Count > 0 ? (row.Children[0] as Label)?.Text : null;
+            var page = Application.Current?.MainPage;
+            if (page != null && !string.IsNullOrEmpty(description))
+                await page.DisplayAlert(Translate("PromoCode"), description, Translate("OK"));
+        }
+
+        /// <summary>
+        /// "Remove" on a discount row runs the view model's RemovePromoCodeCommand with that row.
+        /// </summary>
+        private void TapGestureRecognizer_OnTapped(object sender, System.EventArgs e)
+        {
+            var discount = (sender as BindableObject)?.BindingContext;
+            var command = RemoveDiscountCommand;
+            if (discount != null && command != null && command.CanExecute(discount))
+                command.Execute(discount);
         }
 
         private void InitializeComponent()

@@ -2,15 +2,12 @@ using System;
 using Mobile.Controls;
 using Mobile.Helpers;
 using Mobile.Localization.Resx;
-using Mobile.Resources.Resx;
-using Mobile.Resources.Strings;
 using Mobile.Services.Account;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AppResources = Mobile.Localization.Resx.AppResources;
-using Mobile.Styles.Css;
-using Mobile.Services.Service;
 using Mobile.Models;
 using System.Linq;
 using System.Threading.Tasks;
@@ -41,7 +38,7 @@ namespace Mobile.Views
 
             // Network state is read once here, and both handlers below use this snapshot for the
             // page's lifetime.
-            var current = Connectivity.NetworkAccess;
+            var current = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
 
             HelpContentWeb.Navigated += (o, s) =>
             {
@@ -82,7 +79,7 @@ namespace Mobile.Views
 
                             // Device details are always sent whenever account info is returned.
                             script +=
-                                "document.getElementById('" + "DeviceInfo" + "').value = '" + EscapeScriptText(DeviceInfo.Model + DeviceInfo.Name + DeviceInfo.Version + DeviceInfo.Manufacturer + DeviceInfo.Platform) + "';";
+                                "document.getElementById('" + "DeviceInfo" + "').value = '" + EscapeScriptText(DependencyService.Get<IDeviceEssentials>().DeviceDescription) + "';";
 
                             HelpContentWeb.EvaluateJavaScriptAsync(script);
                         }

@@ -1,5 +1,4 @@
 using Mobile.Helpers;
-using Mobile.Models.Tenant;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

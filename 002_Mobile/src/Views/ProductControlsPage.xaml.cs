@@ -76,7 +76,7 @@ namespace Mobile.Views
 
             // ColorStack's ClassId depends on the retailer; Mirefen gets its own value, and every
             // other retailer keeps the XAML value.
-            if (App.TenantContext.Code == Services.Tenant.RetailerCode.Mirefen)
+            if (App.TenantContext.Code == RetailerCode.Mirefen)
             {
                 ColorStack.ClassId = "MugColorToolTipMessageCA";
             }

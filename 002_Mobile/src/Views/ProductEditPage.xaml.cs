@@ -19,6 +19,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -156,7 +157,7 @@ namespace Mobile.Views
             var ti = _viewModel.UseTemplate.GetFirstImagePlaceholder();
             ti.DisposeImage();
 
-            if (!_viewModel.UsePhoto.IsOnDevice() && Connectivity.NetworkAccess != NetworkAccess.Internet)
+            if (!_viewModel.UsePhoto.IsOnDevice() && DependencyService.Get<IDeviceEssentials>().NetworkAccess != NetworkAccess.Internet)
             {
                 await DisplayAlert(AppResources.NoNetworkTitle, AppResources.NoNetworkMessage, AppResources.OK);
                 return;

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using Mobile.Controls;
 using Mobile.Helpers;
-using Mobile.Services.SDK;
 using Mobile.Services.Tenant;
-using Mobile.Themes;
 using Mobile.ViewModels;
 using Mobile.ViewModels.GreetingCardsExtendedView;
 using Mobile.Views.SubViews;
@@ -13,7 +11,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using Bradetec.Libraries.Common.Models.Content;
-using Mobile.Services.API;
 
 namespace Mobile.Views
 {

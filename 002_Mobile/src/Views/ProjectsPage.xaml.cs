@@ -1,4 +1,5 @@
 using System;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Mobile.Services;
 using Xamarin.Essentials;
@@ -36,7 +37,7 @@ namespace Mobile.Views
             // reappears each time the page shows while still offline.
             if (_viewModel.NoNetworkAvailable)
             {
-                var accessType = Connectivity.NetworkAccess;
+                var accessType = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
                 if (accessType != NetworkAccess.Internet)
                 {
                     DisplayAlert(

@@ -13,6 +13,7 @@ using Mobile.Models.Functions;
 using Mobile.Services.Cart;
 using Mobile.Views.SubViews;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Mobile.Services.Tenant;
@@ -388,7 +389,7 @@ namespace Mobile.Views
         {
             _viewModel.IsBusy = true;
             // Checked before validation so nothing is stored or navigated while offline.
-            var internet = Connectivity.NetworkAccess;
+            var internet = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
             if (internet != NetworkAccess.Internet)
             {
                 _viewModel.IsBusy = false;

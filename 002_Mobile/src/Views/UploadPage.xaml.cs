@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bradetec.Libraries.Common.Constants;
 using Bradetec.Libraries.Common.Interfaces;
 using Bradetec.Libraries.Common.Interfaces.Repositories;
 using Bradetec.Libraries.Common.Models;

@@ -16,6 +16,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
+using Mobile.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -319,7 +320,7 @@ namespace Mobile.Views
         {
             // Only NetworkAccess.Internet passes. Constrained or local-only access counts as
             // offline.
-            var current = Connectivity.NetworkAccess;
+            var current = DependencyService.Get<IDeviceEssentials>().NetworkAccess;
             if (current != NetworkAccess.Internet)
             {
                 await DisplayAlert(AppResources.NoNetworkTitle, AppResources.NoNetworkMessage, AppResources.OK);

@@ -203,6 +203,7 @@ namespace Mobile.Localization.Resx {
         public static string GoogleServerUploadMessage { get { return ResourceManager.GetString("GoogleServerUploadMessage", resourceCulture); } }
         public static string GroundShipping { get { return ResourceManager.GetString("GroundShipping", resourceCulture); } }
         public static string HelpTitle { get { return ResourceManager.GetString("HelpTitle", resourceCulture); } }
+        public static string HomeTitle { get { return ResourceManager.GetString("HomeTitle", resourceCulture); } }
         public static string ImageSelected { get { return ResourceManager.GetString("ImageSelected", resourceCulture); } }
         public static string ImageSourceForImageNotFoundIcon { get { return ResourceManager.GetString("ImageSourceForImageNotFoundIcon", resourceCulture); } }
         public static string ImageUnselected { get { return ResourceManager.GetString("ImageUnselected", resourceCulture); } }
@@ -254,6 +255,7 @@ namespace Mobile.Localization.Resx {
         public static string OrderCancellationPageInformationText { get { return ResourceManager.GetString("OrderCancellationPageInformationText", resourceCulture); } }
         public static string OrderCancellationPageTitle { get { return ResourceManager.GetString("OrderCancellationPageTitle", resourceCulture); } }
         public static string OrderConfirm { get { return ResourceManager.GetString("OrderConfirm", resourceCulture); } }
+        public static string OrderHistoryTitle { get { return ResourceManager.GetString("OrderHistoryTitle", resourceCulture); } }
         public static string OrderNumber { get { return ResourceManager.GetString("OrderNumber", resourceCulture); } }
         public static string OrderSummary { get { return ResourceManager.GetString("OrderSummary", resourceCulture); } }
         public static string OrientationControl { get { return ResourceManager.GetString("OrientationControl", resourceCulture); } }

@@ -4,7 +4,6 @@ using Bradetec.Libraries.Common.Models.Extensions;
 using Bradetec.Libraries.Common.Models.Product;
 using Mobile.Extensions;
 using Mobile.Models;
-using Mobile.Views.GlobalPrint;
 using PanCardView;
 using Xamarin.Forms;
 namespace Mobile.Views.DataTemplateSelectors

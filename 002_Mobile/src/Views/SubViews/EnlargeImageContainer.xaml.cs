@@ -2,7 +2,6 @@ using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Common.Models.Extensions;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Bradetec.Libraries.TemplateRender;
-using Mobile.Helpers.Container;
 using Mobile.Localization.Resx;
 using Mobile.Models;
 using Mobile.ViewModels;

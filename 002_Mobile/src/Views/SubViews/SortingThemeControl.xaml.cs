@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mobile.Controls;
 using Mobile.Models;
-using Mobile.Utils;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Mobile.Localization.Resx;
@@ -33,7 +32,7 @@ namespace Mobile.Views.SubViews
             // One recognizer serves every option; the sender tells which option was tapped.
             ContentTapped.Tapped += ContentTappedAction;
             int increment = 0;
-            foreach (var name in FilterSelection_testdata_.SortingOptions.SortingTitle)
+            foreach (var name in Models.FilterSelection_testdata_.SortingOptions.SortingTitle)
             {
                 ExpandableListElement Element = new ExpandableListElement(name);
                 AvailableSortOptions.Add(Element);

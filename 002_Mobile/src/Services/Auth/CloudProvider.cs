@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Bradetec.Libraries.Common.Interfaces.Repositories;
+using Bradetec.Libraries.Common.Models;
+using Bradetec.Libraries.ServiceApi.Enumerations;
+using Bradetec.Libraries.ServiceApi.Interfaces;
+using Mobile.Helpers;
+using Mobile.Models.Functions;
+using Newtonsoft.Json;
+
+namespace Mobile.Services.Auth
+{
+    /// <summary>
+    /// The cloud photo sources: the photo centre (signed in with the saved account) and the OAuth
+    /// services. Each is an album repository readable once signed in.
+    /// </summary>
+    public class CloudProvider
+    {
+        private readonly Dictionary<RepositorySource, IAlbumRepository> _providers;
+
+        public CloudProvider(IServiceApi serviceApi, OAuthService facebook, OAuthService google)
+        {
+            var photoCenter = new PhotoCenterRepository(serviceApi);
+            _providers = new Dictionary<RepositorySource, IAlbumRepository>
+            {
+                { RepositorySource.PhotoCenter, photoCenter },
+                { RepositorySource.AlrezaPhotoCenter, photoCenter },
+                { RepositorySource.Bradetec, photoCenter },
+                { RepositorySource.FacebookPhotoVideo, new OAuthRepository(facebook) },
+                { RepositorySource.GooglePhotos, new OAuthRepository(google) }
+            };
+        }
+
+        public IAlbumRepository GetProvider(RepositorySource source)
+        {
+            return _providers.TryGetValue(source, out IAlbumRepository provider) ? provider : null;
+        }
+
+        public Task SignOut(RepositorySource source)
+        {
+            switch (GetProvider(source))
+            {
+                case PhotoCenterRepository photoCenter:
+                    photoCenter.SignOut();
+                    break;
+                case OAuthRepository oauth:
+                    oauth.Service.SignOut();
+                    break;
+            }
+            return Task.CompletedTask;
+        }
+
+        private class PhotoCenterRepository : IAlbumRepository
+        {
+            private readonly IServiceApi _serviceApi;
+
+            public PhotoCenterRepository(IServiceApi serviceApi)
+            {
+                _serviceApi = serviceApi;
+            }
+
+            public bool Initialized { get; set; }
+
+            public List<Album> Albums { get; } = new List<Album>();
+
+            public async Task<bool> HasRepoToken()
+            {
+                string email = Settings.PhotoCenterUsername;
+                string password = Settings.PhotoCenterPassword;
+                if (string.IsNullOrEmpty(email) || string.IsNullOrEmpty(password))
+                    return false;
+                var request = new PhotoCenterSignInRequest(App.ClientDetails) { Email = email, Password = password };
+                string json = await _serviceApi.PostJson(App.GetApiDetails(ApiService.Function), request);
+                return JsonConvert.DeserializeObject<PhotoCenterSignInResult>(json).Success;
+            }
+
+            public void SignOut()
+            {
+                Settings.PhotoCenterUsername = string.Empty;
+                Settings.PhotoCenterPassword = string.Empty;
+                Albums.Clear();
+                Initialized = false;
+            }
+        }
+
+        private class OAuthRepository : IAlbumRepository
+        {
+            public OAuthRepository(OAuthService service)
+            {
+                Service = service;
+            }
+
+            public OAuthService Service { get; }
+
+            public bool Initialized { get; set; }
+
+            public List<Album> Albums { get; } = new List<Album>();
+
+            public Task<bool> HasRepoToken()
+            {
+                return Task.FromResult(!string.IsNullOrEmpty(Service.Token));
+            }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+// The phone stand-in for this machine: does what MainActivity does on Android and shows the app as text.
+// DeviceServices: the services a phone platform hands the app through DependencyService (what 003 does on
+// Android): the device facts and secure store, the toolbar badge, the language, the keyboard, and the device's
+// photo albums, read from a folder of this machine (one album per sub-folder).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Bradetec.Libraries.Common.Interfaces;
+using Bradetec.Libraries.Common.Interfaces.Repositories;
+using Bradetec.Libraries.Common.Models;
+using Bradetec.Libraries.Localization;
+using Mobile.Interfaces;
+using Mobile.Services;
+using Newtonsoft.Json;
+using SkiaSharp;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace FormsHost
+{
+    public static class DeviceServices
+    {
+        static readonly string[] PhotoExtensions = { ".jpg", ".jpeg", ".png" };
+
+        public static void Register(string storageFolder, string photosFolder)
+        {
+            DependencyService.RegisterSingleton<IDeviceEssentials>(new Essentials(Path.Combine(storageFolder, "secure.json")));
+            DependencyService.RegisterSingleton<IToolbarItemBadgeService>(new Badges());
+            DependencyService.RegisterSingleton<ILocalize>(new Localize());
+            DependencyService.RegisterSingleton<IKeyboardService>(new Keyboard());
+            DependencyService.RegisterSingleton<IDeviceMedia>(new DeviceMedia(photosFolder));
+        }
+
+        /// <summary>Online, a 1080x1920 screen, and a secure store kept in a file of the app's storage.</summary>
+        sealed class Essentials : IDeviceEssentials
+        {
+            readonly string file;
+            readonly object gate = new object();
+
+            public Essentials(string file) => this.file = file;
+            public NetworkAccess NetworkAccess => NetworkAccess.Internet;
+            public DisplayInfo MainDisplayInfo => new DisplayInfo(1080, 1920, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+            public string DeviceDescription => "phone stand-in " + Environment.OSVersion;
+
+            public Task<string> GetSecureAsync(string key)
+            {
+                lock (gate) return Task.FromResult(Read().TryGetValue(key, out string value) ? value : null);
+            }
+
+            public Task SetSecureAsync(string key, string value)
+            {
+                lock (gate)
+                {
+                    var values = Read();
+                    values[key] = value;
+                    File.WriteAllText(file, JsonConvert.SerializeObject(values));
+                }
+                return Task.CompletedTask;
+            }
+
+            Dictionary<string, string> Read() =>
+                File.Exists(file) ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(file)) : new Dictionary<string, string>();
+        }
+
+        /// <summary>The badge shows as the toolbar item's AutomationId ("3 items"), which the screen prints.</summary>
+        sealed class Badges : IToolbarItemBadgeService
+        {
+            public void SetBadge(Page page, ToolbarItem item, string value, Color backgroundColor, Color textColor) =>
+                item.AutomationId = string.IsNullOrEmpty(value) || value == "0" ? null : value;
+
+            public void SetBackButtonVisibility(bool visible) => NavigationPage.SetHasBackButton(Application.Current?.MainPage ?? new Page(), visible);
+        }
+
+        sealed class Localize : ILocalize
+        {
+            public CultureInfo GetCurrentCultureInfo() => CultureInfo.CurrentUICulture;
+            public void SetLocale(CultureInfo cultureInfo) => CultureInfo.CurrentUICulture = CultureInfo.CurrentCulture = cultureInfo;
+        }
+
+        sealed class Keyboard : IKeyboardService
+        {
+            public void HideKeyboard() { }
+        }
+
+        /// <summary>The device albums: each sub-folder of the photos folder with its jpg/png files.</summary>
+        sealed class DeviceMedia : IDeviceMedia
+        {
+            readonly string folder;
+            IAlbumRepository repository;
+
+            public DeviceMedia(string folder) => this.folder = folder;
+            public void SetupRepositories(IAlbumRepository albumRepository) => repository = albumRepository;
+
+            public Task BuildDeviceAlbums() => Task.Run(() =>
+            {
+                repository.Albums.Clear();
+                long id = 0;
+                if (Directory.Exists(folder))
+                {
+                    foreach (string dir in Directory.GetDirectories(folder).OrderBy(d => d, StringComparer.Ordinal))
+                    {
+                        var photos = Directory.GetFiles(dir).Where(f => PhotoExtensions.Contains(Path.GetExtension(f).ToLowerInvariant()))
+                                              .OrderBy(f => f, StringComparer.Ordinal).Select(f => ReadPhoto(f, ++id)).Where(p => p != null).ToList();
+                        if (photos.Count == 0) continue;
+                        repository.Albums.Add(new Album
+                        {
+                            Id = dir, DisplayName = Path.GetFileName(dir), RepositorySource = RepositorySource.Device,
+                            DateModified = new DateTimeOffset(Directory.GetLastWriteTimeUtc(dir)).ToUnixTimeSeconds(),
+                            KeyPhoto = photos[0], Photos = photos
+                        });
+                    }
+                }
+                repository.Initialized = true;
+            });
+
+            static Photo ReadPhoto(string path, long id)
+            {
+                using (var bitmap = SKBitmap.Decode(path))
+                {
+                    if (bitmap == null) return null;
+                    float scale = 200f / Math.Max(bitmap.Width, bitmap.Height);
+                    using (var thumb = bitmap.Resize(new SKImageInfo(Math.Max(1, (int)(bitmap.Width * scale)), Math.Max(1, (int)(bitmap.Height * scale))), SKFilterQuality.Medium))
+                    using (var data = thumb.Encode(SKEncodedImageFormat.Jpeg, 80))
+                    {
+                        return new Photo
+                        {
+                            Id = id, DisplayName = Path.GetFileName(path), Path = path, MediaSource = MediaSource.HardDrive,
+                            RepositorySource = RepositorySource.Device, Width = bitmap.Width, Height = bitmap.Height,
+                            Size = new FileInfo(path).Length, ThumbnailBytes = data.ToArray()
+                        };
+                    }
+                }
+            }
+        }
+    }
+}
