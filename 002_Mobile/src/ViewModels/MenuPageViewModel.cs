@@ -19,7 +19,6 @@ namespace Mobile.ViewModels
             MenuPageItems = new List<MenuPageItem>
             {
                 new MenuPageItem { Title = AppResources.HomeTitle, TargetType = typeof(AppLandingPage) },
-                new MenuPageItem { Title = AppResources.CardProjects, TargetType = typeof(ProjectsPage) },
                 new MenuPageItem { Title = AppResources.UploadTitle, TargetType = typeof(UploadPage) },
                 new MenuPageItem { Title = AppResources.OrderHistoryTitle, TargetType = typeof(OrderHistoryPage) },
                 new MenuPageItem { Title = AppResources.AccountInformation, TargetType = typeof(SettingsPage) },

@@ -1,0 +1,58 @@
+using System.Text.RegularExpressions;
+using FormsHost;
+using Xunit;
+
+namespace Mobile.Tests
+{
+    [Collection("phone")]
+    public class StartTests
+    {
+        private readonly PhoneFixture _fixture;
+
+        public StartTests(PhoneFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private static int Number(string screen, string text)
+        {
+            Match match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
+            Assert.True(match.Success, $"no '{text}' on\n{screen}");
+            return int.Parse(match.Groups[1].Value);
+        }
+
+        [Fact]
+        public void HomeShowsTheRetailersProductTypesWithPricesAndOpensOne()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                string home = phone.Screen();
+                Assert.Contains("Prints | As low as 39¢", home);
+                Assert.Contains("Mug | $12.99 each", home);
+
+                phone.Tap(Number(home, "Prints |"));
+                Assert.DoesNotContain("As low as 39¢", phone.Screen());
+
+                phone.Back();
+                Assert.Contains("Prints | As low as 39¢", phone.Screen());
+            }
+        }
+
+        [Fact]
+        public void MenuOpensItsPagesAndBackReturnsHome()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                phone.Menu();
+                string menu = phone.Screen();
+                Assert.Contains("Order history", menu);
+
+                phone.Tap(Number(menu, "Terms of Use"));
+                Assert.Contains("== Terms of Use ==", phone.Screen());
+
+                phone.Back();
+                Assert.Contains("Prints | As low as 39¢", phone.Screen());
+            }
+        }
+    }
+}
