@@ -127,15 +127,15 @@ namespace Mobile.ViewModels
                 case OrderState.Cancelled:
                     return AppResources.Cancelled;
                 case OrderState.Processing:
-                    return ResourceText.Get("OrderStateProcessing", "Processing");
+                    return AppResources.OrderStateProcessing;
                 case OrderState.Printed:
-                    return ResourceText.Get("OrderStatePrinted", "Printed");
+                    return AppResources.OrderStatePrinted;
                 case OrderState.ReadyForPickup:
-                    return ResourceText.Get("OrderStateReadyForPickup", "Ready for pickup");
+                    return AppResources.OrderStateReadyForPickup;
                 case OrderState.Shipped:
-                    return ResourceText.Get("OrderStateShipped", "Shipped");
+                    return AppResources.OrderStateShipped;
                 case OrderState.Completed:
-                    return ResourceText.Get("OrderStateCompleted", "Completed");
+                    return AppResources.OrderStateCompleted;
                 default:
                     return string.Empty;
             }

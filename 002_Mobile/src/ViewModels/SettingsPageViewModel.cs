@@ -54,8 +54,8 @@ namespace Mobile.ViewModels
             AccountFields.Add(new AccountField(AppResources.Name, $"{account.FirstName} {account.LastName}".Trim()));
             AccountFields.Add(new AccountField(AppResources.Address, string.Join(System.Environment.NewLine, new[] { street, cityLine }.Where(s => !string.IsNullOrWhiteSpace(s)))));
             AccountFields.Add(new AccountField(AppResources.Email, string.IsNullOrWhiteSpace(account.EmailAddress) ? cart?.Email : account.EmailAddress));
-            AccountFields.Add(new AccountField(ResourceText.Get("Phone", "Phone"), string.IsNullOrWhiteSpace(account.PhoneNumber) ? billTo.HomePhone : account.PhoneNumber));
-            AccountFields.Add(new AccountField(ResourceText.Get("MembershipNumber", "Membership number"), cart?.MembershipNumber));
+            AccountFields.Add(new AccountField(AppResources.Phone, string.IsNullOrWhiteSpace(account.PhoneNumber) ? billTo.HomePhone : account.PhoneNumber));
+            AccountFields.Add(new AccountField(AppResources.MembershipNumber, cart?.MembershipNumber));
         }
 
         /// <summary>

@@ -30,9 +30,9 @@ namespace Mobile.ViewModels
         public ShippingOptionsViewModel()
         {
             Title = AppResources.ShippingOptions;
-            AvailabilityTitle = ResourceText.Get("AvailabilityTitle", AppResources.Attention);
-            OptionOne = ResourceText.Get("RemoveUnavailableItems", "Remove the unavailable items from my cart");
-            OptionTwo = ResourceText.Get("ChooseAnotherWarehouse", "Choose another warehouse");
+            AvailabilityTitle = AppResources.Attention;
+            OptionOne = AppResources.RemoveUnavailableItems;
+            OptionTwo = AppResources.ChooseAnotherWarehouse;
 
             RemoveCartCommand = new Command(() => SelectOption(true));
             SwitchWarehouseCommand = new Command(() => SelectOption(false));
@@ -118,7 +118,7 @@ namespace Mobile.ViewModels
                 _unavailableItems = cart.GetAllItems()
                     .Where(item => cart.GetFulfillmentType(item.ProductSku) == FulfillmentType.None)
                     .ToList();
-                AvailabilityDescription = ResourceText.Get("AvailabilityDescription", "These items are not available at this warehouse:")
+                AvailabilityDescription = AppResources.AvailabilityDescription
                     + Environment.NewLine
                     + string.Join(Environment.NewLine, _unavailableItems.Select(item => string.IsNullOrWhiteSpace(item.Description) ? item.ProductSku : item.Description).Distinct());
                 SelectOption(true);

@@ -224,7 +224,7 @@ namespace Mobile.ViewModels
 
                 if (result?.Discounts == null || !result.Discounts.Any(d => string.Equals(d.Code, code, StringComparison.OrdinalIgnoreCase)))
                 {
-                    await Alert(AppResources.PromoCode, ResourceText.Get("PromoCodeNotValid", "This promo code is not valid."));
+                    await Alert(AppResources.PromoCode, AppResources.PromoCodeNotValid);
                     return;
                 }
 

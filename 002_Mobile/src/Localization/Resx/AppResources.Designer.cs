@@ -105,6 +105,7 @@ namespace Mobile.Localization.Resx {
         public static string AutoCorrectDescription { get { return ResourceManager.GetString("AutoCorrectDescription", resourceCulture); } }
         public static string AutoCorrectOff { get { return ResourceManager.GetString("AutoCorrectOff", resourceCulture); } }
         public static string AutoCorrectOn { get { return ResourceManager.GetString("AutoCorrectOn", resourceCulture); } }
+        public static string AvailabilityDescription { get { return ResourceManager.GetString("AvailabilityDescription", resourceCulture); } }
         public static string Back { get { return ResourceManager.GetString("Back", resourceCulture); } }
         public static string BackToCart { get { return ResourceManager.GetString("BackToCart", resourceCulture); } }
         public static string BestPriceFormat { get { return ResourceManager.GetString("BestPriceFormat", resourceCulture); } }
@@ -136,6 +137,7 @@ namespace Mobile.Localization.Resx {
         public static string CategoryPrint { get { return ResourceManager.GetString("CategoryPrint", resourceCulture); } }
         public static string CategorySelectionHelpText { get { return ResourceManager.GetString("CategorySelectionHelpText", resourceCulture); } }
         public static string Checkout { get { return ResourceManager.GetString("Checkout", resourceCulture); } }
+        public static string ChooseAnotherWarehouse { get { return ResourceManager.GetString("ChooseAnotherWarehouse", resourceCulture); } }
         public static string ChooseFollowing { get { return ResourceManager.GetString("ChooseFollowing", resourceCulture); } }
         public static string ChoosePhotoPageAlertTitle { get { return ResourceManager.GetString("ChoosePhotoPageAlertTitle", resourceCulture); } }
         public static string ChoosePhotoPageMessageOtherProducts { get { return ResourceManager.GetString("ChoosePhotoPageMessageOtherProducts", resourceCulture); } }
@@ -221,6 +223,7 @@ namespace Mobile.Localization.Resx {
         public static string Master { get { return ResourceManager.GetString("Master", resourceCulture); } }
         public static string MegabytesUnit { get { return ResourceManager.GetString("MegabytesUnit", resourceCulture); } }
         public static string MemberInformation { get { return ResourceManager.GetString("MemberInformation", resourceCulture); } }
+        public static string MembershipNumber { get { return ResourceManager.GetString("MembershipNumber", resourceCulture); } }
         public static string MenuItemHelpText { get { return ResourceManager.GetString("MenuItemHelpText", resourceCulture); } }
         public static string MissingImage { get { return ResourceManager.GetString("MissingImage", resourceCulture); } }
         public static string MissingImages { get { return ResourceManager.GetString("MissingImages", resourceCulture); } }
@@ -257,6 +260,11 @@ namespace Mobile.Localization.Resx {
         public static string OrderConfirm { get { return ResourceManager.GetString("OrderConfirm", resourceCulture); } }
         public static string OrderHistoryTitle { get { return ResourceManager.GetString("OrderHistoryTitle", resourceCulture); } }
         public static string OrderNumber { get { return ResourceManager.GetString("OrderNumber", resourceCulture); } }
+        public static string OrderStateCompleted { get { return ResourceManager.GetString("OrderStateCompleted", resourceCulture); } }
+        public static string OrderStatePrinted { get { return ResourceManager.GetString("OrderStatePrinted", resourceCulture); } }
+        public static string OrderStateProcessing { get { return ResourceManager.GetString("OrderStateProcessing", resourceCulture); } }
+        public static string OrderStateReadyForPickup { get { return ResourceManager.GetString("OrderStateReadyForPickup", resourceCulture); } }
+        public static string OrderStateShipped { get { return ResourceManager.GetString("OrderStateShipped", resourceCulture); } }
         public static string OrderSummary { get { return ResourceManager.GetString("OrderSummary", resourceCulture); } }
         public static string OrientationControl { get { return ResourceManager.GetString("OrientationControl", resourceCulture); } }
         public static string OrientationToolTipMessage { get { return ResourceManager.GetString("OrientationToolTipMessage", resourceCulture); } }
@@ -266,6 +274,7 @@ namespace Mobile.Localization.Resx {
         public static string PaymentInformation { get { return ResourceManager.GetString("PaymentInformation", resourceCulture); } }
         public static string PaymentInformationTitle { get { return ResourceManager.GetString("PaymentInformationTitle", resourceCulture); } }
         public static string Personalize { get { return ResourceManager.GetString("Personalize", resourceCulture); } }
+        public static string Phone { get { return ResourceManager.GetString("Phone", resourceCulture); } }
         public static string Photo { get { return ResourceManager.GetString("Photo", resourceCulture); } }
         public static string PhotoBookCartDescription { get { return ResourceManager.GetString("PhotoBookCartDescription", resourceCulture); } }
         public static string PhotoCenterTitle { get { return ResourceManager.GetString("PhotoCenterTitle", resourceCulture); } }
@@ -301,6 +310,7 @@ namespace Mobile.Localization.Resx {
         public static string ProductReviewAlertBody { get { return ResourceManager.GetString("ProductReviewAlertBody", resourceCulture); } }
         public static string PromoCode { get { return ResourceManager.GetString("PromoCode", resourceCulture); } }
         public static string PromoCodeHeading { get { return ResourceManager.GetString("PromoCodeHeading", resourceCulture); } }
+        public static string PromoCodeNotValid { get { return ResourceManager.GetString("PromoCodeNotValid", resourceCulture); } }
         public static string Province { get { return ResourceManager.GetString("Province", resourceCulture); } }
         public static string Qty { get { return ResourceManager.GetString("Qty", resourceCulture); } }
         public static string QtyForPrice { get { return ResourceManager.GetString("QtyForPrice", resourceCulture); } }
@@ -309,6 +319,7 @@ namespace Mobile.Localization.Resx {
         public static string RemoveCartItemConfirm { get { return ResourceManager.GetString("RemoveCartItemConfirm", resourceCulture); } }
         public static string RemoveImageFromCart { get { return ResourceManager.GetString("RemoveImageFromCart", resourceCulture); } }
         public static string RemoveImagesFromCart { get { return ResourceManager.GetString("RemoveImagesFromCart", resourceCulture); } }
+        public static string RemoveUnavailableItems { get { return ResourceManager.GetString("RemoveUnavailableItems", resourceCulture); } }
         public static string ReplaceControl { get { return ResourceManager.GetString("ReplaceControl", resourceCulture); } }
         public static string ReplaceToolTipMessage { get { return ResourceManager.GetString("ReplaceToolTipMessage", resourceCulture); } }
         public static string ResolutionWarningMessage { get { return ResourceManager.GetString("ResolutionWarningMessage", resourceCulture); } }
