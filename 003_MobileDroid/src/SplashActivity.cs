@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Bradetec.Libraries.Common.Enumerations;
 using ExternalStrings;
 using Mobile.Helpers;
 using Mobile.Services.Tenant;

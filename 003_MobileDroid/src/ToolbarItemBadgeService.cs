@@ -12,6 +12,7 @@ using Plugin.CurrentActivity;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
+using ImageButton = Android.Widget.ImageButton;
 
 namespace Mobile.Droid
 {

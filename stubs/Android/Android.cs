@@ -14,7 +14,7 @@ namespace Android.Animation
 
 namespace Android.App
 {
-    public class Activity : Context { public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class Activity : Context { public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class Dialog : JObject { public Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
@@ -25,7 +25,7 @@ namespace Android.Bluetooth
 
 namespace Android.Content
 {
-    public abstract class Context : JObject { protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public abstract partial class Context : JObject { protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class ClipData : JObject { public ClipData (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public interface IDialogInterfaceOnCancelListener : IJavaObject { }
 }
@@ -33,13 +33,13 @@ namespace Android.Content
 namespace Android.Content.PM
 {
     [Flags]
-    public enum ConfigChanges { }
+    public enum ConfigChanges { Keyboard = 0x10, KeyboardHidden = 0x20, Orientation = 0x80, ScreenLayout = 0x100, UiMode = 0x200, ScreenSize = 0x400, SmallestScreenSize = 0x800 }
 }
 
 namespace Android.Content.Res
 {
     public class Configuration : JObject { public Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public class Resources : JObject { public Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class Resources : JObject { public Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Database
@@ -67,16 +67,16 @@ namespace Android.Graphics
         public BitmapFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
         public class Options : JObject { public Options (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     }
-    public class Canvas : JObject { public Canvas (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class Canvas : JObject { public Canvas (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class Matrix : JObject { public Matrix (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public class Paint : JObject { public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public sealed class Rect : JObject { Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class Paint : JObject { public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class Rect : JObject { Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class RectF : JObject { public RectF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Graphics.Drawables
 {
-    public abstract class Drawable : JObject { protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public abstract partial class Drawable : JObject { protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Net
@@ -115,13 +115,13 @@ namespace Android.Util
 
 namespace Android.Views
 {
-    public class View : JObject
+    public partial class View : JObject
     {
         public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
         public interface IOnClickListener : IJavaObject { }
     }
-    public abstract class ViewGroup : View { protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public sealed class MotionEvent : JObject { MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public abstract partial class ViewGroup : View { protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class MotionEvent : JObject { MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public sealed class ViewTreeObserver : JObject
     {
         ViewTreeObserver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -136,7 +136,7 @@ namespace Android.Views.Animations
 
 namespace Android.Views.InputMethods
 {
-    public sealed class InputMethodManager : JObject { InputMethodManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class InputMethodManager : JObject { InputMethodManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Widget
@@ -144,8 +144,8 @@ namespace Android.Widget
     public interface IListAdapter : IJavaObject { }
     public class FrameLayout : ViewGroup { public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class GridView : ViewGroup { public GridView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public class ImageView : View { public ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public class TextView : View { public TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class ImageView : View { public ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class TextView : View { public TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 
     public abstract class BaseAdapter : JObject, IListAdapter
     {

@@ -124,6 +124,7 @@ namespace Java.Lang
     {
         internal static System.Exception NoHost () => new PlatformNotSupportedException ("Android host stand-in: there is no JVM here.");
 
+        public Object () { }
         public Object (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 
         public IntPtr Handle { get; private set; }
@@ -190,7 +191,7 @@ namespace Java.IO
 namespace Java.Util
 {
     using Android.Runtime;
-    public sealed class Locale : Java.Lang.Object { Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class Locale : Java.Lang.Object { Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Java.Sql

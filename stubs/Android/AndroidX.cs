@@ -7,7 +7,7 @@ using JObject = Java.Lang.Object;
 
 namespace AndroidX.AppCompat.App
 {
-    public class AppCompatActivity : Android.App.Activity { public AppCompatActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class AppCompatActivity : Android.App.Activity { public AppCompatActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class AlertDialog : Android.App.Dialog { protected AlertDialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
@@ -19,7 +19,7 @@ namespace AndroidX.AppCompat.Content.Resources
 namespace AndroidX.AppCompat.Widget
 {
     public class AppCompatImageView : Android.Widget.ImageView { public AppCompatImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-    public class Toolbar : ViewGroup { public Toolbar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public partial class Toolbar : ViewGroup { public Toolbar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace AndroidX.RecyclerView.Widget

@@ -14,6 +14,13 @@ namespace Bradetec.Libraries.Common.Enumerations
         Weldenia = 6,
         Gartano = 7,
         Belmenia = 8,
-        ALBETIA = 9
+        ALBETIA = 9,
+
+        // The retailers' brand names, as the Android head's splash picks its theme by them: Alreza is the US and
+        // Canadian retailer (its photo providers are "AlrezaPhotosMobileUS"/"CAN" for Cosus/Cosca), Vellevan is Picus
+        // (its photo-centre title). Declared after the codes, whose names ToString keeps giving.
+        Alreza = Cosus,
+        AlrezaCanada = Cosca,
+        Vellevan = Picus
     }
 }
