@@ -45,8 +45,9 @@ namespace Bradetec.Libraries.TemplateRender
                 return;
             TemplateSize turned = Turn(photo.Value);
             TemplateSize visible = Visible(photo.Value, new TemplateSize(Owner.BoundingRect.Width, Owner.BoundingRect.Height));
-            float halfX = visible.Width / turned.Width / 2;
-            float halfY = visible.Height / turned.Height / 2;
+            // At most a half: a side that fits exactly may come out a rounding above it.
+            float halfX = Math.Min(0.5f, visible.Width / turned.Width / 2);
+            float halfY = Math.Min(0.5f, visible.Height / turned.Height / 2);
             Center = new TemplatePoint(Math.Clamp(Center.X, halfX, 1 - halfX), Math.Clamp(Center.Y, halfY, 1 - halfY));
         }
     }

@@ -14,7 +14,7 @@ namespace Backend
     /// data.json: the retailers with their catalogues, the design categories and themes, sales
     /// tax rates and the photo-centre account. Read once at start.
     /// </summary>
-    public class CatalogueData
+    public partial class CatalogueData
     {
         /// <summary>
         /// The x-functions-key every call must carry; empty accepts any key (or none).
@@ -43,6 +43,7 @@ namespace Backend
         {
             var data = JsonConvert.DeserializeObject<CatalogueData>(File.ReadAllText(path))
                        ?? throw new InvalidDataException(path + " is empty.");
+            data.Folder = Path.GetDirectoryName(Path.GetFullPath(path));
             foreach (RetailerData retailer in data.Retailers)
             {
                 foreach (Product product in retailer.Products)

@@ -28,7 +28,7 @@ namespace Backend
     /// computes its answer from the data file. siteUrl is this server's own address, which
     /// relative addresses in the data (template pages, images) are resolved against.
     /// </summary>
-    public class Functions
+    public partial class Functions
     {
         private readonly CatalogueData _data;
 
@@ -42,7 +42,7 @@ namespace Backend
         /// </summary>
         public static readonly string[] Names =
         {
-            "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn"
+            "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn", "GetPhotoCenterAlbums"
         };
 
         public object Answer(string function, JObject request, string siteUrl)
@@ -55,6 +55,7 @@ namespace Backend
                 case "ValidateThemes": return ValidateThemes(request);
                 case "VerifyAddress": return AddressCheck.Verify(request.ToObject<AddressCheck.Address>(), _data.SalesTaxes);
                 case "PhotoCenterSignIn": return PhotoCenterSignIn(request);
+                case "GetPhotoCenterAlbums": return GetPhotoCenterAlbums(request, siteUrl);
                 default: throw new FunctionException(404, $"There is no function '{function}'. Functions: {string.Join(", ", Names)}.");
             }
         }

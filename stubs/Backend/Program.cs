@@ -44,8 +44,8 @@ namespace Backend
     /// Builds the server. Address: --urls, else ASPNETCORE_URLS, else BACKEND_PORT on 127.0.0.1,
     /// else http://127.0.0.1:5080; loopback addresses only ("http://127.0.0.1:0" takes a free
     /// port: read app.Urls after StartAsync). Data: --data, else BACKEND_DATA, else the data.json
-    /// beside the program; templates come from the templates folder beside the data file. Key:
-    /// BACKEND_FUNCTIONS_KEY, else the file's FunctionsKey; empty accepts any key.
+    /// beside the program; templates and images come from the templates and images folders beside
+    /// the data file. Key: BACKEND_FUNCTIONS_KEY, else the file's FunctionsKey; empty accepts any key.
     /// </summary>
     public static class BackendApp
     {
@@ -53,6 +53,7 @@ namespace Backend
         public const string DataKey = "data";
 
         private static readonly Regex TemplateName = new Regex(@"^[A-Za-z0-9_-]+\.json$");
+        private static readonly Regex ImageName = new Regex(@"^[A-Za-z0-9_-]+\.png$");
 
         public static WebApplication Build(string[] args)
         {
@@ -84,6 +85,7 @@ namespace Backend
             builder.Configuration[DataKey] = dataPath;
             CatalogueData data = CatalogueData.Load(dataPath);
             string templatesDirectory = Path.Combine(Path.GetDirectoryName(dataPath), "templates");
+            string imagesDirectory = Path.Combine(Path.GetDirectoryName(dataPath), "images");
             string functionsKey = Environment.GetEnvironmentVariable("BACKEND_FUNCTIONS_KEY") ?? data.FunctionsKey ?? string.Empty;
             var functions = new Functions(data);
 
@@ -106,6 +108,15 @@ namespace Backend
                 string path = Path.Combine(templatesDirectory, name);
                 return TemplateName.IsMatch(name) && File.Exists(path)
                     ? Results.File(path, "application/json")
+                    : Results.NotFound();
+            });
+
+            // The design pictures (theme covers) the data names as images/<name>.png.
+            app.MapGet("/images/{name}", (string name) =>
+            {
+                string path = Path.Combine(imagesDirectory, name);
+                return ImageName.IsMatch(name) && File.Exists(path)
+                    ? Results.File(path, "image/png")
                     : Results.NotFound();
             });
 

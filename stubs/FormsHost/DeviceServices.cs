@@ -65,11 +65,11 @@ namespace FormsHost
                 File.Exists(file) ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(file)) : new Dictionary<string, string>();
         }
 
-        /// <summary>The badge shows as the toolbar item's AutomationId ("3 items"), which the screen prints.</summary>
+        /// <summary>The badge is kept as the toolbar item's ClassId ("3"); AutomationId may be set only once.</summary>
         sealed class Badges : IToolbarItemBadgeService
         {
             public void SetBadge(Page page, ToolbarItem item, string value, Color backgroundColor, Color textColor) =>
-                item.AutomationId = string.IsNullOrEmpty(value) || value == "0" ? null : value;
+                item.ClassId = string.IsNullOrEmpty(value) || value == "0" ? null : value;
 
             public void SetBackButtonVisibility(bool visible) => NavigationPage.SetHasBackButton(Application.Current?.MainPage ?? new Page(), visible);
         }
@@ -108,7 +108,7 @@ namespace FormsHost
                         repository.Albums.Add(new Album
                         {
                             Id = dir, DisplayName = Path.GetFileName(dir), RepositorySource = RepositorySource.Device,
-                            DateModified = new DateTimeOffset(Directory.GetLastWriteTimeUtc(dir)).ToUnixTimeSeconds(),
+                            DateModified = Directory.GetLastWriteTime(dir).Ticks,
                             KeyPhoto = photos[0], Photos = photos
                         });
                     }

@@ -58,6 +58,16 @@ namespace FormsHost
         public string Screen() => Current().Text;
         public void Tap(int number) => Do(() => (Target(number).Tap ?? throw new ArgumentException($"[{number}] cannot be tapped"))());
 
+        /// <summary>Swipes carousel [number] "left" (to the next item) or "right" (to the previous one).</summary>
+        public void Swipe(int number, string direction)
+        {
+            var swipe = Target(number).Swipe ?? throw new ArgumentException($"[{number}] cannot be swiped");
+            var way = direction == "left" ? PanCardView.Enums.ItemSwipeDirection.Left
+                : direction == "right" ? PanCardView.Enums.ItemSwipeDirection.Right
+                : throw new ArgumentException("swipe N left|right");
+            Do(() => { if (!swipe(way)) notes.Add("swipe: nothing further that way"); });
+        }
+
         public void Type(int number, string text) =>
             Do(() => (Target(number).Type ?? throw new ArgumentException($"[{number}] takes no text"))(text ?? ""));
 
@@ -84,7 +94,7 @@ namespace FormsHost
             flyout.IsPresented = !flyout.IsPresented;
         });
 
-        /// <summary>Runs one typed command (tap N, type N text, back, menu; empty shows the screen again).</summary>
+        /// <summary>Runs one typed command (tap N, type N text, swipe N left|right, back, menu; empty shows the screen again).</summary>
         public void Command(string line)
         {
             var words = (line ?? "").Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
@@ -94,9 +104,10 @@ namespace FormsHost
                 case null: break;
                 case "tap" when number > 0: Tap(number); break;
                 case "type" when number > 0: Type(number, words.Length > 2 ? words[2] : ""); break;
+                case "swipe" when number > 0: Swipe(number, words.Length > 2 ? words[2].Trim() : ""); break;
                 case "back": Back(); break;
                 case "menu": Menu(); break;
-                default: throw new ArgumentException("commands: tap N, type N text, back, menu, quit");
+                default: throw new ArgumentException("commands: tap N, type N text, swipe N left|right, back, menu, quit");
             }
         }
 

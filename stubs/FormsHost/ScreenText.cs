@@ -6,6 +6,8 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
+using PanCardView;
+using PanCardView.Enums;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -13,7 +15,7 @@ namespace FormsHost
 {
     sealed class ScreenText
     {
-        public sealed record Target(Action Tap, Action<string> Type);
+        public sealed record Target(Action Tap, Action<string> Type, Func<ItemSwipeDirection, bool> Swipe = null);
 
         // Views made from a CollectionView's ItemTemplate, kept per item as the platform keeps them.
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> ItemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
@@ -77,6 +79,13 @@ namespace FormsHost
                 Line(indent, Number(on, () => Taps(view).ForEach(t => t.SendTapped(view))) + Summary(view));
                 foreach (var child in Children(view))
                     Walk(child, indent + 2, true);
+            }
+            else if (element is CardsView cards && cards.ItemsSource?.Count > 0)
+            {
+                // A carousel shows its current item; it is swiped, not tapped.
+                Line(indent, Number(on, null, swipe: cards.Swipe) + $"carousel: {cards.SelectedIndex + 1} of {cards.ItemsSource.Count}");
+                foreach (var child in Children(cards))
+                    Walk(child, indent + 2, quiet);
             }
             else if (element is ListView list)
                 ListRows(list, indent, quiet);
@@ -266,11 +275,11 @@ namespace FormsHost
         static string Hint(string placeholder) => string.IsNullOrEmpty(placeholder) ? "" : $" ({placeholder})";
 
         // "[n] " for what can be acted on; disabled things get "(off) " and no number.
-        string Number(bool enabled, Action tap, Action<string> type = null)
+        string Number(bool enabled, Action tap, Action<string> type = null, Func<ItemSwipeDirection, bool> swipe = null)
         {
             if (!enabled)
                 return "(off) ";
-            Targets.Add(new Target(tap, type));
+            Targets.Add(new Target(tap, type, swipe));
             return $"[{Targets.Count}] ";
         }
 

@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using FormsHost;
 using Microsoft.AspNetCore.Builder;
@@ -16,11 +19,13 @@ namespace Mobile.Tests
     public sealed class PhoneFixture : IAsyncLifetime
     {
         private WebApplication _backend;
+        private Process _blobStorage;
 
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "mobile-tests-" + Guid.NewGuid().ToString("N"));
 
         public async Task InitializeAsync()
         {
+            StartBlobStorage();
             _backend = Backend.BackendApp.Build(new[] { "--urls", "http://127.0.0.1:0" });
             await _backend.StartAsync();
             string api = _backend.Urls.First() + "/api/";
@@ -45,6 +50,39 @@ namespace Mobile.Tests
             }
         }
 
+        private static readonly string DefaultAzurite = File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache/azurite/node_modules/.bin/azurite-blob"))
+            ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache/azurite/node_modules/.bin/azurite-blob")
+            : "azurite-blob";
+
+        /// <summary>
+        /// Azurite's blob service (AZURITE_BLOB, else ~/.cache/azurite's, else azurite-blob on the PATH) on a free loopback
+        /// port, for the photo centre's uploads; the backend hands out its address.
+        /// </summary>
+        private void StartBlobStorage()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string location = Path.Combine(Folder, "blobs");
+            Directory.CreateDirectory(location);
+            _blobStorage = Process.Start(new ProcessStartInfo(Environment.GetEnvironmentVariable("AZURITE_BLOB") ?? DefaultAzurite,
+                $"--blobHost 127.0.0.1 --blobPort {port} --location \"{location}\" --skipApiVersionCheck --loose --disableTelemetry --silent")
+            {
+                RedirectStandardOutput = true,
+                UseShellExecute = false
+            });
+            // Azurite says so once it listens.
+            while (!(_blobStorage.StandardOutput.ReadLine() ?? throw new InvalidOperationException("azurite-blob ended")).Contains("listens on"))
+            {
+            }
+            BlobUrl = $"http://127.0.0.1:{port}/devstoreaccount1";
+            Environment.SetEnvironmentVariable("PHOTOCENTER_BLOB_URL", BlobUrl);
+        }
+
+        /// <summary>The blob storage's address (of Azurite's development account).</summary>
+        public string BlobUrl { get; private set; }
+
         public Phone StartApp()
         {
             var phone = new Phone(Path.Combine(Folder, "phone"));
@@ -55,6 +93,7 @@ namespace Mobile.Tests
         public async Task DisposeAsync()
         {
             await _backend.StopAsync();
+            _blobStorage.Kill(true);
         }
     }
 

@@ -77,7 +77,8 @@ namespace Mobile.Controls
                 _buttons.Children.Add(button);
             }
 
-            wrapper.SurfaceIndex = 0;
+            // Shows the first surface's picture too, not only its button.
+            _viewModel.ChangeSurface(0);
             Highlight(0);
         }
 

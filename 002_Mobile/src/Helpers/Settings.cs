@@ -94,7 +94,7 @@ namespace Mobile.Helpers
             }
             set
             {
-                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterUsernameKey, value));
+                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterUsernameKey, value)).Wait();
             }
         }
 
@@ -109,7 +109,7 @@ namespace Mobile.Helpers
             }
             set
             {
-                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterPasswordKey, value));
+                Task.Run(async () => await DependencyService.Get<IDeviceEssentials>().SetSecureAsync(PhotoCenterPasswordKey, value)).Wait();
             }
         }
 

@@ -82,6 +82,7 @@ namespace Mobile.ViewModels
             try
             {
                 Page page;
+                App.WorkingProduct = App.TenantContext.GetProducts(productType.Id).FirstOrDefault();
                 if (productType.IsType(ProductType.PhotoBook))
                 {
                     page = new PhotobookLandingPage();
@@ -90,9 +91,12 @@ namespace Mobile.ViewModels
                 {
                     page = new PrintLandingPage();
                 }
+                else if (App.TenantContext.GetProducts(productType.Id).Count > 1)
+                {
+                    page = new ProductOptionPage(productType);
+                }
                 else
                 {
-                    App.WorkingProduct = App.TenantContext.GetProducts(productType.Id).FirstOrDefault();
                     page = new ProductLandingPage();
                 }
                 await Navigation.PushAsync(page);

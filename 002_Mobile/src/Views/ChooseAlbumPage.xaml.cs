@@ -35,6 +35,7 @@ namespace Mobile.Views
 
         private readonly RepositorySource _repositorySource = RepositorySource.Local;
         private bool _authEventsSet = false;
+        private bool _appeared = false;
 
         #region Constructor and Destructor
 
@@ -51,12 +52,22 @@ namespace Mobile.Views
             ChooseAlbumPageVM = new ChooseAlbumPageViewModel(repositorySource);
             BindingContext = ChooseAlbumPageVM;
 
-            // Not awaited, so the constructor returns at the first await inside. Failures are
-            // logged within the method rather than thrown here.
-            AuthenticateAndLoadAlbumInfo();
-
             AlbumsListview.TabIndex++;
             return;
+        }
+
+        /// <summary>
+        /// The albums load (and a sign-in page is pushed) once the page is on the stack: a page
+        /// pushed from the constructor lands under it.
+        /// </summary>
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            if (_appeared)
+                return;
+            _appeared = true;
+            // Failures are logged within the method rather than thrown here.
+            await AuthenticateAndLoadAlbumInfo();
         }
 
         ~ChooseAlbumPage()

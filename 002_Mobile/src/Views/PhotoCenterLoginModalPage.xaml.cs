@@ -55,6 +55,8 @@ namespace Mobile.Views
 
             vm.RequestCorrectLogin += () =>
             {
+                // Done disabled the button; a refused login can be tried again.
+                LoginBtn.IsEnabled = true;
                 DisplayAlert(vm.DisplayError, vm.LoginMessage, vm.Confirm);
             };
         }

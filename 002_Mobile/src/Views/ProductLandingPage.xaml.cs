@@ -101,15 +101,19 @@ namespace Mobile.Views
             BindingContext = viewModel;
 
             // Replaces the placeholder image set in XAML with the localized marketing image,
-            // cached for the app's configured validity.
-            ProductLandingPageImage.Source = new UriImageSource()
-            {
-                Uri = new System.Uri(product.Images.GetProductImagePath(
+            // cached for the app's configured validity; a type without one keeps the placeholder.
+            var marketingImage = product.Images.GetProductImagePath(
                                                             Bradetec.Libraries.Common.Models.Product.ProductImageType.Marketing,
                                                             App.CultureInfo.Name, 
-                                                            product.LargePreviewImageFileName)),
-                CacheValidity = Settings.ProductImageCacheValidity,
-            };
+                                                            product.LargePreviewImageFileName);
+            if (!string.IsNullOrEmpty(marketingImage))
+            {
+                ProductLandingPageImage.Source = new UriImageSource()
+                {
+                    Uri = new System.Uri(marketingImage),
+                    CacheValidity = Settings.ProductImageCacheValidity,
+                };
+            }
 
             // Multi-page products take their button texts from the product's own localization and
             // get accessibility help texts; other products keep the book texts.

@@ -82,10 +82,11 @@ namespace Mobile.Views
                 }
             }
 
-            // This stays null when the theme is not in CardThemesLists.
-            _swipeVm.SelectedTheme = _swipeVm.CardThemesLists.Where(x => x.ThemeId == theme.Id).FirstOrDefault();
+            // Attached first, so the colours and surfaces shown are those of the tapped theme.
             _swipeVm.ResetSurfaceStack = _surfaceButtonStack.ResetSurfaceStack;
             _swipeVm.ResetColorStack = _colorStack.ResetTheColorStack;
+            // This stays null when the theme is not in CardThemesLists.
+            _swipeVm.SelectedTheme = _swipeVm.CardThemesLists.Where(x => x.ThemeId == theme.Id).FirstOrDefault();
         }
 
         private bool DisplayCurrentThemeIndex()

@@ -18,13 +18,11 @@ namespace Mobile.Views
         private UploadPageViewModel _viewModel;
         private readonly ITelemetryService _telemetryService = App.Container.GetInstance<ITelemetryService>();
         private PhotoCenterLoginModalPage PhotoCenterLoginPage { get; set; } = null;
+        private bool _authenticateStarted;
 
         public UploadPage()
         {
             InitializeComponent();
-            // Not awaited: the busy overlay shows at once and the constructor carries on while the
-            // sign-in check runs.
-            Authenticate();
             _viewModel = new UploadPageViewModel(Navigation);
             BindingContext = _viewModel;
             // The cart icon is set up only when the tenant has at least one product type.
@@ -38,13 +36,20 @@ namespace Mobile.Views
         /// Each time the page appears, both album buttons go back to unselected colours and the
         /// name entry is hidden.
         /// </summary>
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             _viewModel.BackgroundColorBtn = Color.White;
             _viewModel.TextColor = Color.FromHex("#3071a9");
             ExistingAlbumButton.BackgroundColor = Color.White;
             ExistingAlbumButton.TextColor = Color.FromHex("#3071a9");
             _viewModel.IsHidden = false;
+            // The sign-in check runs once the page is on the stack: a login page pushed from the
+            // constructor lands under this page.
+            if (!_authenticateStarted)
+            {
+                _authenticateStarted = true;
+                await Authenticate();
+            }
         }
 
         private async Task Authenticate()

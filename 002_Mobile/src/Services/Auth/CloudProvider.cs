@@ -11,8 +11,9 @@ using Newtonsoft.Json;
 namespace Mobile.Services.Auth
 {
     /// <summary>
-    /// The cloud photo sources: the photo centre (signed in with the saved account) and the OAuth
-    /// services. Each is an album repository readable once signed in.
+    /// The cloud photo sources: the photo centre (signed in with the saved account, its albums read
+    /// from the backend on sign-in) and the OAuth services. Each is an album repository readable
+    /// once signed in.
     /// </summary>
     public class CloudProvider
     {
@@ -71,7 +72,29 @@ namespace Mobile.Services.Auth
                     return false;
                 var request = new PhotoCenterSignInRequest(App.ClientDetails) { Email = email, Password = password };
                 string json = await _serviceApi.PostJson(App.GetApiDetails(ApiService.Function), request);
-                return JsonConvert.DeserializeObject<PhotoCenterSignInResult>(json).Success;
+                bool signedIn = JsonConvert.DeserializeObject<PhotoCenterSignInResult>(json).Success;
+                if (signedIn && !Initialized)
+                {
+                    await LoadAlbums(email, password);
+                }
+                return signedIn;
+            }
+
+            /// <summary>
+            /// The account's albums from the photo centre, and where uploads to it go.
+            /// </summary>
+            private async Task LoadAlbums(string email, string password)
+            {
+                var request = new GetPhotoCenterAlbumsRequest(App.ClientDetails) { Email = email, Password = password };
+                string json = await _serviceApi.PostJson(App.GetApiDetails(ApiService.Function), request);
+                var result = JsonConvert.DeserializeObject<GetPhotoCenterAlbumsResult>(json);
+                if (!result.Success)
+                    return;
+                Albums.Clear();
+                Albums.AddRange(result.Albums);
+                if (!string.IsNullOrEmpty(result.UploadUrl))
+                    Settings.PhotoCenterUploadBlobStorageBaseUrl = result.UploadUrl;
+                Initialized = true;
             }
 
             public void SignOut()

@@ -122,9 +122,9 @@ namespace Mobile.Views.SubViews
 
                 FilterSelect a = new FilterSelect();
 
-                // The "4+ Photos" key is open-ended: it matches any theme with at least its value,
+                // The four-or-more key is open-ended: it matches any theme with at least its value,
                 // while every other photo option needs an exact count.
-                if (filters.Key == "4+ Photos")
+                if (filters.Key == AppResources.NumPhotosFourPlus)
                 {
                     a = new FilterSelect
                     {

@@ -104,6 +104,7 @@ namespace Mobile.Views.SubViews
                 };
                 AutomationProperties.SetIsInAccessibleTree(frame, true);
                 AutomationProperties.SetName(frame, AppResources.AccessibilityColorScheme + (i + 1));
+                frame.AutomationId = AppResources.AccessibilityColorScheme + (i + 1);
                 var tap = new TapGestureRecognizer();
                 tap.Tapped += (sender, e) => SelectColor(colorIndex);
                 frame.GestureRecognizers.Add(tap);

@@ -1,0 +1,173 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Bradetec.Libraries.Common.Models;
+using FormsHost;
+using Microsoft.WindowsAzure.Storage;
+using Microsoft.WindowsAzure.Storage.Blob;
+using Mobile.Helpers;
+using Mobile.Services.Cart;
+using Xamarin.Auth;
+using Xamarin.Auth.Presenters;
+using Xunit;
+
+namespace Mobile.Tests
+{
+    /// <summary>
+    /// Photo sources, sign-in, albums and photos, zoom, and upload to the photo centre.
+    /// </summary>
+    [Collection("phone")]
+    public class PhotoTests
+    {
+        private readonly PhoneFixture _fixture;
+
+        public PhotoTests(PhoneFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private static int Number(string screen, string text)
+        {
+            Match match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
+            Assert.True(match.Success, $"no '{text}' on\n{screen}");
+            return int.Parse(match.Groups[1].Value);
+        }
+
+        private static string Tap(Phone phone, string text)
+        {
+            phone.Tap(Number(phone.Screen(), text));
+            return phone.Screen();
+        }
+
+        /// <summary>The app on a phone that is signed in to no photo service.</summary>
+        private Phone StartSignedOut()
+        {
+            string secureStore = Path.Combine(_fixture.Folder, "phone", "secure.json");
+            if (File.Exists(secureStore))
+                File.Delete(secureStore);
+            return _fixture.StartApp();
+        }
+
+        private static string SignIn(Phone phone, string password)
+        {
+            string login = phone.Screen();
+            phone.Type(Number(login, "entry: []"), "photo.tester@example.com");
+            // The password's Done logs in.
+            phone.Type(Number(phone.Screen(), "entry: []"), password);
+            return phone.Screen();
+        }
+
+        [Fact]
+        public void PrintsFromADeviceAlbumZoomedAndAllSelectedGoToTheCart()
+        {
+            using (Phone phone = StartSignedOut())
+            {
+                Tap(phone, "Prints |");
+                string sources = Tap(phone, "Get Started");
+                Assert.Contains("Google Photos", sources);
+                string albums = Tap(phone, "Device Photos");
+                Assert.Contains("Holiday | 2 photos", albums);
+
+                string photos = Tap(phone, "Holiday");
+                Assert.Contains("0 selected", photos);
+                string zoom = Tap(phone, "image: icon_product_zoom.xml");
+                Assert.Contains("1 of 2", zoom);
+                Assert.Contains("beach.jpg", zoom);
+                Tap(phone, "Done");
+
+                Assert.Contains("2 selected", Tap(phone, "Select All"));
+                Assert.Contains("== Cart ==", Tap(phone, "Continue"));
+                Assert.Equal(2, phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Count));
+            }
+        }
+
+        [Fact]
+        public void PhotoCentreRefusesAWrongPasswordThenListsTheAccountsAlbums()
+        {
+            using (Phone phone = StartSignedOut())
+            {
+                Tap(phone, "Prints |");
+                Tap(phone, "Get Started");
+                Assert.Contains("Forgot your password?", Tap(phone, "Alreza Photo Center"));
+
+                Assert.Contains("== alert: Attention ==", SignIn(phone, "wrong"));
+                Assert.Contains("button: Log In", Tap(phone, "OK"));
+                Assert.Equal(string.Empty, phone.OnUi(() => Settings.PhotoCenterUsername));
+
+                phone.Type(Number(phone.Screen(), "entry: []"), "prints4all");
+                string albums = phone.Screen();
+                Assert.Contains("Summer at the lake | 2 photos | Jul 20, 2024", albums);
+                Assert.Contains("Garden | 1 photo", albums);
+                Assert.Equal("photo.tester@example.com", phone.OnUi(() => Settings.PhotoCenterUsername));
+
+                string garden = Tap(phone, "Garden");
+                Assert.Contains("== Garden ==", garden);
+                Assert.Contains("1 selected", Tap(phone, "icon_checkbox_unselected.xml"));
+            }
+        }
+
+        [Fact]
+        public void GoogleAsksConsentFirstAndOAuthSourcesSignInThroughTheirAuthenticator()
+        {
+            EventHandler<Authenticator> signIn = (sender, authenticator) =>
+                authenticator.CompleteWith(new Account("tester", new System.Collections.Generic.Dictionary<string, string> { { "access_token", "token-1" } }));
+            using (Phone phone = StartSignedOut())
+            {
+                Tap(phone, "Prints |");
+                Tap(phone, "Get Started");
+                Assert.Contains("copied to our servers", Tap(phone, "Google Photos"));
+                Assert.Contains("== Please choose one of the following: ==", Tap(phone, "Disagree"));
+
+                OAuthLoginPresenter.Presenting += signIn;
+                try
+                {
+                    Assert.Contains("No Albums", Tap(phone, "Facebook"));
+                }
+                finally
+                {
+                    OAuthLoginPresenter.Presenting -= signIn;
+                }
+                Assert.True(phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.FacebookPhotoVideo).HasRepoToken().Result));
+            }
+        }
+
+        [Fact]
+        public void UploadPhotosToANewPhotoCentreAlbum()
+        {
+            using (Phone phone = StartSignedOut())
+            {
+                // Back on the sign-in leaves the upload too.
+                phone.Menu();
+                Assert.Contains("Forgot your password?", Tap(phone, "Upload Photos"));
+                phone.Back();
+                Assert.Contains("Prints | As low as", phone.Screen());
+
+                phone.Menu();
+                Tap(phone, "Upload Photos");
+                Assert.Contains("Add New Album", SignIn(phone, "prints4all"));
+                Assert.Contains("Summer at the lake | 2 photos", Tap(phone, "Select Existing Album"));
+                phone.Back();
+
+                Tap(phone, "Add New Album");
+                phone.Type(Number(phone.Screen(), "entry: []"), "Trip");
+                Tap(phone, "Upload Now");
+                Tap(phone, "Holiday");
+                Tap(phone, "Select All");
+                Assert.Contains("Copyright Statement", Tap(phone, "Continue"));
+                string uploaded = Tap(phone, "Agree");
+                Assert.Contains("Uploaded", uploaded);
+                Assert.Contains("2 of 2", uploaded);
+
+                var account = new CloudStorageAccount(CloudStorageAccount.DevelopmentStorageAccount.Credentials, new StorageUri(new Uri(_fixture.BlobUrl)), null, null, null);
+                var blobs = account.CreateCloudBlobClient().GetContainerReference(Settings.PhotoCenterUploadBlobStorageContainer)
+                                   .ListBlobsSegmentedAsync(null, true, BlobListingDetails.None, null, null, null, null).Result.Results
+                                   .OfType<CloudBlockBlob>().Select(b => b.Name).Where(n => n.Contains("/Trip/")).ToList();
+                Assert.Equal(2, blobs.Count);
+                Assert.Contains(blobs, n => n.EndsWith("_beach.jpg"));
+
+                Assert.Contains("Prints | As low as", Tap(phone, "Finish"));
+            }
+        }
+    }
+}
