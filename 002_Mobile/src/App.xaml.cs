@@ -92,6 +92,8 @@ namespace Mobile
                 Code = TenantHelper.StringToRetailerCode(region),
                 Culture = new CultureInfo("en-US")
             };
+            // The retailer's country, as addresses and store searches name it.
+            CountryRegion = new CountryRegion { IsoCode2 = CountryCode == CountryCode.CA ? "CA" : CountryCode == CountryCode.UK ? "GB" : "US" };
             Container = new Container();
             Register(Container);
             CloudProvider = new CloudProvider(Container.GetInstance<IServiceApi>(), FacebookAuthService, GooglePhotoAuthService);

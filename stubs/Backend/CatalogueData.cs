@@ -69,7 +69,7 @@ namespace Backend
     /// One retailer: its product types and products (each product's Type names a product type by
     /// Name), stores, regional prices (region code to SKU to price text) and content catalogue.
     /// </summary>
-    public class RetailerData
+    public partial class RetailerData
     {
         public string Code { get; set; }
 

@@ -42,7 +42,8 @@ namespace Backend
         /// </summary>
         public static readonly string[] Names =
         {
-            "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn", "GetPhotoCenterAlbums"
+            "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn", "GetPhotoCenterAlbums",
+            "RegionalPricing", "Fulfillment", "GetStoresByAddress", "ApplyPromoCode"
         };
 
         public object Answer(string function, JObject request, string siteUrl)
@@ -56,6 +57,10 @@ namespace Backend
                 case "VerifyAddress": return AddressCheck.Verify(request.ToObject<AddressCheck.Address>(), _data.SalesTaxes);
                 case "PhotoCenterSignIn": return PhotoCenterSignIn(request);
                 case "GetPhotoCenterAlbums": return GetPhotoCenterAlbums(request, siteUrl);
+                case "RegionalPricing": return RegionalPricing(request);
+                case "Fulfillment": return Fulfillment(request, DateTime.Now);
+                case "GetStoresByAddress": return GetStoresByAddress(request);
+                case "ApplyPromoCode": return ApplyPromoCode(request);
                 default: throw new FunctionException(404, $"There is no function '{function}'. Functions: {string.Join(", ", Names)}.");
             }
         }

@@ -49,7 +49,13 @@ namespace FormsHost
         /// <summary>As MainActivity's LoadApplication and OnStart: the app is made on the UI thread, made current and started.</summary>
         public void Start(Func<Application> createApp)
         {
-            ui.Invoke(() => (Application.Current = App = createApp()).SendStart());
+            ui.Invoke(() =>
+            {
+                Application.Current = App = createApp();
+                // As a renderer is made for each element the app adds, before the element is laid out.
+                App.DescendantAdded += (sender, e) => Enable(e.Element);
+                App.SendStart();
+            });
             Refresh();
         }
 
@@ -67,6 +73,34 @@ namespace FormsHost
                 : throw new ArgumentException("swipe N left|right");
             Do(() => { if (!swipe(way)) notes.Add("swipe: nothing further that way"); });
         }
+
+        /// <summary>A finger pressed and lifted on canvas [number] at (x, y), fractions of its width and height.</summary>
+        public void Touch(int number, double x, double y)
+        {
+            var canvas = Canvas(number);
+            var point = new SkiaSharp.SKPoint((float)(x * canvas.CanvasSize.Width), (float)(y * canvas.CanvasSize.Height));
+            Do(() =>
+            {
+                canvas.SendTouch(1, SkiaSharp.Views.Forms.SKTouchAction.Pressed, point, true);
+                canvas.SendTouch(1, SkiaSharp.Views.Forms.SKTouchAction.Released, point, false);
+            });
+        }
+
+        /// <summary>Saves what canvas [number] draws to a PNG file.</summary>
+        public void Png(int number, string path)
+        {
+            var canvas = Canvas(number);
+            ui.Invoke(() =>
+            {
+                canvas.InvalidateSurface();
+                using (var image = canvas.Snapshot() ?? throw new ArgumentException($"[{number}] has drawn nothing"))
+                using (var data = image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100))
+                using (var file = File.Create(path))
+                    data.SaveTo(file);
+            });
+        }
+
+        SkiaSharp.Views.Forms.SKCanvasView Canvas(int number) => Target(number).Canvas ?? throw new ArgumentException($"[{number}] is no canvas");
 
         public void Type(int number, string text) =>
             Do(() => (Target(number).Type ?? throw new ArgumentException($"[{number}] takes no text"))(text ?? ""));
@@ -94,7 +128,7 @@ namespace FormsHost
             flyout.IsPresented = !flyout.IsPresented;
         });
 
-        /// <summary>Runs one typed command (tap N, type N text, swipe N left|right, back, menu; empty shows the screen again).</summary>
+        /// <summary>Runs one typed command (tap N, type N text, swipe N left|right, touch N x y, png N file, back, menu; empty shows the screen again).</summary>
         public void Command(string line)
         {
             var words = (line ?? "").Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
@@ -105,9 +139,14 @@ namespace FormsHost
                 case "tap" when number > 0: Tap(number); break;
                 case "type" when number > 0: Type(number, words.Length > 2 ? words[2] : ""); break;
                 case "swipe" when number > 0: Swipe(number, words.Length > 2 ? words[2].Trim() : ""); break;
+                case "touch" when number > 0 && words.Length > 2:
+                    var xy = words[2].Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                    Touch(number, double.Parse(xy[0], System.Globalization.CultureInfo.InvariantCulture), double.Parse(xy[^1], System.Globalization.CultureInfo.InvariantCulture));
+                    break;
+                case "png" when number > 0 && words.Length > 2: Png(number, words[2].Trim()); break;
                 case "back": Back(); break;
                 case "menu": Menu(); break;
-                default: throw new ArgumentException("commands: tap N, type N text, swipe N left|right, back, menu, quit");
+                default: throw new ArgumentException("commands: tap N, type N text, swipe N left|right, touch N x y (fractions of the canvas), png N file, back, menu, quit");
             }
         }
 
@@ -216,12 +255,32 @@ namespace FormsHost
             return new[] { page }.Concat(Shown(flyout.Flyout)).Concat(Shown(flyout.Detail));
         }
 
+        // Children first, so that a layout the element starts finds them ready.
         static void Enable(Element element)
         {
-            if (element is VisualElement visual)
-                visual.IsPlatformEnabled = true;
             foreach (var child in element.LogicalChildren)
                 Enable(child);
+            if (element is VisualElement visual)
+            {
+                visual.FocusChangeRequested -= ChangeFocus;
+                visual.FocusChangeRequested += ChangeFocus;
+                visual.IsPlatformEnabled = true;
+            }
+        }
+
+        static readonly BindablePropertyKey IsFocusedKey = (BindablePropertyKey)typeof(VisualElement)
+            .GetField("IsFocusedPropertyKey", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+        static VisualElement focused;
+
+        // As Android's views: Focus() gives the element the focus (the one that had it loses it), Unfocus() takes it away.
+        static void ChangeFocus(object sender, VisualElement.FocusRequestArgs args)
+        {
+            var element = (VisualElement)sender;
+            if (args.Focus && focused != null && focused != element)
+                ((IVisualElementController)focused).SetValueFromRenderer(IsFocusedKey, false);
+            focused = args.Focus ? element : focused == element ? null : focused;
+            ((IVisualElementController)element).SetValueFromRenderer(IsFocusedKey, args.Focus);
+            args.Result = true;
         }
 
         void OpenUri(Uri uri)

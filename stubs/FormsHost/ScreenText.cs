@@ -15,7 +15,7 @@ namespace FormsHost
 {
     sealed class ScreenText
     {
-        public sealed record Target(Action Tap, Action<string> Type, Func<ItemSwipeDirection, bool> Swipe = null);
+        public sealed record Target(Action Tap, Action<string> Type, Func<ItemSwipeDirection, bool> Swipe = null, SkiaSharp.Views.Forms.SKCanvasView Canvas = null);
 
         // Views made from a CollectionView's ItemTemplate, kept per item as the platform keeps them.
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> ItemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
@@ -86,6 +86,11 @@ namespace FormsHost
                 Line(indent, Number(on, null, swipe: cards.Swipe) + $"carousel: {cards.SelectedIndex + 1} of {cards.ItemsSource.Count}");
                 foreach (var child in Children(cards))
                     Walk(child, indent + 2, quiet);
+            }
+            else if (element is SkiaSharp.Views.Forms.SKCanvasView canvas)
+            {
+                // A drawing: touched at a point (touch N x y) or saved as a picture (png N path).
+                Line(indent, Number(on, null, canvas: canvas) + $"canvas: {canvas.CanvasSize.Width}x{canvas.CanvasSize.Height}");
             }
             else if (element is ListView list)
                 ListRows(list, indent, quiet);
@@ -275,11 +280,11 @@ namespace FormsHost
         static string Hint(string placeholder) => string.IsNullOrEmpty(placeholder) ? "" : $" ({placeholder})";
 
         // "[n] " for what can be acted on; disabled things get "(off) " and no number.
-        string Number(bool enabled, Action tap, Action<string> type = null, Func<ItemSwipeDirection, bool> swipe = null)
+        string Number(bool enabled, Action tap, Action<string> type = null, Func<ItemSwipeDirection, bool> swipe = null, SkiaSharp.Views.Forms.SKCanvasView canvas = null)
         {
             if (!enabled)
                 return "(off) ";
-            Targets.Add(new Target(tap, type, swipe));
+            Targets.Add(new Target(tap, type, swipe, canvas));
             return $"[{Targets.Count}] ";
         }
 

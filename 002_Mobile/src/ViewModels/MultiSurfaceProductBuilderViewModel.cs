@@ -676,6 +676,7 @@ namespace Mobile.ViewModels
         /// </summary>
         public MultiSurfaceProductBuilderViewModel(INavigation navigation, Theme theme, MultiSurfaceBuilderState multiSurfaceBuilderState, int surfaceIndex = 0)
         {
+            Navigation                                          = navigation;
             MultiSurfaceBuilderState                            = multiSurfaceBuilderState;
             SurfaceIndex                                        = surfaceIndex;
             _loadingPageService                                 = DependencyService.Get<ILoadingPageService>();

@@ -167,10 +167,8 @@ namespace Mobile.ViewModels
                     return;
                 }
 
-                if (print.Product == null)
-                {
-                    print.Product = App.WorkingProduct;
-                }
+                // The size chosen in the editor is the working product.
+                print.Product = App.WorkingProduct;
                 print.InitializeProductValues();
                 await print.CheckResolution();
                 await print.CheckCrop();

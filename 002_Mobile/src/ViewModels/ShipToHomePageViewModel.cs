@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Bradetec.Libraries.Common.Enumerations.Configurations.V2;
+using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Common.Models.Order;
 using Bradetec.Libraries.ServiceApi.Enumerations;
 using Bradetec.Libraries.ServiceApi.Interfaces;
@@ -225,9 +226,7 @@ namespace Mobile.ViewModels
                     cart.ShippingTaxRate = (decimal)response.ShippingTaxPercent;
                     // A new or changed address needs a new payment authorisation.
                     cart.OrderPaymentAuth = false;
-                    _cartService.RefreshTotals();
-                    await _cartService.Save();
-                    await App.MainNavgation.PushAsync(new VerifyOrderPage());
+                    await GoToOrderPage();
                 }
                 else if (response != null && response.SuggestedAdds != null && response.SuggestedAdds.Count > 0 && ShipToHomePage != null)
                 {
@@ -262,6 +261,23 @@ namespace Mobile.ViewModels
                 IsBusy = false;
                 ShipToHomePage?.SetActivityIndicator(false);
             }
+        }
+
+        /// <summary>
+        /// With the address chosen: starts the order and asks for its shipping services, costs
+        /// and dates to this address (as a pickup store's are asked), then shows the order.
+        /// </summary>
+        public async Task GoToOrderPage()
+        {
+            MobileCart cart = _cartService.CurrentCart;
+            if (!await cart.StartOrder() || !await _cartService.GetFulfillmentDetails(BFSOrderHelper.ShipToHome) || !_cartService.NoFulfillmentIssue)
+            {
+                await Alert(AppResources.ServiceNotAvailable, AppResources.NoServiceMessagebody);
+                return;
+            }
+            _cartService.RefreshTotals();
+            await _cartService.Save();
+            await App.MainNavgation.PushAsync(new VerifyOrderPage());
         }
 
         private void CancelVerification()

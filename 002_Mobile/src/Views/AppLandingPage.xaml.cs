@@ -65,6 +65,10 @@ namespace Mobile.Views
                 ToolbarItems.Remove(CartToolbarItem);
             }
 
+            // The saved cart is read once the catalogue is there: its count shows from now on.
+            ContentPageHelper.UpdateToolBarBadge(this, CartToolbarItem);
+            CartToolbarItem.Text = ContentPageHelper.CartAccessibility();
+
             CustomCarouselView.Content = new Controls.CarouselLayout(_viewModel);
 
             int NowCol = 0, NowRow = 0;

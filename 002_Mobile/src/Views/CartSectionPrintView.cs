@@ -48,6 +48,8 @@ namespace Mobile.Views
             AutomationProperties.SetName(_quantity, AppResources.Qty);
             _quantity.TextChanged += Quantity_TextChanged;
             _quantity.Unfocused += Quantity_Unfocused;
+            // The keyboard's Done ends the edit as leaving the field does.
+            _quantity.Completed += (sender, e) => Quantity_Unfocused(sender, null);
 
             var price = new Label { FontSize = 15 };
             price.SetBinding(Label.TextProperty, nameof(MobilePrint.TotalPriceString));

@@ -294,20 +294,20 @@ namespace Mobile.Views
                                 // edited. Last throws if no page of that type is on the stack, so
                                 // this mode needs one.
                                 MultiSurfaceProductBuilder previousPage = (MultiSurfaceProductBuilder)(
-                                    Navigation.NavigationStack
+                                    App.MainNavgation.NavigationStack
                                     .Where(x => x.GetType().Equals(App.MultiSurfaceProductBuilder.GetType()))
                                     .Last());
 
-                                int StackIndex = Navigation.NavigationStack.Count;
+                                int StackIndex = App.MainNavgation.NavigationStack.Count;
                                 // Walks down from the top of the stack and removes pages until it
                                 // reaches the nearest builder page. That page is removed too and
                                 // replaced by a new builder that reuses its view model and
                                 // template.
                                 for (int i = StackIndex - 1; i >= 0; i--)
                                 {
-                                    if (Navigation.NavigationStack[i].GetType().Equals(typeof(MultiSurfaceProductBuilder)))
+                                    if (App.MainNavgation.NavigationStack[i].GetType().Equals(typeof(MultiSurfaceProductBuilder)))
                                     {
-                                        Navigation.RemovePage(Navigation.NavigationStack[i]);
+                                        App.MainNavgation.RemovePage(App.MainNavgation.NavigationStack[i]);
                                         // Apply new photo
                                         TemplateImage selOb = (TemplateImage)previousPage._viewModel.Template.SelectedObject;
                                         // Defaults to true, so the cached image is disposed
@@ -334,7 +334,7 @@ namespace Mobile.Views
                                         Task saveProject = previousPage._viewModel.SaveProject();
                                         // The save and the push run at the same time, and the code
                                         // waits for both.
-                                        Task pushNextPage = Navigation.PushAsync(new MultiSurfaceProductBuilder(previousPage._viewModel, previousPage._viewModel.Template));
+                                        Task pushNextPage = App.MainNavgation.PushAsync(new MultiSurfaceProductBuilder(previousPage._viewModel, previousPage._viewModel.Template));
 
                                         await Task.WhenAll(saveProject, pushNextPage);
 
@@ -346,7 +346,7 @@ namespace Mobile.Views
                                     }
                                     else
                                     {
-                                        Navigation.RemovePage(Navigation.NavigationStack[i]);
+                                        App.MainNavgation.RemovePage(App.MainNavgation.NavigationStack[i]);
                                     }
                                 }
                                 break;

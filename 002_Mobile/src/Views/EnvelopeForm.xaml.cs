@@ -56,6 +56,7 @@ namespace Mobile.Views
                 ZipCode.Placeholder = Localization.Resx.AppResources.SettingsZip;
             }
             // Must run after ItemsSource is assigned, so the index refers to the loaded regions.
+            State.SelectedIndexChanged += (sender, e) => _viewModel.PickerChangedCommand.Execute(State.SelectedItem);
             LoadStateSelection();
             Address.Keyboard = Keyboard.Create(KeyboardFlags.Suggestions);
             City.Keyboard = Keyboard.Create(KeyboardFlags.CapitalizeWord);

@@ -148,6 +148,8 @@ namespace Mobile.Views
         public MultiSurfaceProductBuilder(MultiSurfaceProductBuilderViewModel vm, Template template)
         {
             _viewModel = vm;
+            // The view model now navigates from this page: the page it came from is gone.
+            _viewModel.Navigation = Navigation;
             _multiSurfaceBuilderState = _viewModel.MultiSurfaceBuilderState;
             _viewModel.CropWarningText = AppResources.AlternateMultiSurfaceCropWarning;
 

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Bradetec.Libraries.Common.Models.Extensions;
 using Bradetec.Libraries.Common.Models.Product;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Mobile.Helpers;
 using Mobile.Localization.Resx;
+using Mobile.Services.Cart;
 using Xamarin.Forms;
 
 namespace Mobile.Views
@@ -30,7 +32,7 @@ namespace Mobile.Views
             {
                 Children =
                 {
-                    new Label { Text = AppResources.QtyForPrice, Margin = new Thickness(12, 5, 12, 0) },
+                    new Label { Text = AppResources.Qty, Margin = new Thickness(12, 5, 12, 0) },
                     new ScrollView { Orientation = ScrollOrientation.Horizontal, Content = _sizes }
                 }
             };
@@ -62,10 +64,17 @@ namespace Mobile.Views
             };
             AutomationProperties.SetIsInAccessibleTree(quantity, true);
             AutomationProperties.SetName(quantity, AppResources.Qty + " " + size.Text);
-            quantity.Unfocused += async (sender, e) =>
+            // The size's quantity when every photo's print of it has the same one.
+            var quantities = App.Container.GetInstance<ICartService>().CurrentCart.GetItemsOfType(ProductType.Print)
+                .Where(p => p.Product.Id == product.Id).Select(p => p.RelativeQuantity).Distinct().ToList();
+            if (quantities.Count == 1)
+                quantity.Text = quantities[0].ToString();
+            string applied = quantity.Text;
+            EventHandler apply = async (sender, e) =>
             {
-                if (string.IsNullOrWhiteSpace(quantity.Text) || !Settings.IsQuantityValid(quantity.Text))
+                if (string.IsNullOrWhiteSpace(quantity.Text) || quantity.Text == applied || !Settings.IsQuantityValid(quantity.Text))
                     return;
+                applied = quantity.Text;
                 try
                 {
                     await App.CartLandingPage.SetGlobalQuantity(product, int.Parse(quantity.Text));
@@ -78,6 +87,9 @@ namespace Mobile.Views
                     });
                 }
             };
+            quantity.Unfocused += (sender, e) => apply(sender, e);
+            // The keyboard's Done ends the edit as leaving the field does.
+            quantity.Completed += apply;
             return new StackLayout { Children = { size, quantity } };
         }
     }

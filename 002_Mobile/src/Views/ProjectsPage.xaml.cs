@@ -5,9 +5,11 @@ using Mobile.Services;
 using Xamarin.Essentials;
 using Mobile.ViewModels;
 using Mobile.Services.Project;
+using Xamarin.Forms.Xaml;
 
 namespace Mobile.Views
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProjectsPage : ContentPage
     {
         ProjectsPageViewModel _viewModel = null;

@@ -145,9 +145,16 @@ namespace Mobile.Views.SubViews
             _callingPage._modal.IsVisible = false;
             _callingPage._modal.Dispose();
             _callingPage.AddressVerificationPopupView = null;
-            // The cart is saved before the review page is pushed.
-            _cartService.Save();
-            await App.MainNavgation.PushAsync(new VerifyOrderPage());
+            // The cart is saved (by GoToOrderPage) before the review page is pushed.
+            try
+            {
+                await ((ShipToHomePageViewModel)BindingContext).GoToOrderPage();
+            }
+            catch (Exception ex)
+            {
+                await App.Container.GetInstance<ITelemetryService>().TrackError(ex, new Dictionary<string, string> { { "Method", "AddressVerificationView::SelectAddressButton_Clicked" } });
+                await _callingPage.DisplayAlert(Localization.Resx.AppResources.ServiceNotAvailable, Localization.Resx.AppResources.NoServiceMessagebody, Localization.Resx.AppResources.OK);
+            }
             _callingPage.SetActivityIndicator(false);
         }
 

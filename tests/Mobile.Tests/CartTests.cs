@@ -1,0 +1,242 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Text.RegularExpressions;
+using Bradetec.Libraries.Common.Enumerations;
+using Bradetec.Libraries.Common.Models;
+using Bradetec.Libraries.Common.Models.Shipping;
+using FormsHost;
+using Mobile.Helpers;
+using Mobile.Models;
+using Mobile.Services.Cart;
+using Xunit;
+
+namespace Mobile.Tests
+{
+    /// <summary>
+    /// The cart, ship to home or pick up at a store, and the shipping address with its check.
+    /// </summary>
+    [Collection("phone")]
+    public class CartTests
+    {
+        private readonly PhoneFixture _fixture;
+
+        public CartTests(PhoneFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        private static int Number(string screen, string text, string after = null)
+        {
+            int from = after == null ? 0 : screen.IndexOf(after, StringComparison.Ordinal);
+            Assert.True(from >= 0, $"no '{after}' on\n{screen}");
+            Match match = Regex.Match(screen.Substring(from), @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
+            Assert.True(match.Success, $"no '{text}' on\n{screen}");
+            return int.Parse(match.Groups[1].Value);
+        }
+
+        private static string Tap(Phone phone, string text, string after = null)
+        {
+            // A user's taps are further apart than the app's double-tap guard.
+            Thread.Sleep(MultiTapHandler.TapInterval);
+            phone.Tap(Number(phone.Screen(), text, after));
+            return phone.Screen();
+        }
+
+        private static string Type(Phone phone, string field, string text, string after = null)
+        {
+            phone.Type(Number(phone.Screen(), field, after), text);
+            return phone.Screen();
+        }
+
+        private static ICartService Cart => App.Container.GetInstance<ICartService>();
+
+        /// <summary>A call of the app's that goes to the backend, made on its UI thread and awaited here.</summary>
+        private static T Ui<T>(Phone phone, Func<Task<T>> call) => phone.OnUi(call).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// A new user's phone whose cart holds a 4x6 print of each of the album's two photos,
+        /// put there as the user does: Prints, Get Started, Device Photos, the album, Select All,
+        /// Continue.
+        /// </summary>
+        private Phone StartWithTwoPrints()
+        {
+            string saved = Path.Combine(_fixture.Folder, "data", CartService.CartFileName);
+            if (File.Exists(saved))
+                File.Delete(saved);
+            Phone phone = _fixture.StartApp();
+            Tap(phone, "Prints |");
+            Tap(phone, "Get Started");
+            Tap(phone, "Device Photos");
+            Tap(phone, "Holiday");
+            Tap(phone, "Select All");
+            Assert.Contains("== Cart ==", Tap(phone, "Continue"));
+            return phone;
+        }
+
+        [Fact]
+        public void CartOfPrintsChangesTotalsWithQuantitiesAndSizesAndEmpties()
+        {
+            using (Phone phone = StartWithTwoPrints())
+            {
+                string cart = phone.Screen();
+                Assert.Contains("Cart, 2 items", cart);
+                Assert.Contains("Subtotal: 78¢", cart);
+
+                // One photo's print three times: 4 prints at 39¢.
+                Assert.Contains("Subtotal: $1.56", Type(phone, "entry: [1]", "3", "4x6 Glossy"));
+
+                // A 5x7 of every photo through Size.
+                Tap(phone, "button: Size");
+                Tap(phone, "image: iconRadioButtonUnSelected.png");
+                string sized = Tap(phone, "Continue");
+                Assert.Contains("5x7 Glossy", sized);
+                Assert.Contains("Subtotal: $4.54", sized);
+
+                // 25 of each 5x7 reach the 50-print tier of $1.19.
+                string tier = Type(phone, "entry:", "25", "\n  5x7\n");
+                Assert.Contains("Subtotal: $61.06", tier);
+                Assert.Contains("Cart, 54 items", tier);
+
+                Tap(phone, "Lustre");
+                Assert.Contains("4x6 Lustre", phone.Screen());
+                Assert.Equal(FinishType.Lustre, phone.OnUi(() => Cart.CurrentCart.PrintFinish));
+
+                Tap(phone, "Empty Cart");
+                string empty = Tap(phone, "OK");
+                Assert.Contains("Your cart is empty", empty);
+                Assert.Contains("Cart, 0 items", empty);
+                Assert.Contains("Prints | As low as", Tap(phone, "Shop Now"));
+            }
+        }
+
+        [Fact]
+        public void RemovingAPrintRepricesTheRestAndTheCartIsKeptOnThePhone()
+        {
+            using (Phone phone = StartWithTwoPrints())
+            {
+                // 2 x 80 4x6 prints are at the 150 tier (25¢); one removed, 80 fall to the 75 tier (29¢).
+                Assert.Contains("Subtotal: $40.00", Type(phone, "entry:", "80", "\n  4x6\n"));
+                Tap(phone, "Remove");
+                Assert.Contains("Subtotal: $23.20", Tap(phone, "OK"));
+
+                phone.OnUi(() => Cart.Save().Wait());
+            }
+            using (Phone phone = _fixture.StartApp())
+            {
+                Assert.Contains("Cart, 80 items", phone.Screen());
+                Assert.Contains("Subtotal: $23.20", Tap(phone, "Cart, 80 items"));
+            }
+        }
+
+        [Fact]
+        public void StorePickupFindsTheStoresNearAnAddressNearestFirst()
+        {
+            using (Phone phone = StartWithTwoPrints())
+            {
+                Tap(phone, "Checkout");
+                // Not saved to the photo centre.
+                Assert.Contains("Warehouse Pickup", Tap(phone, "No"));
+
+                string stores = Type(phone, "entry: [] (Address, City, ZIP code)", "Bellevue, WA");
+                Assert.Matches(new Regex("Seattle Downtown(.|\n)*Portland Lloyd"), stores);
+                Assert.DoesNotContain("Brooklyn", stores);
+                Assert.DoesNotContain("Seattle", Type(phone, "entry: [", "Chicago", "Warehouse Pickup"));
+                Assert.Contains("Brooklyn Atlantic", Type(phone, "entry: [", "10001", "Warehouse Pickup"));
+
+                Assert.Contains("Select This Warehouse", Tap(phone, "Brooklyn Atlantic"));
+            }
+        }
+
+        [Fact]
+        public void FulfilmentAndStorePricesComeFromTheBackendForTheCart()
+        {
+            using (Phone phone = StartWithTwoPrints())
+            {
+                MobileCart cart = phone.OnUi(() => Cart.CurrentCart);
+
+                // Brooklyn has New York's own prices: 45¢ a 4x6.
+                phone.OnUi(() => cart.PickupLocation = "3");
+                Assert.True(Ui(phone, () => Cart.GetRegionalPrices()));
+                phone.OnUi(() => cart.RefreshTotals());
+                Assert.Equal(0.90m, cart.SubTotal);
+
+                // Portland makes prints within the hour after the next; Oregon has no prices of its own.
+                Assert.True(Ui(phone, () => Cart.GetFulfillmentDetails("2")));
+                Assert.True(Cart.NoFulfillmentIssue);
+                Assert.Equal(FulfillmentType.PickupLocation, cart.GetFulfillmentType("PRT-4x6"));
+                Assert.InRange(cart.PickupDetails.GetFulfillmentInfo("PRT-4x6").MaxDate, DateTime.Now.AddHours(1), DateTime.Now.AddHours(2));
+                phone.OnUi(() => cart.ResetRegionalPriceDetails());
+                Assert.True(Ui(phone, () => Cart.GetRegionalPrices()));
+                phone.OnUi(() => cart.RefreshTotals());
+                Assert.Equal(0.78m, cart.SubTotal);
+
+                // Shipped home: ground, two-day and overnight, priced by the items and timed from the making.
+                Assert.True(Ui(phone, () => Cart.GetFulfillmentDetails(BFSOrderHelper.ShipToHome)));
+                Assert.True(cart.IsShipToHome());
+                Assert.Equal(5.09, cart.GetShippingCostAndTime(ShippingOptionType.Default).Cost, 2);
+                Assert.Equal(13.19, cart.GetShippingCostAndTime(ShippingOptionType.TwoDay).Cost, 2);
+                Assert.Equal(25.29, cart.GetShippingCostAndTime(ShippingOptionType.Overnight).Cost, 2);
+                Assert.Equal(DateTime.Today.AddDays(2), cart.GetShippingCostAndTime(ShippingOptionType.Overnight).Details.GetFulfillmentInfo("PRT-4x6").MaxDate);
+                phone.OnUi(() => cart.SetShippingInformation(ShippingOptionType.TwoDay.ToString(), cart.GetShippingCostAndTime(ShippingOptionType.TwoDay)));
+                Assert.Equal(0.78m + 13.19m, cart.Total);
+
+                // Ground is free once the goods reach $50: 2 x 100 prints at 25¢.
+                phone.OnUi(() =>
+                {
+                    cart.GetItemsOfType("Print").ForEach(p => p.RelativeQuantity = 100);
+                    Cart.ClearSummaryItemsInstance();
+                });
+                Assert.True(Ui(phone, () => Cart.GetFulfillmentDetails(BFSOrderHelper.ShipToHome)));
+                Assert.Equal(0, cart.GetShippingCostAndTime(ShippingOptionType.Default).Cost);
+            }
+        }
+
+        [Fact]
+        public void HomeAddressWithASlipIsRefusedThenCorrectedByVerification()
+        {
+            using (Phone phone = StartWithTwoPrints())
+            {
+                phone.OnUi(() => Settings.ServicesShipToHome = true);
+                try
+                {
+                    Tap(phone, "Checkout");
+                    Tap(phone, "No");
+                    Assert.Contains("== Shipping Address ==", Tap(phone, "button: Shipping Address"));
+
+                    Assert.Contains("Please fill in all required fields.", Tap(phone, "Continue"));
+                    Type(phone, "entry: [] (First name)", "Ada");
+                    Type(phone, "entry: [] (Last name)", "Lovelace");
+                    Type(phone, "entry: [] (Address)", "350 fifth avenue");
+                    Type(phone, "entry: [] (City)", "new york");
+                    Type(phone, "picker", "New York");
+                    Type(phone, "entry: [] (ZIP code)", "1011");
+                    Type(phone, "entry: [] (Email)", "ada@example.com");
+                    Type(phone, "entry: [] (Phone)", "2125550100");
+                    Type(phone, "entry: [] (Membership number)", "111122223333");
+                    // A four-digit ZIP code is refused before the backend is asked.
+                    Assert.Contains("Please fill in all required fields.", Tap(phone, "Continue"));
+                    Assert.DoesNotContain("Address Verification", phone.Screen());
+
+                    Type(phone, "entry: [1011]", "10118");
+                    string check = Tap(phone, "Continue");
+                    Assert.Contains("Address you entered | 350 fifth avenue | new york, NY 10118", check);
+                    Assert.Contains("Suggested address | 350 Fifth Ave | New York, NY 10118", check);
+
+                    Tap(phone, "Use This Address");
+                    MobileCart cart = phone.OnUi(() => Cart.CurrentCart);
+                    Assert.Equal("350 Fifth Ave", cart.ShipTo.Street);
+                    Assert.Equal("New York", cart.ShipTo.City);
+                    Assert.Equal(0.08875m, cart.TaxRate);
+                    Assert.Equal("350 Fifth Ave", Ui(phone, () => App.Container.GetInstance<Mobile.Services.Account.IAccountService>().GetAccountInfo()).Street);
+                }
+                finally
+                {
+                    phone.OnUi(() => Settings.ServicesShipToHome = false);
+                }
+            }
+        }
+    }
+}
