@@ -122,6 +122,9 @@ namespace Mobile
             container.RegisterSingleton<IFontCache, FontCache>();
             container.RegisterSingleton<ICreateTemplateFrameService, CreateTemplateFrameService>();
             container.RegisterSingleton<IPromoService>(() => new PromoService(container.GetInstance<IServiceApi>()));
+            container.RegisterSingleton<Services.Order.IOrderUploadService, Services.Order.OrderUploadService>();
+            container.RegisterSingleton<Services.Order.IOrderDetailsService, Services.Order.OrderDetailsService>();
+            container.RegisterSingleton<Services.Order.IOrderService, Services.Order.OrderService>();
             container.Verify();
         }
 

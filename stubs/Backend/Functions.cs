@@ -43,7 +43,7 @@ namespace Backend
         public static readonly string[] Names =
         {
             "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn", "GetPhotoCenterAlbums",
-            "RegionalPricing", "Fulfillment", "GetStoresByAddress", "ApplyPromoCode"
+            "RegionalPricing", "Fulfillment", "GetStoresByAddress", "ApplyPromoCode", "StartOrder", "GetDetailsForOrder"
         };
 
         public object Answer(string function, JObject request, string siteUrl)
@@ -61,6 +61,8 @@ namespace Backend
                 case "Fulfillment": return Fulfillment(request, DateTime.Now);
                 case "GetStoresByAddress": return GetStoresByAddress(request);
                 case "ApplyPromoCode": return ApplyPromoCode(request);
+                case "StartOrder": return StartOrder(request);
+                case "GetDetailsForOrder": return GetDetailsForOrder(request);
                 default: throw new FunctionException(404, $"There is no function '{function}'. Functions: {string.Join(", ", Names)}.");
             }
         }
@@ -141,7 +143,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// ValidateThemes { Themes: SKU → theme ids } → { Themes: SKU → theme id → still offered }.
+        /// ValidateThemes { Themes: SKU → theme ids (or the themes' SKU modifiers, as the cart sends them) } → { Themes: SKU → theme id → still offered }.
         /// A theme is still offered for a SKU when the data has it, not withdrawn, for that
         /// product (or its product type).
         /// </summary>
@@ -156,7 +158,7 @@ namespace Backend
                 var results = new Dictionary<string, bool>();
                 foreach (string themeId in (entry.Value ?? new List<string>()).Where(id => id != null).Distinct())
                 {
-                    results[themeId] = _data.Themes.Any(t => t.Offered && t.Theme.Id == themeId && skus.Contains(t.Theme.Product));
+                    results[themeId] = _data.Themes.Any(t => t.Offered && (t.Theme.Id == themeId || t.Theme.SkuModifier == themeId) && skus.Contains(t.Theme.Product));
                 }
                 answer[entry.Key] = results;
             }

@@ -103,6 +103,8 @@ namespace Backend
             app.MapPost("/api/{function}", (string function, HttpContext context) => Call(functions, functionsKey, function, context));
             app.MapPost("/{function}", (string function, HttpContext context) => Call(functions, functionsKey, function, context));
 
+            functions.MapPayment(app);
+
             app.MapGet("/templates/{name}", (string name) =>
             {
                 string path = Path.Combine(templatesDirectory, name);

@@ -54,6 +54,8 @@ namespace FormsHost
                 Application.Current = App = createApp();
                 // As a renderer is made for each element the app adds, before the element is laid out.
                 App.DescendantAdded += (sender, e) => Enable(e.Element);
+                // As Android's WebView: a web view loads its address (WebPages).
+                App.DescendantAdded += (sender, e) => WebPages.Attach(e.Element);
                 App.SendStart();
             });
             Refresh();

@@ -92,6 +92,14 @@ namespace FormsHost
                 // A drawing: touched at a point (touch N x y) or saved as a picture (png N path).
                 Line(indent, Number(on, null, canvas: canvas) + $"canvas: {canvas.CanvasSize.Width}x{canvas.CanvasSize.Height}");
             }
+            else if (element is WebView web)
+            {
+                // A web page: its address, its text, and its links (a tap follows one).
+                var page = WebPages.Shown(web);
+                Line(indent, "web: " + page.Url);
+                page.Lines.ForEach(l => Line(indent + 2, l));
+                page.Links.ForEach(link => Line(indent + 2, Number(on, () => WebPages.Follow(web, link.Href)) + "link: " + link.Text));
+            }
             else if (element is ListView list)
                 ListRows(list, indent, quiet);
             else if (element is ItemsView items)
@@ -125,7 +133,6 @@ namespace FormsHost
             Slider slider => ($"slider: {slider.Value}", null, t => slider.Value = double.Parse(t, CultureInfo.InvariantCulture)),
             ActivityIndicator spinner => (spinner.IsRunning ? "(busy)" : "", null, null),
             ProgressBar progress => ($"progress: {progress.Progress:P0}", null, null),
-            WebView web => ("web: " + (web.Source is UrlWebViewSource url ? url.Url : "(html)"), null, null),
             _ => (null, null, null),
         };
 

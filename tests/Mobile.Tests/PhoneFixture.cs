@@ -30,7 +30,9 @@ namespace Mobile.Tests
             await _backend.StartAsync();
             string api = _backend.Urls.First() + "/api/";
             Directory.CreateDirectory(Folder);
-            File.WriteAllText(Path.Combine(Folder, "settings.json"), $"{{ \"whitelabel_api_url_prod\": \"{api}\", \"whitelabel_api_url_dev\": \"{api}\" }}");
+            string site = _backend.Urls.First();
+            File.WriteAllText(Path.Combine(Folder, "settings.json"), $"{{ \"whitelabel_api_url_prod\": \"{api}\", \"whitelabel_api_url_dev\": \"{api}\", " +
+                $"\"payment_hosted_page_url\": \"{site}/payment/hosted\", \"payment_vendor_url\": \"{site}/payment/hosted\", \"payment_completed_url\": \"{site}/payment/return\" }}");
             Environment.SetEnvironmentVariable("MOBILE_SETTINGS_FILE", Path.Combine(Folder, "settings.json"));
             Environment.SetEnvironmentVariable("MOBILE_DATA_FOLDER", Path.Combine(Folder, "data"));
             Environment.SetEnvironmentVariable("MOBILE_PHOTOS_FOLDER", Path.Combine(Folder, "photos"));

@@ -29,6 +29,11 @@ namespace Mobile.Models
         public List<ItemSummary> Items { get; set; } = new List<ItemSummary>();
 
         /// <summary>
+        /// The promo codes applied to the order.
+        /// </summary>
+        public List<string> PromoCodes { get; set; } = new List<string>();
+
+        /// <summary>
         /// Storage paths of the uploaded templates, photos and preview.
         /// </summary>
         public List<string> Assets { get; set; } = new List<string>();

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.TemplateRender;
+using Mobile.Models.Functions;
 
 namespace Mobile.Models
 {
@@ -11,6 +12,11 @@ namespace Mobile.Models
     public class MobileOrder
     {
         public string OrderId { get; set; }
+
+        /// <summary>
+        /// Where the order's files go, with their tokens (from the backend's StartOrder).
+        /// </summary>
+        public StartOrderResult Destinations { get; set; }
 
         public BFSOrder BfsOrder { get; set; }
 

@@ -139,7 +139,13 @@ namespace Mobile.Models
                     }
                     else page.DisplayAlert(AppResources.ServiceNotAvailable, AppResources.NoServiceMessagebody, AppResources.OK);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    // A failure (e.g. a call that threw) is reported and told on the page.
+                    await App.Container.GetInstance<Bradetec.Libraries.Telemetry.Interfaces.ITelemetryService>().TrackError(ex,
+                        new System.Collections.Generic.Dictionary<string, string> { { "Method", "MobileStore::SelectWarehouse" }, { "ClientId", $"{App.InstallId}" } });
+                    page?.DisplayAlert(AppResources.ServiceNotAvailable, AppResources.NoServiceMessagebody, AppResources.OK);
+                }
                 finally
                 {
                     // page is still null if the lookup of the top page threw.

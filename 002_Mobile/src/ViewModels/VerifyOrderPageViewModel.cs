@@ -162,7 +162,7 @@ namespace Mobile.ViewModels
             {
                 Product = string.IsNullOrWhiteSpace(item.Description) ? item.ProductSku : item.Description,
                 ProductSku = item.ProductSku,
-                Quantity = item.TotalQuantity,
+                Quantity = item.RelativeQuantity,
                 UnitPrice = MobileCart.GetUnitPriceString(item, shipToHome),
                 TotalPrice = MobileCart.GetTotalPriceString(item, shipToHome),
                 EstimatedTimeBodyText = GetEstimatedTime(cart, item.ProductSku)

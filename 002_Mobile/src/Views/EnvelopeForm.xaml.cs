@@ -26,7 +26,7 @@ namespace Mobile.Views
             InitializeComponent();
 
             SetTitleBar(currentTheme);
-            _viewModel = new EnvelopeViewModel(currentTheme, product, _multiSurfaceBuilderState);
+            _viewModel = new EnvelopeViewModel(currentTheme, product, _multiSurfaceBuilderState) { Navigation = Navigation };
             BindingContext = _viewModel;
             this.RetailerCode = App.TenantContext.Code;
             EnvelopeActionButton.Text = multiSurfaceBuilderState.EnvelopeFormActionButtonText;

@@ -69,12 +69,11 @@ namespace Mobile.Views
             // on the cart.
             cart.SetShippingInformation(btn.StyleId, shipTime);
 
-            // Buttons are found by x:Name, so only keys equal to "Standard", "TwoDay" or
-            // "Overnight" match a button; other keys are skipped. Exactly one matching button ends
-            // up highlighted, all others reset.
+            // Buttons are found by x:Name (ground by "Standard"); other keys are skipped. Exactly
+            // one matching button ends up highlighted, all others reset.
             foreach (var k in cart.ShippingCosts.Keys)
             {
-                var b = ShippingOptionsGroup.FindByName<Button>(k);
+                var b = FindButton(k);
 
                 if (b != null)
                     SetButtonLook(b, btn == b);
@@ -97,6 +96,14 @@ namespace Mobile.Views
         }
 
 
+        /// <summary>
+        /// The button of a cart shipping key (a ShippingOptionType name): ground's is "Standard".
+        /// </summary>
+        Button FindButton(string key)
+        {
+            return ShippingOptionsGroup.FindByName<Button>(key == ShippingOptionType.Default.ToString() ? Standard.StyleId : key);
+        }
+
         internal void SetupButtons()
         {
             var cart = App.CartLandingPage.CurrentCart;
@@ -107,7 +114,7 @@ namespace Mobile.Views
             // dictionary enumeration order decides which option starts chosen.
             foreach (var k in cart.ShippingCosts.Keys)
             {
-                var b = ShippingOptionsGroup.FindByName<Button>(k);
+                var b = FindButton(k);
 
                 if (b != null)
                 {

@@ -36,7 +36,7 @@ namespace Mobile.Views
         public OrderSummaryView()
         {
             InitializeComponent();
-            this.SetBinding(RemoveDiscountCommandProperty, "RemovePromoCodeCommand");
+            this.SetBinding(RemoveDiscountCommandProperty, "RemoveDiscountCommand");
         }
 
         public System.Windows.Input.ICommand RemoveDiscountCommand
@@ -88,7 +88,7 @@ namespace Mobile.Views
         }
 
         /// <summary>
-        /// "Remove" on a discount row runs the view model's RemovePromoCodeCommand with that row.
+        /// "Remove" on a discount row runs the view model's RemoveDiscountCommand with that row.
         /// </summary>
         private void TapGestureRecognizer_OnTapped(object sender, System.EventArgs e)
         {

@@ -43,7 +43,8 @@ namespace Mobile.Views
 
                     await TrackPaymentResultEvent("Success", uId);
 
-                    await Navigation.PushAsync(new VerifyOrderPage());
+                    // This page is off the stack now, so its own Navigation no longer reaches it.
+                    await App.MainNavgation.PushAsync(new VerifyOrderPage());
                 }
                 else
                 {
@@ -51,6 +52,7 @@ namespace Mobile.Views
 
                     await TrackPaymentResultEvent("Failure", uId);
 
+                    await DisplayAlert(Localization.Resx.AppResources.PaymentDeclinedTitle, Localization.Resx.AppResources.PaymentDeclinedBody, Localization.Resx.AppResources.OK);
                     await Navigation.PopAsync();
                 }
             }

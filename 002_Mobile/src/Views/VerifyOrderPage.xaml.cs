@@ -46,6 +46,8 @@ namespace Mobile.Views
             InitializeComponent();
 
             vm = new VerifyOrderPageViewModel();
+            // The summary shows the view model's lines and amounts (the page's context is the cart).
+            OrderSummary.BindingContext = vm;
 
             Title = AppResources.VerifyOrder;
 
@@ -58,7 +60,12 @@ namespace Mobile.Views
             // XAML bindings such as ShipToSummary and KeyboardPrompted resolve against the cart.
             BindingContext = App.CartLandingPage.CurrentCart;
 
+            // The Place Order button shows while no promo code is being typed.
+            _cartService.CurrentCart.KeyboardPrompted = true;
+
             SetShippingInformation();
+            // The shipping option SetShippingInformation chose is in the summary's amounts.
+            vm.LoadFromCart();
 
             paymentView.IsVisible = false;
 
@@ -236,10 +243,10 @@ namespace Mobile.Views
                     await _cartService.UpdateFulfillmentDetails();
                 }
 
-                // OrderVerified must be true before the push so the new instance's constructor
-                // builds the confirmation view.
+                // OrderVerified must be true first: when the order has no preview yet, the
+                // confirmation is a new instance of this page, whose constructor then builds it.
                 App.CartLandingPage.CurrentCart.OrderVerified = true;
-                await Navigation.PushAsync(new VerifyOrderPage());
+                await NavigateToOrderConfirmationPage(0, 0);
 
                 _cartService.ClearSummaryItemsInstance();
             }

@@ -270,6 +270,8 @@ namespace Mobile.Localization.Resx {
         public static string OrientationToolTipMessage { get { return ResourceManager.GetString("OrientationToolTipMessage", resourceCulture); } }
         public static string Password { get { return ResourceManager.GetString("Password", resourceCulture); } }
         public static string PaymentBottomText { get { return ResourceManager.GetString("PaymentBottomText", resourceCulture); } }
+        public static string PaymentDeclinedBody { get { return ResourceManager.GetString("PaymentDeclinedBody", resourceCulture); } }
+        public static string PaymentDeclinedTitle { get { return ResourceManager.GetString("PaymentDeclinedTitle", resourceCulture); } }
         public static string PaymentInfo { get { return ResourceManager.GetString("PaymentInfo", resourceCulture); } }
         public static string PaymentInformation { get { return ResourceManager.GetString("PaymentInformation", resourceCulture); } }
         public static string PaymentInformationTitle { get { return ResourceManager.GetString("PaymentInformationTitle", resourceCulture); } }

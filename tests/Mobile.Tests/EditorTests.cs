@@ -1,0 +1,197 @@
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using FormsHost;
+using Mobile.Services.Cart;
+using SkiaSharp;
+using Xunit;
+
+namespace Mobile.Tests
+{
+    /// <summary>
+    /// The editors: a one-photo product, the card builder with its review and envelope, saved projects.
+    /// </summary>
+    [Collection("phone")]
+    public class EditorTests
+    {
+        private const string ToursSeen = "products_visited_for_guided_navigation";
+        private readonly PhoneFixture _fixture;
+
+        public EditorTests(PhoneFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        /// <summary>Runs a test that sees the editors' tips, then lets the next tests see them too.</summary>
+        private static void KeepingTours(System.Action test)
+        {
+            string seen = Plugin.Settings.CrossSettings.Current.GetValueOrDefault(ToursSeen, string.Empty);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                Plugin.Settings.CrossSettings.Current.AddOrUpdateValue(ToursSeen, seen);
+            }
+        }
+
+        /// <summary>The element whose line is <paramref name="text"/>, else the first whose line holds it.</summary>
+        private static int Number(string screen, string text)
+        {
+            Match match = Regex.Match(screen, @"^ *\[(\d+)\] " + Regex.Escape(text) + @"\r?$", RegexOptions.Multiline);
+            if (!match.Success)
+                match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
+            Assert.True(match.Success, $"no '{text}' on\n{screen}");
+            return int.Parse(match.Groups[1].Value);
+        }
+
+        /// <summary>Taps, waits while the page is busy, and closes the tips of a first visit.</summary>
+        private static string Tap(Phone phone, string text)
+        {
+            phone.Tap(Number(phone.Screen(), text));
+            for (int i = 0; i < 100 && phone.Screen().Contains("(busy)"); i++)
+            {
+                Thread.Sleep(50);
+                phone.OnUi(() => { });
+            }
+            string screen = phone.Screen();
+            // A tip: an overlay and one button.
+            for (int i = 0; i < 10 && screen.Contains("[1] (BoxView)") && !screen.Contains("[3]") && Regex.IsMatch(screen, @"\[2\] button: (Next|Done|OK)\s*$"); i++)
+            {
+                phone.Tap(2);
+                screen = phone.Screen();
+            }
+            return screen;
+        }
+
+        /// <summary>What canvas [n] draws, as a bitmap.</summary>
+        private SKBitmap Drawing(Phone phone, string canvasLine = "canvas:")
+        {
+            string file = Path.Combine(_fixture.Folder, "canvas.png");
+            phone.Png(Number(phone.Screen(), canvasLine), file);
+            return SKBitmap.Decode(file);
+        }
+
+        private static void Touch(Phone phone, double x, double y) => phone.Touch(Number(phone.Screen(), "canvas:"), x, y);
+
+        private static bool Shows(SKBitmap drawing, SKColor color) =>
+            Enumerable.Range(0, drawing.Width / 4).SelectMany(x => Enumerable.Range(0, drawing.Height / 4).Select(y => drawing.GetPixel(x * 4, y * 4)))
+                      .Any(p => System.Math.Abs(p.Red - color.Red) < 8 && System.Math.Abs(p.Green - color.Green) < 8 && System.Math.Abs(p.Blue - color.Blue) < 8);
+
+        private static void ChoosePhoto(Phone phone, string album = "Holiday")
+        {
+            Tap(phone, "Device Photos");
+            Tap(phone, album);
+            phone.Tap(Number(phone.Screen(), "icon_checkbox_unselected.xml"));
+            Tap(phone, "button: Continue");
+        }
+
+        private static void TypeText(Phone phone, double x, double y, string text)
+        {
+            Touch(phone, x, y);
+            phone.Type(Number(phone.Screen(), "editor: ["), text);
+            Tap(phone, "Done");
+        }
+
+        /// <summary>Home to the builder's front of the Balloons card, with a photo and a greeting on it.</summary>
+        private static void PersonaliseFront(Phone phone)
+        {
+            Tap(phone, "Greeting Cards | As low as");
+            Tap(phone, "button: Create a new card");
+            Tap(phone, "Birthday");
+            Tap(phone, "Kids");
+            Tap(phone, "Balloons");
+            Tap(phone, "button: Personalize");
+            Touch(phone, 0.5, 0.6);
+            ChoosePhoto(phone);
+            TypeText(phone, 0.5, 0.12, "Happy 7th Sam");
+        }
+
+        [Fact]
+        public void CanvasOfOwnPhotoIsRotatedResizedAndAddedToTheCart()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Canvas | As low as");
+                    Tap(phone, "11x14 | $39.99");
+                    ChoosePhoto(phone);
+                    Assert.Contains("11x14 Canvas: $39.99", phone.Screen());
+                    SKBitmap before = Drawing(phone);
+                    Assert.True(Shows(before, SKColors.SkyBlue));
+
+                    Tap(phone, "Rotate");
+                    Assert.Equal(90, phone.OnUi(() => App.WorkingMobilePrints.Single().Template.GetFirstImagePlaceholder().ImageCrop.RotationAngle));
+
+                    Tap(phone, "Size");
+                    Tap(phone, "iconRadioButtonUnSelected.png");
+                    Assert.Contains("16x20 Canvas: $59.99", Tap(phone, "button: Continue"));
+
+                    Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
+                    Assert.Contains("CNV-16x20", phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                }
+            });
+        }
+
+        [Fact]
+        public void CardIsPersonalisedOnEachSurfaceReviewedWithItsEnvelopeAndAddedToTheCart()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    PersonaliseFront(phone);
+                    SKBitmap front = Drawing(phone);
+                    Assert.True(Shows(front, SKColors.SkyBlue));
+                    Assert.True(Shows(front, SKColors.White));
+
+                    Assert.Contains("Inside", Tap(phone, "button: Continue to Inside"));
+                    Assert.Contains("== alert: Attention ==", Tap(phone, "button: Continue to Envelope"));
+                    Tap(phone, "OK");
+                    TypeText(phone, 0.5, 0.8, "Love, Grandma");
+                    TypeText(phone, 0.5, 0.4, "Have a great day");
+                    Assert.True(Shows(Drawing(phone), new SKColor(0x21, 0x21, 0x21)));
+
+                    string envelope = Tap(phone, "button: Continue to Envelope");
+                    Assert.Contains("Use a return address", envelope);
+                    phone.Type(Number(envelope, "entry: []"), "Sam Smith");
+                    phone.Type(Number(phone.Screen(), "entry: []"), "1 Main St");
+                    phone.Type(Number(phone.Screen(), "entry: []"), "Albany");
+                    phone.Type(Number(phone.Screen(), "entry: [] (ZIP code)"), "12207");
+                    Tap(phone, "button: Continue");
+                    Assert.Contains("Front", Tap(phone, "OK"));
+                    Assert.Contains("Inside", Tap(phone, "button: Continue"));
+
+                    Assert.Contains("== Cart ==", Tap(phone, "button: Continue"));
+                    Assert.Contains("GC-5x7-FOLD", phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                }
+            });
+        }
+
+        [Fact]
+        public void SavedCardProjectReopensWithItsPhotoAndText()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    PersonaliseFront(phone);
+                    Tap(phone, "button: Continue to Inside");
+                }
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Greeting Cards | As low as");
+                    string projects = Tap(phone, "button: View my cards");
+                    Assert.DoesNotContain("no saved projects", projects);
+                    Tap(phone, "Edit");
+                    SKBitmap front = Drawing(phone);
+                    Assert.True(Shows(front, SKColors.SkyBlue));
+                    Assert.True(Shows(front, SKColors.White));
+                }
+            });
+        }
+    }
+}
