@@ -31,7 +31,21 @@ namespace Bradetec.Libraries.TemplateRender
             set => _parent = value;
         }
 
-        public TemplateRect BoundingRect { get; set; }
+        private TemplateRect _boundingRect;
+
+        /// <summary>
+        /// Moving or resizing an object marks its template for redrawing (ChangeWrap and
+        /// SwapDimensions set it and then render).
+        /// </summary>
+        public TemplateRect BoundingRect
+        {
+            get => _boundingRect;
+            set
+            {
+                _boundingRect = value;
+                SetDirty();
+            }
+        }
 
         [JsonIgnore]
         public TemplatePoint DPI { get; private set; } = new TemplatePoint(DEFAULT_DPI, DEFAULT_DPI);

@@ -9,9 +9,6 @@ namespace Bradetec.Libraries.TemplateRender
         Image,
         White,
         Black,
-        CustomColor,
-        CENTER_CROP,
-        BORDERED,
-        MIRRORED
+        CustomColor
     }
 }

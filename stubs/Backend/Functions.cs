@@ -43,7 +43,8 @@ namespace Backend
         public static readonly string[] Names =
         {
             "GetProducts", "GetContent", "GetContentThemes", "ValidateThemes", "VerifyAddress", "PhotoCenterSignIn", "GetPhotoCenterAlbums",
-            "RegionalPricing", "Fulfillment", "GetStoresByAddress", "ApplyPromoCode", "StartOrder", "GetDetailsForOrder"
+            "RegionalPricing", "Fulfillment", "GetStoresByAddress", "ApplyPromoCode", "StartOrder", "GetDetailsForOrder",
+            "GetOrders", "CancelOrders"
         };
 
         public object Answer(string function, JObject request, string siteUrl)
@@ -63,6 +64,8 @@ namespace Backend
                 case "ApplyPromoCode": return ApplyPromoCode(request);
                 case "StartOrder": return StartOrder(request);
                 case "GetDetailsForOrder": return GetDetailsForOrder(request);
+                case "GetOrders": return GetOrders(request);
+                case "CancelOrders": return CancelOrders(request);
                 default: throw new FunctionException(404, $"There is no function '{function}'. Functions: {string.Join(", ", Names)}.");
             }
         }

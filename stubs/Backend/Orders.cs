@@ -38,6 +38,9 @@ namespace Backend
 
         /// <summary>The approved payment; null while unpaid.</summary>
         public JObject Payment { get; set; }
+
+        /// <summary>The ids of the order's items the customer cancelled (lock it to use it).</summary>
+        public HashSet<string> CancelledItems { get; } = new HashSet<string>();
     }
 
     public partial class Functions
@@ -101,9 +104,14 @@ namespace Backend
             string file = ReadBlob(container, order.OrderId + "/order.json");
             JObject placed = file == null ? null : JObject.Parse(file);
             var items = new List<object>();
+            List<string> cancelled;
+            lock (order.CancelledItems)
+            {
+                cancelled = order.CancelledItems.ToList();
+            }
             if (placed != null)
             {
-                items = Price(_data.FindRetailer(order.Retailer), placed);
+                items = Price(_data.FindRetailer(order.Retailer), placed, cancelled);
             }
             string preview = placed?["Assets"]?.Values<string>().FirstOrDefault(a => a.Contains("/uploads/preview"));
             return new
@@ -112,7 +120,7 @@ namespace Backend
                 {
                     order.OrderId,
                     order.ClientId,
-                    Status = placed == null ? 1 : 2,
+                    Status = placed == null ? 1 : items.Count > 0 && items.Count == cancelled.Count ? 7 : 2,
                     order.CreationDateTime,
                     PreviewPath = preview == null ? null : preview + ContainerToken(OrderContainer, SharedAccessBlobPermissions.Read),
                     OrderData = placed?.ToString(Formatting.None),
@@ -126,8 +134,9 @@ namespace Backend
         /// Adds the amounts to the uploaded order and gives its lines: the goods at the catalogue's
         /// prices for the quantity (a store's regional prices for a pickup), the chosen shipping
         /// service, promo codes, and the tax of the address's state (of the store's for a pickup).
+        /// A cancelled item's line has the status Cancelled (7), else Submitted (2).
         /// </summary>
-        private List<object> Price(RetailerData retailer, JObject placed)
+        private List<object> Price(RetailerData retailer, JObject placed, ICollection<string> cancelled)
         {
             List<ItemSummary> summaries = placed["Items"]?.ToObject<List<ItemSummary>>() ?? new List<ItemSummary>();
             string location = placed.Value<string>("PickupLocation");
@@ -149,7 +158,8 @@ namespace Backend
                     ? PriceCalculator.GetCost(text, CostQueryType.Local, item.Quantity)
                     : PriceCalculator.GetCost(product, CostQueryType.Local, item.Quantity, home);
                 goods += price * item.Quantity;
-                lines.Add(new { ItemId = $"{placed.Value<string>("OrderId")}-{++n}", ProductSku = product.Sku, Description = product.GetDescription("Description", retailer.Culture), item.Quantity, Price = price, Status = 2 });
+                string itemId = $"{placed.Value<string>("OrderId")}-{++n}";
+                lines.Add(new { ItemId = itemId, ProductSku = product.Sku, Description = product.GetDescription("Description", retailer.Culture), item.Quantity, Price = price, Status = cancelled.Contains(itemId) ? 7 : 2 });
             }
 
             decimal shipping = 0, taxRate, shippingTaxRate = 0;

@@ -112,6 +112,60 @@ namespace Mobile.Tests
             }
         }
 
+        /// <summary>
+        /// From the home page, a Balloons card with a photo and words in the builder, through its review, to the cart
+        /// (the envelope with a return address).
+        /// </summary>
+        private static void AddCard(Phone phone)
+        {
+            EditorTests.PersonaliseFront(phone);
+            EditorTests.Tap(phone, "button: Continue to Inside");
+            EditorTests.TypeText(phone, 0.5, 0.8, "Love, Grandma");
+            EditorTests.TypeText(phone, 0.5, 0.4, "Have a great day");
+            EditorTests.Tap(phone, "button: Continue to Envelope");
+            foreach (string line in new[] { "Sam Smith", "1 Main St", "Albany", "12207" })
+                phone.Type(EditorTests.Number(phone.Screen(), "entry: []"), line);
+            // The review's alert comes on the first review only.
+            if (EditorTests.Tap(phone, "button: Continue").Contains("== alert: Review Your Product =="))
+                EditorTests.Tap(phone, "OK");
+            EditorTests.Tap(phone, "button: Continue");
+            Assert.Contains("== Cart ==", EditorTests.Tap(phone, "button: Continue"));
+        }
+
+        [Fact]
+        public void CartOfAPrintAndACardChangesTotalsWithQuantitiesAndSizes()
+        {
+            EditorTests.KeepingTours(() =>
+            {
+                using (Phone phone = StartWithTwoPrints())
+                {
+                    Tap(phone, "Continue Shopping");
+                    AddCard(phone);
+                    // The card at its minimum of 10 for $2.99 each, beside the two 39¢ prints.
+                    string cart = phone.Screen();
+                    Assert.Contains("10 cards", cart);
+                    Assert.Contains("Subtotal: $30.68", cart);
+
+                    // Cards go in steps of 5 from 10, each priced at its tier: 25 at $2.49.
+                    string choices = Tap(phone, "10", "10 cards");
+                    Assert.Contains("[1] 10 | $29.90\n  [2] 15 | $44.85", choices);
+                    string cards = Tap(phone, "25 | $62.25");
+                    Assert.Contains("25 cards", cards);
+                    Assert.Contains("Subtotal: $63.03", cards);
+                    Assert.Contains("Cart, 27 items", cards);
+
+                    // A 5x7 of each photo beside its 4x6, and three of one 4x6: the cards keep their total.
+                    Tap(phone, "button: Size");
+                    Tap(phone, "image: iconRadioButtonUnSelected.png");
+                    Assert.Contains("5x7 Glossy", Tap(phone, "Continue"));
+                    string sized = Type(phone, "entry: [1]", "3", "4x6 Glossy");
+                    Assert.Contains("$62.25", sized);
+                    Assert.Contains("Subtotal: $66.79", sized);
+                    Assert.Contains("Cart, 31 items", sized);
+                }
+            });
+        }
+
         [Fact]
         public void RemovingAPrintRepricesTheRestAndTheCartIsKeptOnThePhone()
         {

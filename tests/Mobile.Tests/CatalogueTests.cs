@@ -65,9 +65,10 @@ namespace Mobile.Tests
                 phone.Back();
                 phone.Back();
                 Tap(phone, "Mug | $12.99 each");
-                Assert.Contains("A ceramic mug with your photo wrapped around it.", phone.Screen());
-                Tap(phone, "button: Get Started");
+                Assert.Contains("== Choose a mug ==", phone.Screen());
+                Tap(phone, "Black Mug | $12.99");
                 Assert.Contains("== Please choose one of the following: ==", phone.Screen());
+                Assert.Equal("MUG-15OZ-BLK", phone.OnUi(() => App.WorkingProduct.Sku));
             }
         }
 

@@ -24,7 +24,7 @@ namespace Mobile.Tests
         }
 
         /// <summary>Runs a test that sees the editors' tips, then lets the next tests see them too.</summary>
-        private static void KeepingTours(System.Action test)
+        internal static void KeepingTours(System.Action test)
         {
             string seen = Plugin.Settings.CrossSettings.Current.GetValueOrDefault(ToursSeen, string.Empty);
             try
@@ -38,7 +38,7 @@ namespace Mobile.Tests
         }
 
         /// <summary>The element whose line is <paramref name="text"/>, else the first whose line holds it.</summary>
-        private static int Number(string screen, string text)
+        internal static int Number(string screen, string text)
         {
             Match match = Regex.Match(screen, @"^ *\[(\d+)\] " + Regex.Escape(text) + @"\r?$", RegexOptions.Multiline);
             if (!match.Success)
@@ -48,7 +48,7 @@ namespace Mobile.Tests
         }
 
         /// <summary>Taps, waits while the page is busy, and closes the tips of a first visit.</summary>
-        private static string Tap(Phone phone, string text)
+        internal static string Tap(Phone phone, string text)
         {
             phone.Tap(Number(phone.Screen(), text));
             for (int i = 0; i < 100 && phone.Screen().Contains("(busy)"); i++)
@@ -88,7 +88,7 @@ namespace Mobile.Tests
             Tap(phone, "button: Continue");
         }
 
-        private static void TypeText(Phone phone, double x, double y, string text)
+        internal static void TypeText(Phone phone, double x, double y, string text)
         {
             Touch(phone, x, y);
             phone.Type(Number(phone.Screen(), "editor: ["), text);
@@ -96,7 +96,7 @@ namespace Mobile.Tests
         }
 
         /// <summary>Home to the builder's front of the Balloons card, with a photo and a greeting on it.</summary>
-        private static void PersonaliseFront(Phone phone)
+        internal static void PersonaliseFront(Phone phone)
         {
             Tap(phone, "Greeting Cards | As low as");
             Tap(phone, "button: Create a new card");
@@ -132,6 +132,33 @@ namespace Mobile.Tests
 
                     Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
                     Assert.Contains("CNV-16x20", phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                }
+            });
+        }
+
+        [Fact]
+        public void CanvasWrapGoesRoundFromThePhotoToWhiteToBlackEdges()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Canvas | As low as");
+                    Tap(phone, "11x14 | $39.99");
+                    ChoosePhoto(phone);
+                    Assert.Contains("Image wrap", phone.Screen());
+                    Assert.False(Shows(Drawing(phone), SKColors.White));
+
+                    Assert.Contains("White wrap", Tap(phone, "Wrap"));
+                    SKBitmap white = Drawing(phone);
+                    Assert.True(Shows(white, SKColors.White) && Shows(white, SKColors.SkyBlue));
+                    Assert.Contains("Black wrap", Tap(phone, "Wrap"));
+                    Assert.True(Shows(Drawing(phone), SKColors.Black));
+                    Assert.Contains("Image wrap", Tap(phone, "Wrap"));
+                    Assert.False(Shows(Drawing(phone), SKColors.Black));
+
+                    Tap(phone, "Wrap");
+                    Assert.Contains("11x14 White wrap", Tap(phone, "button: Add to Cart"));
                 }
             });
         }

@@ -274,6 +274,9 @@ namespace Mobile.Helpers
             return new MobilePrint(CurrentCart(), template, product);
         }
 
+        /// <summary>How far a canvas's edges wrap round its frame.</summary>
+        private const float CanvasWrapInches = 1.5f;
+
         /// <summary>
         /// A print of photo as product: a one-photo template of the product's size (its short
         /// description, such as "4x6"), turned to landscape for a landscape photo, or to the
@@ -296,13 +299,20 @@ namespace Mobile.Helpers
             }
 
             var template = TemplateHelper.CreatePrintTemplate(width, height, 0, TemplateObject.DEFAULT_DPI);
+            if (product != null && product.IsType(ProductType.Canvas))
+            {
+                // A canvas's face: the photo or the wrap colour goes round the frame outside it.
+                float edge = CanvasWrapInches * TemplateObject.TWIPS_PER_INCH;
+                template.AddObject(new TemplateObject { Type = ObjectType.TOT_RENDER_REGION, Name = ObjectName.WrapColor.ToString(),
+                                                        BoundingRect = new TemplateRect(edge, edge, template.BoundingRect.Width - edge, template.BoundingRect.Height - edge) });
+            }
             var placeholder = template.GetFirstImagePlaceholder();
             placeholder.Photo = photo;
             if (loadPhoto && photo != null)
                 await placeholder.LoadPhoto(MediaSize.DisplayMedium);
             placeholder.CenterCrop();
-            if (currentTemplate != null)
-                template.ChangeWrap(currentTemplate.CurrentWrap);
+            // A new canvas starts with its photo round the edges; prints have no wrap.
+            template.ChangeWrap(currentTemplate?.CurrentWrap ?? WrapType.Image);
 
             var print = new MobilePrint(CurrentCart(), template, product);
             if (checkQuality && photo != null)

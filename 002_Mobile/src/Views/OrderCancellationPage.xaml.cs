@@ -15,6 +15,7 @@ namespace Mobile.Views
         public OrderCancellationPage(string orderData)
         {
             InitializeComponent();
+            ViewModel.SetupCartIcon(this, CartToolbarItem);
             _viewModel = new OrderCancellationPageViewModel(orderData, AppResources.OrderCancellationPageTitle);
             BindingContext = _viewModel;
         }

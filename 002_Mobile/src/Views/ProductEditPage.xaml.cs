@@ -821,14 +821,14 @@ namespace Mobile.Views
             {
                 WrapType ct = _viewModel.UseTemplate.CurrentWrap;
                 string from = ct.ToString();
-                // Cycles CENTER_CROP → BORDERED → MIRRORED → CENTER_CROP. Any other wrap is
+                // Cycles Image → White → Black → Image. Any other wrap is
                 // reapplied unchanged.
-                if (ct == WrapType.CENTER_CROP)
-                    ct = WrapType.BORDERED;
-                else if (ct == WrapType.BORDERED)
-                    ct = WrapType.MIRRORED;
-                else if (ct == WrapType.MIRRORED)
-                    ct = WrapType.CENTER_CROP;
+                if (ct == WrapType.Image)
+                    ct = WrapType.White;
+                else if (ct == WrapType.White)
+                    ct = WrapType.Black;
+                else if (ct == WrapType.Black)
+                    ct = WrapType.Image;
 
                 _viewModel.UseTemplate.ChangeWrap(ct);
                 HeaderStack.SetProductOption(ct);

@@ -101,7 +101,7 @@ namespace Mobile.Views
                 .Select(q => new QuantityChoice
                 {
                     Quantity = q,
-                    Price = App.TenantContext != null ? App.TenantContext.FormatPrice(print.UnitPrice * q) : (print.UnitPrice * q).ToString("0.00")
+                    Price = App.TenantContext.FormatPrice(print.Product.GetCost(Bradetec.Libraries.Common.Enumerations.CostQueryType.Base, q) * q)
                 })
                 .ToList();
         }
