@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 using Bradetec.Libraries.Common.Enumerations;
@@ -10,8 +8,8 @@ using Bradetec.Libraries.Common.Models.Shipping;
 using FormsHost;
 using Mobile.Helpers;
 using Mobile.Models;
-using Mobile.Services.Cart;
 using Xunit;
+using static Mobile.Tests.Steps;
 
 namespace Mobile.Tests
 {
@@ -28,58 +26,13 @@ namespace Mobile.Tests
             _fixture = fixture;
         }
 
-        private static int Number(string screen, string text, string after = null)
-        {
-            int from = after == null ? 0 : screen.IndexOf(after, StringComparison.Ordinal);
-            Assert.True(from >= 0, $"no '{after}' on\n{screen}");
-            Match match = Regex.Match(screen.Substring(from), @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
-
-        private static string Tap(Phone phone, string text, string after = null)
-        {
-            // A user's taps are further apart than the app's double-tap guard.
-            Thread.Sleep(MultiTapHandler.TapInterval);
-            phone.Tap(Number(phone.Screen(), text, after));
-            return phone.Screen();
-        }
-
-        private static string Type(Phone phone, string field, string text, string after = null)
-        {
-            phone.Type(Number(phone.Screen(), field, after), text);
-            return phone.Screen();
-        }
-
-        private static ICartService Cart => App.Container.GetInstance<ICartService>();
-
         /// <summary>A call of the app's that goes to the backend, made on its UI thread and awaited here.</summary>
         private static T Ui<T>(Phone phone, Func<Task<T>> call) => phone.OnUi(call).GetAwaiter().GetResult();
-
-        /// <summary>
-        /// A new user's phone whose cart holds a 4x6 print of each of the album's two photos,
-        /// put there as the user does: Prints, Get Started, Device Photos, the album, Select All,
-        /// Continue.
-        /// </summary>
-        private Phone StartWithTwoPrints()
-        {
-            string saved = Path.Combine(_fixture.Folder, "data", CartService.CartFileName);
-            if (File.Exists(saved))
-                File.Delete(saved);
-            Phone phone = _fixture.StartApp();
-            Tap(phone, "Prints |");
-            Tap(phone, "Get Started");
-            Tap(phone, "Device Photos");
-            Tap(phone, "Holiday");
-            Tap(phone, "Select All");
-            Assert.Contains("== Cart ==", Tap(phone, "Continue"));
-            return phone;
-        }
 
         [Fact]
         public void CartOfPrintsChangesTotalsWithQuantitiesAndSizesAndEmpties()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 string cart = phone.Screen();
                 Assert.Contains("Cart, 2 items", cart);
@@ -89,9 +42,7 @@ namespace Mobile.Tests
                 Assert.Contains("Subtotal: $1.56", Type(phone, "entry: [1]", "3", "4x6 Glossy"));
 
                 // A 5x7 of every photo through Size.
-                Tap(phone, "button: Size");
-                Tap(phone, "image: iconRadioButtonUnSelected.png");
-                string sized = Tap(phone, "Continue");
+                string sized = AddA5x7OfEach(phone);
                 Assert.Contains("5x7 Glossy", sized);
                 Assert.Contains("Subtotal: $4.54", sized);
 
@@ -137,7 +88,7 @@ namespace Mobile.Tests
         {
             EditorTests.KeepingTours(() =>
             {
-                using (Phone phone = StartWithTwoPrints())
+                using (Phone phone = StartWithTwoPrints(_fixture))
                 {
                     Tap(phone, "Continue Shopping");
                     AddCard(phone);
@@ -155,9 +106,7 @@ namespace Mobile.Tests
                     Assert.Contains("Cart, 27 items", cards);
 
                     // A 5x7 of each photo beside its 4x6, and three of one 4x6: the cards keep their total.
-                    Tap(phone, "button: Size");
-                    Tap(phone, "image: iconRadioButtonUnSelected.png");
-                    Assert.Contains("5x7 Glossy", Tap(phone, "Continue"));
+                    Assert.Contains("5x7 Glossy", AddA5x7OfEach(phone));
                     string sized = Type(phone, "entry: [1]", "3", "4x6 Glossy");
                     Assert.Contains("$62.25", sized);
                     Assert.Contains("Subtotal: $66.79", sized);
@@ -169,7 +118,7 @@ namespace Mobile.Tests
         [Fact]
         public void RemovingAPrintRepricesTheRestAndTheCartIsKeptOnThePhone()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 // 2 x 80 4x6 prints are at the 150 tier (25¢); one removed, 80 fall to the 75 tier (29¢).
                 Assert.Contains("Subtotal: $40.00", Type(phone, "entry:", "80", "\n  4x6\n"));
@@ -188,7 +137,7 @@ namespace Mobile.Tests
         [Fact]
         public void StorePickupFindsTheStoresNearAnAddressNearestFirst()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 Tap(phone, "Checkout");
                 // Not saved to the photo centre.
@@ -207,7 +156,7 @@ namespace Mobile.Tests
         [Fact]
         public void FulfilmentAndStorePricesComeFromTheBackendForTheCart()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 MobileCart cart = phone.OnUi(() => Cart.CurrentCart);
 
@@ -251,7 +200,7 @@ namespace Mobile.Tests
         [Fact]
         public void HomeAddressWithASlipIsRefusedThenCorrectedByVerification()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 phone.OnUi(() => Settings.ServicesShipToHome = true);
                 try
@@ -261,15 +210,7 @@ namespace Mobile.Tests
                     Assert.Contains("== Shipping Address ==", Tap(phone, "button: Shipping Address"));
 
                     Assert.Contains("Please fill in all required fields.", Tap(phone, "Continue"));
-                    Type(phone, "entry: [] (First name)", "Ada");
-                    Type(phone, "entry: [] (Last name)", "Lovelace");
-                    Type(phone, "entry: [] (Address)", "350 fifth avenue");
-                    Type(phone, "entry: [] (City)", "new york");
-                    Type(phone, "picker", "New York");
-                    Type(phone, "entry: [] (ZIP code)", "1011");
-                    Type(phone, "entry: [] (Email)", "ada@example.com");
-                    Type(phone, "entry: [] (Phone)", "2125550100");
-                    Type(phone, "entry: [] (Membership number)", "111122223333");
+                    TypeAddress(phone, "350 fifth avenue", "new york", "1011");
                     // A four-digit ZIP code is refused before the backend is asked.
                     Assert.Contains("Please fill in all required fields.", Tap(phone, "Continue"));
                     Assert.DoesNotContain("Address Verification", phone.Screen());

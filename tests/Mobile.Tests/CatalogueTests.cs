@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-using System.Threading;
 using FormsHost;
 using Mobile.ViewModels;
 using Xunit;
@@ -20,23 +18,11 @@ namespace Mobile.Tests
             _fixture = fixture;
         }
 
-        /// <summary>The number of the element whose line is exactly <paramref name="text"/>.</summary>
-        private static int Number(string screen, string text)
-        {
-            Match match = Regex.Match(screen, @"^ *\[(\d+)\] " + Regex.Escape(text) + @"\r?$", RegexOptions.Multiline);
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
-
-        /// <summary>Taps the element, then waits while the page shows it is loading, as a user does.</summary>
+        /// <summary>Taps the element whose line is exactly <paramref name="text"/>, then waits while the page shows it is loading, as a user does.</summary>
         private static void Tap(Phone phone, string text)
         {
-            phone.Tap(Number(phone.Screen(), text));
-            for (int i = 0; i < 100 && phone.Screen().Contains("(busy)"); i++)
-            {
-                Thread.Sleep(50);
-                phone.OnUi(() => { });
-            }
+            phone.Tap(Steps.LineNumber(phone.Screen(), text));
+            Steps.WaitWhileBusy(phone);
         }
 
         /// <summary>Home, Greeting Cards, Create a new card, Birthday, Kids: the designs of that sub-category.</summary>
@@ -150,7 +136,7 @@ namespace Mobile.Tests
                 Assert.Contains("== Balloons ==", preview);
                 Assert.Contains("images/balloons-red-front.png", preview);
 
-                phone.Swipe(Number(preview, "carousel: 1 of 2"), "left");
+                phone.Swipe(Steps.LineNumber(preview, "carousel: 1 of 2"), "left");
                 preview = phone.Screen();
                 Assert.Contains("== Dinosaurs ==", preview);
                 Assert.Contains("images/dinosaurs-green-front.png", preview);

@@ -1,9 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using FormsHost;
-using Mobile.Services.Cart;
 using SkiaSharp;
 using Xunit;
 
@@ -38,24 +36,13 @@ namespace Mobile.Tests
         }
 
         /// <summary>The element whose line is <paramref name="text"/>, else the first whose line holds it.</summary>
-        internal static int Number(string screen, string text)
-        {
-            Match match = Regex.Match(screen, @"^ *\[(\d+)\] " + Regex.Escape(text) + @"\r?$", RegexOptions.Multiline);
-            if (!match.Success)
-                match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
+        internal static int Number(string screen, string text) => Steps.LineNumber(screen, text, elseHolding: true);
 
         /// <summary>Taps, waits while the page is busy, and closes the tips of a first visit.</summary>
         internal static string Tap(Phone phone, string text)
         {
             phone.Tap(Number(phone.Screen(), text));
-            for (int i = 0; i < 100 && phone.Screen().Contains("(busy)"); i++)
-            {
-                Thread.Sleep(50);
-                phone.OnUi(() => { });
-            }
+            Steps.WaitWhileBusy(phone);
             string screen = phone.Screen();
             // A tip: an overlay and one button.
             for (int i = 0; i < 10 && screen.Contains("[1] (BoxView)") && !screen.Contains("[3]") && Regex.IsMatch(screen, @"\[2\] button: (Next|Done|OK)\s*$"); i++)
@@ -131,7 +118,7 @@ namespace Mobile.Tests
                     Assert.Contains("16x20 Canvas: $59.99", Tap(phone, "button: Continue"));
 
                     Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
-                    Assert.Contains("CNV-16x20", phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                    Assert.Contains("CNV-16x20", phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
                 }
             });
         }
@@ -193,7 +180,7 @@ namespace Mobile.Tests
                     Assert.Contains("Inside", Tap(phone, "button: Continue"));
 
                     Assert.Contains("== Cart ==", Tap(phone, "button: Continue"));
-                    Assert.Contains("GC-5x7-FOLD", phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                    Assert.Contains("GC-5x7-FOLD", phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
                 }
             });
         }

@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Bradetec.Libraries.Common.Models;
 using FormsHost;
 using Bradetec.Libraries.ServiceApi.Enumerations;
@@ -10,11 +8,9 @@ using Bradetec.Libraries.ServiceApi.Interfaces;
 using Mobile.Helpers;
 using Mobile.Models.Functions;
 using Mobile.Services.Account;
-using Mobile.Services.Cart;
 using Mobile.ViewModels;
-using Xamarin.Auth;
-using Xamarin.Auth.Presenters;
 using Xunit;
+using static Mobile.Tests.Steps;
 
 namespace Mobile.Tests
 {
@@ -31,26 +27,6 @@ namespace Mobile.Tests
             _fixture = fixture;
         }
 
-        private static int Number(string screen, string text)
-        {
-            Match match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
-
-        private static string Tap(Phone phone, string text)
-        {
-            Thread.Sleep(MultiTapHandler.TapInterval);
-            phone.Tap(Number(phone.Screen(), text));
-            return phone.Screen();
-        }
-
-        private static string Type(Phone phone, string field, string text)
-        {
-            phone.Type(Number(phone.Screen(), field), text);
-            return phone.Screen();
-        }
-
         private static string FromMenu(Phone phone, string item)
         {
             phone.Menu();
@@ -60,11 +36,7 @@ namespace Mobile.Tests
         /// <summary>The app as a new user starts it: a new install, no cart, no saved account, signed in nowhere.</summary>
         private Phone StartAsNewUser()
         {
-            foreach (string file in new[] { Path.Combine(_fixture.Folder, "data", CartService.CartFileName), AccountService.AccountFilePath, Path.Combine(_fixture.Folder, "phone", "secure.json") })
-            {
-                if (File.Exists(file))
-                    File.Delete(file);
-            }
+            Forget(SavedCart(_fixture), AccountService.AccountFilePath, SecureStore(_fixture));
             Phone phone = _fixture.StartApp();
             phone.OnUi(() =>
             {
@@ -82,24 +54,10 @@ namespace Mobile.Tests
         /// </summary>
         private static string OrderPrintsForPickup(Phone phone, bool also5x7 = false)
         {
-            Tap(phone, "Prints |");
-            Tap(phone, "Get Started");
-            Tap(phone, "Device Photos");
-            Tap(phone, "Holiday");
-            Tap(phone, "Select All");
-            Tap(phone, "Continue");
+            AddTheAlbumsPrints(phone);
             if (also5x7)
-            {
-                Tap(phone, "button: Size");
-                Tap(phone, "image: iconRadioButtonUnSelected.png");
-                Tap(phone, "Continue");
-            }
-            if (Tap(phone, "Checkout").Contains("Crop Warning"))
-                Tap(phone, "Continue");
-            Tap(phone, "No");
-            Type(phone, "entry: [] (Address, City, ZIP code)", "10001");
-            Tap(phone, "Brooklyn Atlantic");
-            Tap(phone, "Select This Warehouse");
+                AddA5x7OfEach(phone);
+            PickUpInBrooklyn(phone, pastCropWarning: true);
             Tap(phone, "Place Order");
             string orderId = Regex.Match(Tap(phone, "Proceed"), @"Order Confirmation(.|\n)*Order number\n(\d+)").Groups[2].Value;
             Assert.NotEmpty(orderId);
@@ -224,21 +182,12 @@ namespace Mobile.Tests
         [Fact]
         public void AccountInformationIsEditedAndSigningOutOfEachPhotoSourceAsksForItsSignInAgain()
         {
-            EventHandler<Authenticator> facebook = (sender, authenticator) =>
-                authenticator.CompleteWith(new Account("tester", new System.Collections.Generic.Dictionary<string, string> { { "access_token", "token-1" } }));
             using (Phone phone = StartAsNewUser())
             {
                 string settings = FromMenu(phone, "Account Information");
                 Assert.DoesNotContain("Sign Out", settings);
                 Tap(phone, "Edit");
-                Type(phone, "entry: [] (First name)", "Ada");
-                Type(phone, "entry: [] (Last name)", "Lovelace");
-                Type(phone, "entry: [] (Address)", "350 Fifth Ave");
-                Type(phone, "entry: [] (City)", "New York");
-                Type(phone, "picker", "New York");
-                Type(phone, "entry: [] (ZIP code)", "10118");
-                Type(phone, "entry: [] (Email)", "ada@example.com");
-                Type(phone, "entry: [] (Phone)", "2125550100");
+                TypeAddress(phone, "350 Fifth Ave", "New York", "10118", membership: false);
                 string saved = Tap(phone, "Save");
                 Assert.Contains("Name | Ada Lovelace", saved);
                 Assert.Contains("Address | 350 Fifth Ave New York, NY 10118", saved);
@@ -249,18 +198,9 @@ namespace Mobile.Tests
                 Tap(phone, "Prints |");
                 Tap(phone, "Get Started");
                 Tap(phone, "Alreza Photo Center");
-                Type(phone, "entry: []", "photo.tester@example.com");
-                Assert.Contains("Garden | 1 photo", Type(phone, "entry: []", "prints4all"));
+                Assert.Contains("Garden | 1 photo", SignInToPhotoCentre(phone, "prints4all"));
                 phone.Back();
-                OAuthLoginPresenter.Presenting += facebook;
-                try
-                {
-                    Assert.Contains("No Albums", Tap(phone, "Facebook"));
-                }
-                finally
-                {
-                    OAuthLoginPresenter.Presenting -= facebook;
-                }
+                Assert.Contains("No Albums", SignedInWithOAuth(() => Tap(phone, "Facebook")));
 
                 FromMenu(phone, "Account Information");
                 string sources = Tap(phone, "button: Sign Out");

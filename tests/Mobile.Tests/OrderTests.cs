@@ -9,11 +9,11 @@ using Mobile.Helpers;
 using Mobile.Models;
 using Mobile.Models.Functions;
 using Mobile.Services.Account;
-using Mobile.Services.Cart;
 using Mobile.Services.Order;
 using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Xunit;
+using static Mobile.Tests.Steps;
 
 namespace Mobile.Tests
 {
@@ -30,45 +30,6 @@ namespace Mobile.Tests
             _fixture = fixture;
         }
 
-        private static int Number(string screen, string text, string after = null)
-        {
-            int from = after == null ? 0 : screen.IndexOf(after, StringComparison.Ordinal);
-            Assert.True(from >= 0, $"no '{after}' on\n{screen}");
-            Match match = Regex.Match(screen.Substring(from), @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
-
-        private static string Tap(Phone phone, string text, string after = null)
-        {
-            Thread.Sleep(MultiTapHandler.TapInterval);
-            phone.Tap(Number(phone.Screen(), text, after));
-            return phone.Screen();
-        }
-
-        private static string Type(Phone phone, string field, string text)
-        {
-            phone.Type(Number(phone.Screen(), field), text);
-            return phone.Screen();
-        }
-
-        private static ICartService Cart => App.Container.GetInstance<ICartService>();
-
-        private Phone StartWithTwoPrints()
-        {
-            string saved = Path.Combine(_fixture.Folder, "data", CartService.CartFileName);
-            if (File.Exists(saved))
-                File.Delete(saved);
-            Phone phone = _fixture.StartApp();
-            Tap(phone, "Prints |");
-            Tap(phone, "Get Started");
-            Tap(phone, "Device Photos");
-            Tap(phone, "Holiday");
-            Tap(phone, "Select All");
-            Assert.Contains("== Cart ==", Tap(phone, "Continue"));
-            return phone;
-        }
-
         /// <summary>From the cart to the order's verification, shipped to a checked home address.</summary>
         private static string ShipHome(Phone phone)
         {
@@ -77,15 +38,7 @@ namespace Mobile.Tests
             Tap(phone, "Checkout");
             Tap(phone, "No");
             Tap(phone, "button: Shipping Address");
-            Type(phone, "entry: [] (First name)", "Ada");
-            Type(phone, "entry: [] (Last name)", "Lovelace");
-            Type(phone, "entry: [] (Address)", "350 Fifth Ave");
-            Type(phone, "entry: [] (City)", "New York");
-            Type(phone, "picker", "New York");
-            Type(phone, "entry: [] (ZIP code)", "10118");
-            Type(phone, "entry: [] (Email)", "ada@example.com");
-            Type(phone, "entry: [] (Phone)", "2125550100");
-            Type(phone, "entry: [] (Membership number)", "111122223333");
+            TypeAddress(phone, "350 Fifth Ave", "New York", "10118");
             string next = Tap(phone, "Continue");
             return next.Contains("Use This Address") ? Tap(phone, "Use This Address") : next;
         }
@@ -102,7 +55,7 @@ namespace Mobile.Tests
         [Fact]
         public void ShippedHomeOrderIsDeclinedUnpaidThenPaidUploadedAndConfirmed()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 phone.OnUi(() => Settings.ServicesShipToHome = true);
                 try
@@ -150,20 +103,10 @@ namespace Mobile.Tests
             }
         }
 
-        /// <summary>From the cart to the order's verification, picked up at the Brooklyn store.</summary>
-        private static string PickUpInBrooklyn(Phone phone)
-        {
-            Tap(phone, "Checkout");
-            Tap(phone, "No");
-            Type(phone, "entry: [] (Address, City, ZIP code)", "10001");
-            Tap(phone, "Brooklyn Atlantic");
-            return Tap(phone, "Select This Warehouse");
-        }
-
         [Fact]
         public void StorePickupOrderWithAPromoCodeIsPlacedWithoutPaymentAtTheStoresPricesAndTax()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 phone.OnUi(() => Settings.ServicesPromoEngine = true);
                 try
@@ -194,7 +137,7 @@ namespace Mobile.Tests
         [Fact]
         public void CancelledUploadSendsNothingAndTheOrderStaysProcessing()
         {
-            using (Phone phone = StartWithTwoPrints())
+            using (Phone phone = StartWithTwoPrints(_fixture))
             {
                 PickUpInBrooklyn(phone);
                 IOrderUploadService upload = App.Container.GetInstance<IOrderUploadService>();

@@ -1,15 +1,10 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Bradetec.Libraries.Common.Models;
 using FormsHost;
 using Microsoft.WindowsAzure.Storage;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Mobile.Helpers;
-using Mobile.Services.Cart;
-using Xamarin.Auth;
-using Xamarin.Auth.Presenters;
 using Xunit;
 
 namespace Mobile.Tests
@@ -27,35 +22,18 @@ namespace Mobile.Tests
             _fixture = fixture;
         }
 
-        private static int Number(string screen, string text)
-        {
-            Match match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
-        }
-
+        /// <summary>Taps the element that <see cref="Steps.Number"/> finds, straight away; gives the screen then.</summary>
         private static string Tap(Phone phone, string text)
         {
-            phone.Tap(Number(phone.Screen(), text));
+            phone.Tap(Steps.Number(phone.Screen(), text));
             return phone.Screen();
         }
 
         /// <summary>The app on a phone that is signed in to no photo service.</summary>
         private Phone StartSignedOut()
         {
-            string secureStore = Path.Combine(_fixture.Folder, "phone", "secure.json");
-            if (File.Exists(secureStore))
-                File.Delete(secureStore);
+            Steps.Forget(Steps.SecureStore(_fixture));
             return _fixture.StartApp();
-        }
-
-        private static string SignIn(Phone phone, string password)
-        {
-            string login = phone.Screen();
-            phone.Type(Number(login, "entry: []"), "photo.tester@example.com");
-            // The password's Done logs in.
-            phone.Type(Number(phone.Screen(), "entry: []"), password);
-            return phone.Screen();
         }
 
         [Fact]
@@ -78,7 +56,7 @@ namespace Mobile.Tests
 
                 Assert.Contains("2 selected", Tap(phone, "Select All"));
                 Assert.Contains("== Cart ==", Tap(phone, "Continue"));
-                Assert.Equal(2, phone.OnUi(() => App.Container.GetInstance<ICartService>().CurrentCart.GetAllItems().Count));
+                Assert.Equal(2, phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Count));
             }
         }
 
@@ -91,12 +69,11 @@ namespace Mobile.Tests
                 Tap(phone, "Get Started");
                 Assert.Contains("Forgot your password?", Tap(phone, "Alreza Photo Center"));
 
-                Assert.Contains("== alert: Attention ==", SignIn(phone, "wrong"));
+                Assert.Contains("== alert: Attention ==", Steps.SignInToPhotoCentre(phone, "wrong"));
                 Assert.Contains("button: Log In", Tap(phone, "OK"));
                 Assert.Equal(string.Empty, phone.OnUi(() => Settings.PhotoCenterUsername));
 
-                phone.Type(Number(phone.Screen(), "entry: []"), "prints4all");
-                string albums = phone.Screen();
+                string albums = Steps.Type(phone, "entry: []", "prints4all");
                 Assert.Contains("Summer at the lake | 2 photos | Jul 20, 2024", albums);
                 Assert.Contains("Garden | 1 photo", albums);
                 Assert.Equal("photo.tester@example.com", phone.OnUi(() => Settings.PhotoCenterUsername));
@@ -110,8 +87,6 @@ namespace Mobile.Tests
         [Fact]
         public void GoogleAsksConsentFirstAndOAuthSourcesSignInThroughTheirAuthenticator()
         {
-            EventHandler<Authenticator> signIn = (sender, authenticator) =>
-                authenticator.CompleteWith(new Account("tester", new System.Collections.Generic.Dictionary<string, string> { { "access_token", "token-1" } }));
             using (Phone phone = StartSignedOut())
             {
                 Tap(phone, "Prints |");
@@ -119,15 +94,7 @@ namespace Mobile.Tests
                 Assert.Contains("copied to our servers", Tap(phone, "Google Photos"));
                 Assert.Contains("== Please choose one of the following: ==", Tap(phone, "Disagree"));
 
-                OAuthLoginPresenter.Presenting += signIn;
-                try
-                {
-                    Assert.Contains("No Albums", Tap(phone, "Facebook"));
-                }
-                finally
-                {
-                    OAuthLoginPresenter.Presenting -= signIn;
-                }
+                Assert.Contains("No Albums", Steps.SignedInWithOAuth(() => Tap(phone, "Facebook")));
                 Assert.True(phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.FacebookPhotoVideo).HasRepoToken().Result));
             }
         }
@@ -145,12 +112,12 @@ namespace Mobile.Tests
 
                 phone.Menu();
                 Tap(phone, "Upload Photos");
-                Assert.Contains("Add New Album", SignIn(phone, "prints4all"));
+                Assert.Contains("Add New Album", Steps.SignInToPhotoCentre(phone, "prints4all"));
                 Assert.Contains("Summer at the lake | 2 photos", Tap(phone, "Select Existing Album"));
                 phone.Back();
 
                 Tap(phone, "Add New Album");
-                phone.Type(Number(phone.Screen(), "entry: []"), "Trip");
+                Steps.Type(phone, "entry: []", "Trip");
                 Tap(phone, "Upload Now");
                 Tap(phone, "Holiday");
                 Tap(phone, "Select All");

@@ -1,6 +1,6 @@
-using System.Text.RegularExpressions;
 using FormsHost;
 using Xunit;
+using static Mobile.Tests.Steps;
 
 namespace Mobile.Tests
 {
@@ -12,13 +12,6 @@ namespace Mobile.Tests
         public StartTests(PhoneFixture fixture)
         {
             _fixture = fixture;
-        }
-
-        private static int Number(string screen, string text)
-        {
-            Match match = Regex.Match(screen, @"\[(\d+)\][^\[\n]*" + Regex.Escape(text));
-            Assert.True(match.Success, $"no '{text}' on\n{screen}");
-            return int.Parse(match.Groups[1].Value);
         }
 
         [Fact]
