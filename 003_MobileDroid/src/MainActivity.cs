@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using Bradetec.Libraries.Common.Interfaces;
 using Bradetec.Libraries.Localization;
 using Mobile.Droid.Localization;
 using Mobile.Droid.Services;
@@ -66,6 +67,7 @@ namespace Mobile.Droid
 			DependencyService.RegisterSingleton<ILocalize>(new Localize());
 			DependencyService.RegisterSingleton<IKeyboardService>(new AndroidKeyboardService());
 			DependencyService.RegisterSingleton<INativePages>(new NativePages());
+			DependencyService.RegisterSingleton<IDeviceMedia>(new AndroidDeviceMedia());
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace Android.Content.Res
 
 namespace Android.Database
 {
-    public interface ICursor : IJavaObject { }
+    public partial interface ICursor : IJavaObject { }
 }
 
 namespace Android.Database.Sqlite
@@ -61,7 +61,7 @@ namespace Android.Database.Sqlite
 
 namespace Android.Graphics
 {
-    public sealed class Bitmap : JObject { Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class Bitmap : JObject { Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public class BitmapFactory : JObject
     {
         public BitmapFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -100,7 +100,7 @@ namespace Android.Opengl
 
 namespace Android.Provider
 {
-    public sealed class MediaStore : JObject { MediaStore (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed partial class MediaStore : JObject { MediaStore (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Android.Text

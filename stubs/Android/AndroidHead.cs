@@ -47,6 +47,15 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult (int requestCode, string[] permissions, Permission[] grantResults) { }
         public T FindViewById<T> (int id) where T : View => throw AndroidHost.Missing ();
     }
+
+    [AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class ApplicationAttribute : Attribute { }
+
+    public class Application : Context
+    {
+        protected Application (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public static Context Context => throw AndroidHost.Missing ();
+    }
 }
 
 namespace Android.Content
@@ -61,6 +70,13 @@ namespace Android.Content
         public virtual JObject GetSystemService (string name) => throw AndroidHost.Missing ();
         public virtual void SetTheme (int resid) => throw AndroidHost.Missing ();
         public virtual void StartActivity (Intent intent) => throw AndroidHost.Missing ();
+        public virtual ContentResolver ContentResolver => throw AndroidHost.Missing ();
+    }
+
+    public abstract class ContentResolver : JObject
+    {
+        protected ContentResolver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public Android.Database.ICursor Query (Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => throw AndroidHost.Missing ();
     }
 
     public class Intent : JObject
@@ -114,6 +130,57 @@ namespace Android.OS
     public interface IBinder : IJavaObject { }
 }
 
+namespace Android.Database
+{
+    public partial interface ICursor
+    {
+        bool MoveToNext ();
+        int GetColumnIndexOrThrow (string columnName);
+        string GetString (int columnIndex);
+        long GetLong (int columnIndex);
+        int GetInt (int columnIndex);
+    }
+}
+
+namespace Android.Provider
+{
+    public enum ThumbnailKind { MiniKind = 1, FullScreenKind = 2, MicroKind = 3 }
+
+    public sealed partial class MediaStore
+    {
+        public sealed class Images : JObject
+        {
+            Images () { }
+            public sealed class Media : JObject
+            {
+                Media () { }
+                public static Android.Net.Uri ExternalContentUri => throw AndroidHost.Missing ();
+
+                /// <summary>The media store's column names (the values Android gives them).</summary>
+                public static class InterfaceConsts
+                {
+                    public const string Id = "_id";
+                    public const string Data = "_data";
+                    public const string DisplayName = "_display_name";
+                    public const string Size = "_size";
+                    public const string Width = "width";
+                    public const string Height = "height";
+                    public const string Orientation = "orientation";
+                    public const string DateModified = "date_modified";
+                    public const string BucketId = "bucket_id";
+                    public const string BucketDisplayName = "bucket_display_name";
+                }
+            }
+
+            public class Thumbnails : JObject
+            {
+                Thumbnails () { }
+                public static Bitmap GetThumbnail (Android.Content.ContentResolver cr, long origId, ThumbnailKind kind, BitmapFactory.Options options) => throw AndroidHost.Missing ();
+            }
+        }
+    }
+}
+
 namespace Android.Util
 {
     public class DisplayMetrics : JObject
@@ -142,6 +209,17 @@ namespace Android.Graphics
     public enum PaintFlags { AntiAlias = 1 }
 
     public class ColorFilter : JObject { public ColorFilter () { } }
+
+    public sealed partial class Bitmap
+    {
+        public bool Compress (CompressFormat format, int quality, System.IO.Stream stream) => throw AndroidHost.Missing ();
+
+        public sealed class CompressFormat : Java.Lang.Enum
+        {
+            CompressFormat () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+            public static CompressFormat Jpeg => throw AndroidHost.Missing ();
+        }
+    }
 
     public class PorterDuff : JObject
     {

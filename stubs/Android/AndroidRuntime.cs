@@ -87,6 +87,7 @@ namespace Android.Runtime
     public class JavaList<T> : JavaList
     {
         public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public JavaList (IEnumerable<T> items) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => throw Java.Lang.Object.NoHost ();
         public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => throw Java.Lang.Object.NoHost ();
         public static IntPtr ToLocalJniHandle (IList<T> items) => throw Java.Lang.Object.NoHost ();
     }
@@ -101,6 +102,7 @@ namespace Android.Runtime
     public class JavaDictionary<K, V> : Java.Lang.Object
     {
         public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public JavaDictionary (IDictionary<K, V> items) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => throw Java.Lang.Object.NoHost ();
         public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => throw Java.Lang.Object.NoHost ();
     }
 
@@ -172,6 +174,8 @@ namespace Java.Lang
 
     public sealed class Class : Object { public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
     public sealed class Integer : Object { public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
+    public sealed class Boolean : Object { public Boolean (bool value) => throw NoHost (); }
+    public sealed class Double : Object { public Double (double value) => throw NoHost (); }
 
     public class Thread : Object
     {

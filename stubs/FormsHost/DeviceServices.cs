@@ -1,7 +1,8 @@
 // The phone stand-in for this machine: does what MainActivity does on Android and shows the app as text.
 // DeviceServices: the services a phone platform hands the app through DependencyService (what 003 does on
-// Android): the device facts and secure store, the toolbar badge, the language, the keyboard, and the device's
-// photo albums, read from a folder of this machine (one album per sub-folder).
+// Android): the device facts and secure store, the toolbar badge, the language, the keyboard, the device's
+// photo albums, read from a folder of this machine (one album per sub-folder), and a plain stand-in of the photobook
+// maker's native pages (Android only), which shows the page asked for.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,16 +33,21 @@ namespace FormsHost
             DependencyService.RegisterSingleton<ILocalize>(new Localize());
             DependencyService.RegisterSingleton<IKeyboardService>(new Keyboard());
             DependencyService.RegisterSingleton<IDeviceMedia>(new DeviceMedia(photosFolder));
+            DependencyService.RegisterSingleton<INativePages>(new NativePages());
         }
 
-        /// <summary>Online, a 1080x1920 screen, and a secure store kept in a file of the app's storage.</summary>
+        /// <summary>Switches the phone's network on or off (the `network on|off` command).</summary>
+        public static void SetNetwork(bool on) => ((Essentials)DependencyService.Get<IDeviceEssentials>()).Online = on;
+
+        /// <summary>Online until switched off, a 1080x1920 screen, and a secure store kept in a file of the app's storage.</summary>
         sealed class Essentials : IDeviceEssentials
         {
             readonly string file;
             readonly object gate = new object();
 
             public Essentials(string file) => this.file = file;
-            public NetworkAccess NetworkAccess => NetworkAccess.Internet;
+            public bool Online { get; set; } = true;
+            public NetworkAccess NetworkAccess => Online ? NetworkAccess.Internet : NetworkAccess.None;
             public DisplayInfo MainDisplayInfo => new DisplayInfo(1080, 1920, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
             public string DeviceDescription => "phone stand-in " + Environment.OSVersion;
 
@@ -83,6 +89,24 @@ namespace FormsHost
         sealed class Keyboard : IKeyboardService
         {
             public void HideKeyboard() { }
+        }
+
+        /// <summary>
+        /// The photobook maker's pages are Android's (003 over 004): a page telling which one the app asked for,
+        /// back closes it; the maker's books are not here, so none counts as deleted.
+        /// </summary>
+        sealed class NativePages : INativePages
+        {
+            public void ViewMyBookActivity() => Show("the book shelf (My Books)");
+            public void CreateNewBookActivity() => Show("a new book");
+            public void EditPhotobook(int bookId) => Show("book " + bookId + ", to edit");
+            public bool IsPhotobookDeleted(int bookId) => false;
+
+            static void Show(string page) => Application.Current.MainPage.Navigation.PushModalAsync(new ContentPage
+            {
+                Title = "Photobook maker",
+                Content = new Label { Text = "The photobook maker runs on Android only. Asked for: " + page + "." }
+            });
         }
 
         /// <summary>The device albums: each sub-folder of the photos folder with its jpg/png files.</summary>

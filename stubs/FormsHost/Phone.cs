@@ -130,7 +130,7 @@ namespace FormsHost
             flyout.IsPresented = !flyout.IsPresented;
         });
 
-        /// <summary>Runs one typed command (tap N, type N text, swipe N left|right, touch N x y, png N file, back, menu; empty shows the screen again).</summary>
+        /// <summary>Runs one typed command (tap N, type N text, swipe N left|right, touch N x y, png N file, back, menu, network on|off; empty shows the screen again).</summary>
         public void Command(string line)
         {
             var words = (line ?? "").Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
@@ -148,7 +148,8 @@ namespace FormsHost
                 case "png" when number > 0 && words.Length > 2: Png(number, words[2].Trim()); break;
                 case "back": Back(); break;
                 case "menu": Menu(); break;
-                default: throw new ArgumentException("commands: tap N, type N text, swipe N left|right, touch N x y (fractions of the canvas), png N file, back, menu, quit");
+                case "network" when words.Length == 2 && (words[1] == "on" || words[1] == "off"): Do(() => DeviceServices.SetNetwork(words[1] == "on")); break;
+                default: throw new ArgumentException("commands: tap N, type N text, swipe N left|right, touch N x y (fractions of the canvas), png N file, back, menu, network on|off, quit");
             }
         }
 

@@ -153,5 +153,19 @@ namespace Mobile.Tests
                 Assert.Equal(1, phone.OnUi(() => builder.ThemeColorIndex));
             }
         }
+
+        [Fact]
+        public void PhotoBookButtonsOpenTheBookMakersPagesAndTheCart()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                Tap(phone, "Photo Book");
+                Assert.Contains("Asked for: the book shelf", Steps.Tap(phone, "View My Books"));
+                phone.Back();
+                Assert.Contains("Asked for: a new book", Steps.Tap(phone, "Create a New Book"));
+                phone.Back();
+                Assert.Contains("== Cart ==", Steps.Tap(phone, "Cart"));
+            }
+        }
     }
 }

@@ -47,5 +47,23 @@ namespace Mobile.Tests
                 Assert.Contains("Prints | As low as 39¢", phone.Screen());
             }
         }
+
+        [Fact]
+        public void MenuWebPagesWaitForTheNetwork()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                phone.Command("network off");
+                phone.Menu();
+                phone.Tap(Number(phone.Screen(), "Terms of Use"));
+                Assert.Contains("No Connection", phone.Screen());
+                phone.Tap(Number(phone.Screen(), "OK"));
+
+                phone.Command("network on");
+                phone.Menu();
+                phone.Tap(Number(phone.Screen(), "Terms of Use"));
+                Assert.Contains("== Terms of Use ==", phone.Screen());
+            }
+        }
     }
 }

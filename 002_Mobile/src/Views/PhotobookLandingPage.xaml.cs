@@ -20,6 +20,8 @@ namespace Mobile.Views
 		{
 			InitializeComponent();
 			ViewModel.SetupCartIcon(this, CartToolbarItem);
+			// The cart button's command and icon come from here.
+			BindingContext = new ViewModels.CommonViewModel();
 		}
 
 		protected override void OnSizeAllocated(double width, double height)
