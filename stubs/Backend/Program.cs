@@ -104,6 +104,7 @@ namespace Backend
             app.MapPost("/{function}", (string function, HttpContext context) => Call(functions, functionsKey, function, context));
 
             functions.MapPayment(app);
+            functions.MapPhotoServices(app);
 
             app.MapGet("/templates/{name}", (string name) =>
             {

@@ -36,6 +36,7 @@ namespace FormsHost
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Xamarin.Forms.Xaml.Extensions).TypeHandle);
             MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => ShowAlert(alert));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, sheet) => ShowActionSheet(sheet));
+            Xamarin.Auth.Presenters.OAuthLoginPresenter.Presenting += ShowSignIn;
         }
 
         public string StorageFolder { get; }
@@ -176,6 +177,7 @@ namespace FormsHost
         {
             MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
             MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
+            Xamarin.Auth.Presenters.OAuthLoginPresenter.Presenting -= ShowSignIn;
             services.StopTimers();
             ui.Dispose();
         }
@@ -304,6 +306,17 @@ namespace FormsHost
             var dialog = new Dialog("choose", sheet.Title, null, () => sheet.SetResult(sheet.Cancel));
             var texts = new[] { sheet.Destruction }.Concat(sheet.Buttons ?? Enumerable.Empty<string>()).Append(sheet.Cancel).Where(t => t != null);
             dialog.Buttons.AddRange(texts.Select(text => (text, (Action)(() => sheet.SetResult(text)))));
+            dialogs.Add(dialog);
+        }
+
+        // A photo service's OAuth sign-in (the Xamarin.Auth stand-in) as a screen: the provider and its authorize
+        // address; Sign in completes it with a stand-in account and a new token, Cancel (or back) cancels it.
+        void ShowSignIn(object sender, Xamarin.Auth.Authenticator authenticator)
+        {
+            var oauth = (Xamarin.Auth.OAuth2Authenticator)authenticator;
+            var dialog = new Dialog("sign in", oauth.AuthorizeUrl.Host, oauth.GetInitialUrlAsync().Result.ToString(), authenticator.OnCancelled);
+            dialog.Buttons.Add(("Sign in", () => authenticator.OnSucceeded("stand-in user", new Dictionary<string, string> { ["access_token"] = Guid.NewGuid().ToString("N") })));
+            dialog.Buttons.Add(("Cancel", authenticator.OnCancelled));
             dialogs.Add(dialog);
         }
     }

@@ -2,9 +2,8 @@
 // A small replacement written from this app's callers (ChooseAlbumPage presents
 // AuthService.Authenticator with OAuthLoginPresenter; the app's auth services build the
 // authenticator and listen to its events). It is a plain stand-in for a sign-in flow: no browser
-// and no provider are reached. The authenticator is told the outcome beforehand (CompleteWith an
-// Account, FailWith a message); presenting it then raises Completed with that account, Error with
-// that message, or Completed unauthenticated (cancelled) when it was told nothing.
+// and no provider are reached. The host's sign-in screen ends it (OnSucceeded with an account,
+// OnCancelled, OnError), which raises Completed (unauthenticated when cancelled) or Error.
 using System;
 using System.Collections.Generic;
 
@@ -63,59 +62,18 @@ namespace Xamarin.Auth
         public Exception Exception { get; }
     }
 
-    /// <summary>A sign-in flow: raises Completed (with or without an account) or Error once per presentation.</summary>
+    /// <summary>A sign-in flow: raises Completed (with or without an account) or Error when it ends.</summary>
     public abstract class Authenticator
     {
-        private Account _plannedAccount;
-        private string _plannedError;
-
         /// <summary>Title of the sign-in screen.</summary>
         public string Title { get; set; }
 
         /// <summary>Whether the user may cancel the sign-in.</summary>
         public bool AllowCancel { get; set; } = true;
 
-        /// <summary>True while a presentation is under way.</summary>
-        public bool IsPresenting { get; private set; }
-
         public event EventHandler<AuthenticatorCompletedEventArgs> Completed;
 
         public event EventHandler<AuthenticatorErrorEventArgs> Error;
-
-        /// <summary>The next presentation signs in as <paramref name="account"/>.</summary>
-        public void CompleteWith(Account account)
-        {
-            _plannedAccount = account ?? throw new ArgumentNullException(nameof(account));
-            _plannedError = null;
-        }
-
-        /// <summary>The next presentation fails with <paramref name="message"/>.</summary>
-        public void FailWith(string message)
-        {
-            _plannedError = string.IsNullOrEmpty(message) ? "Sign-in failed." : message;
-            _plannedAccount = null;
-        }
-
-        /// <summary>Called by a presenter: runs the sign-in to the outcome the authenticator was told.</summary>
-        public void Present()
-        {
-            if (IsPresenting)
-                return;
-            IsPresenting = true;
-            try
-            {
-                if (_plannedError != null)
-                    OnError(_plannedError);
-                else if (_plannedAccount != null)
-                    OnSucceeded(_plannedAccount);
-                else
-                    OnCancelled();
-            }
-            finally
-            {
-                IsPresenting = false;
-            }
-        }
 
         /// <summary>Ends the sign-in with <paramref name="account"/>.</summary>
         public virtual void OnSucceeded(Account account)

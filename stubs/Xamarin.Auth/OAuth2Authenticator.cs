@@ -2,7 +2,7 @@
 // A small replacement written from this app's callers: an authenticator carrying the provider's
 // OAuth 2 settings (client id, scope, authorize and redirect URLs) that the app's auth services
 // pass in, with the authorize URL it would open. Signing in itself is the stand-in of
-// Authenticator (told its outcome beforehand); a redirect URL carrying a token can also be handed
+// Authenticator (ended by the host's sign-in screen); a redirect URL carrying a token can also be handed
 // to OnPageLoading, which completes the sign-in with that token.
 using System;
 using System.Collections.Generic;

@@ -1,14 +1,15 @@
 // Replaces Xamarin.Auth.Presenters (Xamarin.Auth NuGet library, not served here).
 // A small replacement written from this app's callers (ChooseAlbumPage:
-// new OAuthLoginPresenter().Login(AuthService.Authenticator)). Presenting runs the stand-in
-// sign-in of the authenticator: Completed with the account it was told, Error, or cancel.
+// new OAuthLoginPresenter().Login(AuthService.Authenticator)). Login hands the authenticator to
+// the host's sign-in screen (Presenting), which ends it as the user answers; with no such screen
+// the sign-in is cancelled.
 using System;
 
 namespace Xamarin.Auth.Presenters
 {
     public class OAuthLoginPresenter
     {
-        /// <summary>Raised before an authenticator is presented; a host may tell it its outcome here (CompleteWith / FailWith).</summary>
+        /// <summary>Raised to show an authenticator's sign-in; the host's screen ends it later (OnSucceeded, OnCancelled).</summary>
         public static event EventHandler<Authenticator> Presenting;
 
         /// <summary>Shows the sign-in of <paramref name="authenticator"/>; its Completed or Error event reports the outcome.</summary>
@@ -16,8 +17,10 @@ namespace Xamarin.Auth.Presenters
         {
             if (authenticator == null)
                 throw new ArgumentNullException(nameof(authenticator));
-            Presenting?.Invoke(this, authenticator);
-            authenticator.Present();
+            if (Presenting == null)
+                authenticator.OnCancelled();
+            else
+                Presenting(this, authenticator);
         }
     }
 }

@@ -200,7 +200,8 @@ namespace Mobile.Tests
                 Tap(phone, "Alreza Photo Center");
                 Assert.Contains("Garden | 1 photo", SignInToPhotoCentre(phone, "prints4all"));
                 phone.Back();
-                Assert.Contains("No Albums", SignedInWithOAuth(() => Tap(phone, "Facebook")));
+                Tap(phone, "Facebook");
+                Assert.Contains("Lake weekend | 2 photos", Tap(phone, "Sign in"));
 
                 FromMenu(phone, "Account Information");
                 string sources = Tap(phone, "button: Sign Out");

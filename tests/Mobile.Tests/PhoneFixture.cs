@@ -32,7 +32,9 @@ namespace Mobile.Tests
             Directory.CreateDirectory(Folder);
             string site = _backend.Urls.First();
             File.WriteAllText(Path.Combine(Folder, "settings.json"), $"{{ \"whitelabel_api_url_prod\": \"{api}\", \"whitelabel_api_url_dev\": \"{api}\", " +
-                $"\"payment_hosted_page_url\": \"{site}/payment/hosted\", \"payment_vendor_url\": \"{site}/payment/hosted\", \"payment_completed_url\": \"{site}/payment/return\" }}");
+                $"\"payment_hosted_page_url\": \"{site}/payment/hosted\", \"payment_vendor_url\": \"{site}/payment/hosted\", \"payment_completed_url\": \"{site}/payment/return\", " +
+                $"\"googlephotos_redirect_url\": \"{site}/oauth2redirect\", \"facebook_graph_url\": \"{site}/facebook/\", \"googlephotos_api_url\": \"{site}/googlephotos/v1/\", " +
+                $"\"photocenter_register_url\": \"{site}/photocenter/register\", \"photocenter_forgot_password_url\": \"{site}/photocenter/forgot-password\" }}");
             Environment.SetEnvironmentVariable("MOBILE_SETTINGS_FILE", Path.Combine(Folder, "settings.json"));
             Environment.SetEnvironmentVariable("MOBILE_DATA_FOLDER", Path.Combine(Folder, "data"));
             Environment.SetEnvironmentVariable("MOBILE_PHOTOS_FOLDER", Path.Combine(Folder, "photos"));

@@ -29,11 +29,18 @@ namespace Mobile.Tests
             return phone.Screen();
         }
 
-        /// <summary>The app on a phone that is signed in to no photo service.</summary>
+        /// <summary>The app on a phone that is signed in to no photo service, its cart empty.</summary>
         private Phone StartSignedOut()
         {
-            Steps.Forget(Steps.SecureStore(_fixture));
-            return _fixture.StartApp();
+            Steps.Forget(Steps.SecureStore(_fixture), Steps.SavedCart(_fixture));
+            Phone phone = _fixture.StartApp();
+            // The OAuth sign-ins last as long as the app's process, here the test run's.
+            phone.OnUi(() =>
+            {
+                App.FacebookAuthService.SignOut();
+                App.GooglePhotoAuthService.SignOut();
+            });
+            return phone;
         }
 
         [Fact]
@@ -68,6 +75,9 @@ namespace Mobile.Tests
                 Tap(phone, "Prints |");
                 Tap(phone, "Get Started");
                 Assert.Contains("Forgot your password?", Tap(phone, "Alreza Photo Center"));
+                Tap(phone, "Forgot your password?");
+                Tap(phone, "Create an account");
+                Assert.Equal(new[] { "/photocenter/forgot-password", "/photocenter/register" }, phone.OpenedUris.Select(u => u.AbsolutePath));
 
                 Assert.Contains("== alert: Attention ==", Steps.SignInToPhotoCentre(phone, "wrong"));
                 Assert.Contains("button: Log In", Tap(phone, "OK"));
@@ -80,12 +90,38 @@ namespace Mobile.Tests
 
                 string garden = Tap(phone, "Garden");
                 Assert.Contains("== Garden ==", garden);
+                Assert.Contains("image: (StreamImageSource)", garden);
                 Assert.Contains("1 selected", Tap(phone, "icon_checkbox_unselected.xml"));
             }
         }
 
         [Fact]
-        public void GoogleAsksConsentFirstAndOAuthSourcesSignInThroughTheirAuthenticator()
+        public void FacebookCancelledShowsNoAlbumsSignedInItsAlbumsPhotosGoToTheCart()
+        {
+            using (Phone phone = StartSignedOut())
+            {
+                Tap(phone, "Prints |");
+                Tap(phone, "Get Started");
+                string signIn = Tap(phone, "Facebook");
+                Assert.Contains("== sign in: www.facebook.com ==", signIn);
+                Assert.Contains("https://www.facebook.com/dialog/oauth?", signIn);
+                Assert.Contains("No Albums", Tap(phone, "Cancel"));
+                Assert.False(phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.FacebookPhotoVideo).HasRepoToken().Result));
+                phone.Back();
+
+                Tap(phone, "Facebook");
+                Assert.Contains("Lake weekend | 2 photos", Tap(phone, "Sign in"));
+                // Both photos' thumbnails, side by side in the grid's row.
+                Assert.Contains("image: (StreamImageSource) | icon_product_zoom.xml | (StreamImageSource) | icon_product_zoom.xml", Tap(phone, "Lake weekend"));
+                Tap(phone, "icon_checkbox_unselected.xml");
+                Assert.Contains("2 selected", Tap(phone, "icon_checkbox_unselected.xml"));
+                Assert.Contains("== Cart ==", Tap(phone, "Continue"));
+                Assert.Equal(2, phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Count));
+            }
+        }
+
+        [Fact]
+        public void GooglePhotosAsksConsentThenSignsInAndItsAlbumsPhotosGoToTheCart()
         {
             using (Phone phone = StartSignedOut())
             {
@@ -94,8 +130,14 @@ namespace Mobile.Tests
                 Assert.Contains("copied to our servers", Tap(phone, "Google Photos"));
                 Assert.Contains("== Please choose one of the following: ==", Tap(phone, "Disagree"));
 
-                Assert.Contains("No Albums", Steps.SignedInWithOAuth(() => Tap(phone, "Facebook")));
-                Assert.True(phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.FacebookPhotoVideo).HasRepoToken().Result));
+                Tap(phone, "Google Photos");
+                Assert.Contains("== sign in: accounts.google.com ==", Tap(phone, "Agree"));
+                Assert.Contains("Roses and boats | 2 photos", Tap(phone, "Sign in"));
+                Tap(phone, "Roses and boats");
+                Tap(phone, "icon_checkbox_unselected.xml");
+                Assert.Contains("2 selected", Tap(phone, "icon_checkbox_unselected.xml"));
+                Assert.Contains("== Cart ==", Tap(phone, "Continue"));
+                Assert.Equal(2, phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Count));
             }
         }
 

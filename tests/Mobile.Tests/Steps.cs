@@ -1,13 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Threading;
 using FormsHost;
 using Mobile.Helpers;
 using Mobile.Services.Cart;
-using Xamarin.Auth;
-using Xamarin.Auth.Presenters;
 using Xunit;
 
 namespace Mobile.Tests
@@ -157,22 +154,6 @@ namespace Mobile.Tests
         {
             Type(phone, "entry: []", "photo.tester@example.com");
             return Type(phone, "entry: []", password);
-        }
-
-        /// <summary>Runs <paramref name="signIn"/> with the OAuth sign-ins it starts completed as the user "tester"; gives what it gives.</summary>
-        internal static T SignedInWithOAuth<T>(Func<T> signIn)
-        {
-            EventHandler<Authenticator> complete = (sender, authenticator) =>
-                authenticator.CompleteWith(new Account("tester", new Dictionary<string, string> { { "access_token", "token-1" } }));
-            OAuthLoginPresenter.Presenting += complete;
-            try
-            {
-                return signIn();
-            }
-            finally
-            {
-                OAuthLoginPresenter.Presenting -= complete;
-            }
         }
     }
 }

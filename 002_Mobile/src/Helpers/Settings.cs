@@ -53,6 +53,9 @@ namespace Mobile.Helpers
         private const string FacebookAppIdKey = "facebook_client_id";
         public const string FacebookRedirectUrl = "https://www.facebook.com/connect/login_success.html";
         public const string FacebookScope = "public_profile,email,user_photos";
+
+        /// <summary>  Get The Graph API's base address (albums and photos are read there)</summary>
+        public static string FacebookGraphUrl => AppSettings.GetValueOrDefault("facebook_graph_url", "https://graph.facebook.com/");
         #endregion
 
         #region GooglePhotos Settings
@@ -63,6 +66,9 @@ namespace Mobile.Helpers
         private const string GooglePhotosRedirectUrlKey = "googlephotos_redirect_url";
 
         public const string GooglePhotosScope = "https://www.googleapis.com/auth/photoslibrary.readonly";
+
+        /// <summary>  Get The Photos Library API's base address (albums and media items are read there)</summary>
+        public static string GooglePhotosApiUrl => AppSettings.GetValueOrDefault("googlephotos_api_url", "https://photoslibrary.googleapis.com/v1/");
         #endregion
 
         #region Payment password stuff 

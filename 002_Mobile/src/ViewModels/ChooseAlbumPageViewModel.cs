@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Bradetec.Libraries.Common.Interfaces;
@@ -23,6 +24,7 @@ namespace Mobile.ViewModels
     /// </summary>
     public class ChooseAlbumPageViewModel : CommonViewModel
     {
+        private static readonly HttpClient Http = new HttpClient();
         private readonly RepositorySource _repositorySource;
         private bool _refreshing;
 
@@ -95,8 +97,9 @@ namespace Mobile.ViewModels
         }
 
         /// <summary>
-        /// The album as the repository holds it, with all its photos; the album given when the
-        /// repository does not know it.
+        /// The album as the repository holds it, with all its photos and their thumbnails (the
+        /// photo grid shows a photo's thumbnail bytes, as the device's photos have them); the album
+        /// given when the repository does not know it.
         /// </summary>
         public async Task<Album> PopulateAlbumPhotoFullInfo(Album album)
         {
@@ -112,6 +115,8 @@ namespace Mobile.ViewModels
 
             if (full.KeyPhoto == null)
                 full.KeyPhoto = full.Photos.FirstOrDefault();
+            await Task.WhenAll(full.Photos.Where(p => p.ThumbnailBytes == null && !string.IsNullOrEmpty(p.ThumbnailUrl))
+                                          .Select(async p => p.ThumbnailBytes = await Http.GetByteArrayAsync(p.ThumbnailUrl)));
             return full;
         }
 

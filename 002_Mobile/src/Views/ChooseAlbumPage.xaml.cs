@@ -15,6 +15,7 @@ using Mobile.Localization.Resx;
 using Bradetec.Libraries.Common.Models;
 using Bradetec.Libraries.Telemetry.Interfaces;
 using Xamarin.Auth.Presenters;
+using Mobile.Services.ServicesApi.IntegrationServices;
 
 namespace Mobile.Views
 {

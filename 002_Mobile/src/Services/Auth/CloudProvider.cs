@@ -6,14 +6,15 @@ using Bradetec.Libraries.ServiceApi.Enumerations;
 using Bradetec.Libraries.ServiceApi.Interfaces;
 using Mobile.Helpers;
 using Mobile.Models.Functions;
+using Mobile.Services.ServicesApi.IntegrationServices;
 using Newtonsoft.Json;
 
 namespace Mobile.Services.Auth
 {
     /// <summary>
     /// The cloud photo sources: the photo centre (signed in with the saved account, its albums read
-    /// from the backend on sign-in) and the OAuth services. Each is an album repository readable
-    /// once signed in.
+    /// from the backend on sign-in) and the OAuth services (their albums read from the service's
+    /// photo API with the token on sign-in). Each is an album repository readable once signed in.
     /// </summary>
     public class CloudProvider
     {
@@ -27,8 +28,8 @@ namespace Mobile.Services.Auth
                 { RepositorySource.PhotoCenter, photoCenter },
                 { RepositorySource.AlrezaPhotoCenter, photoCenter },
                 { RepositorySource.Bradetec, photoCenter },
-                { RepositorySource.FacebookPhotoVideo, new OAuthRepository(facebook) },
-                { RepositorySource.GooglePhotos, new OAuthRepository(google) }
+                { RepositorySource.FacebookPhotoVideo, new OAuthRepository(facebook, new FacebookPhotoService()) },
+                { RepositorySource.GooglePhotos, new OAuthRepository(google, new GooglePhotoService()) }
             };
         }
 
@@ -45,7 +46,7 @@ namespace Mobile.Services.Auth
                     photoCenter.SignOut();
                     break;
                 case OAuthRepository oauth:
-                    oauth.Service.SignOut();
+                    oauth.SignOut();
                     break;
             }
             return Task.CompletedTask;
@@ -108,9 +109,12 @@ namespace Mobile.Services.Auth
 
         private class OAuthRepository : IAlbumRepository
         {
-            public OAuthRepository(OAuthService service)
+            private readonly IPhotoIntegrationService _photos;
+
+            public OAuthRepository(OAuthService service, IPhotoIntegrationService photos)
             {
                 Service = service;
+                _photos = photos;
             }
 
             public OAuthService Service { get; }
@@ -119,9 +123,24 @@ namespace Mobile.Services.Auth
 
             public List<Album> Albums { get; } = new List<Album>();
 
-            public Task<bool> HasRepoToken()
+            public async Task<bool> HasRepoToken()
             {
-                return Task.FromResult(!string.IsNullOrEmpty(Service.Token));
+                if (string.IsNullOrEmpty(Service.Token))
+                    return false;
+                if (!Initialized)
+                {
+                    Albums.Clear();
+                    Albums.AddRange(await _photos.GetAlbums(Service.Token));
+                    Initialized = true;
+                }
+                return true;
+            }
+
+            public void SignOut()
+            {
+                Service.SignOut();
+                Albums.Clear();
+                Initialized = false;
             }
         }
     }
