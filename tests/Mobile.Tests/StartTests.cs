@@ -32,6 +32,24 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void HomeTilesOpenTheirProductsAfterAVisitToTheCart()
+        {
+            Forget(SavedCart(_fixture));
+            using (Phone phone = _fixture.StartApp())
+            {
+                Tap(phone, "Cart, 0 items");
+                Tap(phone, "Shop Now");
+                foreach ((string tile, string page) in new[] { ("Prints |", "Print your favorite photos"), ("Canvas |", "== Choose a canvas size =="),
+                    ("Mug |", "== Choose a mug =="), ("Greeting Cards |", "== Greeting Cards =="), ("Photo Book", "== Photo Books ==") })
+                {
+                    // The tiles come after the menu's last item.
+                    Assert.Contains(page, Tap(phone, tile, "Photo Book\n"));
+                    phone.Back();
+                }
+            }
+        }
+
+        [Fact]
         public void MenuOpensItsPagesAndBackReturnsHome()
         {
             using (Phone phone = _fixture.StartApp())

@@ -96,6 +96,7 @@ namespace Mobile.ViewModels
                     _loadingPageService.ShowLoadingPage();
                     await App.PopToPage(page.GetType());
                     _loadingPageService.HideLoadingPage();
+                    AreButtonsEnabled = true;
                     return;
                 }
             }
@@ -104,6 +105,7 @@ namespace Mobile.ViewModels
             Device.BeginInvokeOnMainThread(async () =>
             {
                 await App.MainNavgation.PushAsync(App.CartLandingPage);
+                AreButtonsEnabled = true;
             });
 
             // The push above is not awaited, so the overlay stays up for 500 ms before it is
