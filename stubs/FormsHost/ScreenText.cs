@@ -124,9 +124,9 @@ namespace FormsHost
             ImageButton button => ("image button: " + ImageName(button.Source), button.SendClicked, null),
             Image image => (image.Source == null ? "" : "image: " + ImageName(image.Source), null, null),
             Entry entry => ($"entry: [{(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}]{Hint(entry.Placeholder)}",
-                null, entry.IsReadOnly ? null : t => { entry.Text = Limit(t, entry.MaxLength); entry.SendCompleted(); }),
+                null, entry.IsReadOnly ? null : t => { Key(entry, t); entry.Unfocus(); entry.SendCompleted(); }),
             Editor editor => ($"editor: [{editor.Text}]{Hint(editor.Placeholder)}",
-                null, editor.IsReadOnly ? null : t => { editor.Text = Limit(t, editor.MaxLength); editor.SendCompleted(); }),
+                null, editor.IsReadOnly ? null : t => Key(editor, t)),
             Switch toggle => ("switch: " + (toggle.IsToggled ? "on" : "off"), () => toggle.IsToggled = !toggle.IsToggled, null),
             CheckBox check => ($"checkbox: [{(check.IsChecked ? "x" : " ")}]", () => check.IsChecked = !check.IsChecked, null),
             Picker picker => ($"picker{Hint(picker.Title)}: {picker.SelectedItem}", () => dialogs.Add(PickerDialog(picker)), t => Pick(picker, t)),
@@ -199,7 +199,8 @@ namespace FormsHost
                 var template = items.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, items) : items.ItemTemplate;
                 view = views[item] = template?.CreateContent() as View ?? new Label { Text = item.ToString() };
                 view.BindingContext = item;
-                view.Parent = items;
+                // As the platform's renderer: the item view is the list's logical child (the phone enables it for focus).
+                items.AddLogicalChild(view);
                 view.IsPlatformEnabled = true;
             }
             return view;
@@ -280,6 +281,14 @@ namespace FormsHost
         {
             int index = picker.Items.IndexOf(text);
             picker.SelectedIndex = index >= 0 ? index : int.Parse(text, CultureInfo.InvariantCulture) - 1;
+        }
+
+        // As Android's keyboard: the field takes the focus and its renderer enters the text (the field's bindings stay).
+        // An entry's Done key then takes the focus away and sends Completed; an editor's Enter starts a new line.
+        static void Key(InputView field, string text)
+        {
+            field.Focus();
+            ((IElementController)field).SetValueFromRenderer(InputView.TextProperty, Limit(text, field.MaxLength));
         }
 
         static string Limit(string text, int maxLength) => maxLength >= 0 && text.Length > maxLength ? text.Substring(0, maxLength) : text;

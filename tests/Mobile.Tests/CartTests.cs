@@ -51,6 +51,9 @@ namespace Mobile.Tests
                 Assert.Contains("Subtotal: $61.06", tier);
                 Assert.Contains("Cart, 54 items", tier);
 
+                // The 4x6 quantity for all photos shows in each 4x6 print's field, the one typed into too.
+                Assert.Equal(2, Regex.Matches(Type(phone, "entry:", "2", "\n  4x6\n"), @"4x6 Glossy\n *\[\d+\] entry: \[2\]").Count);
+
                 Tap(phone, "Lustre");
                 Assert.Contains("4x6 Lustre", phone.Screen());
                 Assert.Equal(FinishType.Lustre, phone.OnUi(() => Cart.CurrentCart.PrintFinish));

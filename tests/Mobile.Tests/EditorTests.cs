@@ -124,6 +124,34 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void CanvasResizedInTheCartShowsItsSizeAndResolutionAndItsTypedQuantityReprices()
+        {
+            KeepingTours(() =>
+            {
+                Steps.Forget(Steps.SavedCart(_fixture));
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Canvas | As low as");
+                    Tap(phone, "11x14 | $39.99");
+                    ChoosePhoto(phone);
+                    Assert.Contains("11x14 Image wrap", Tap(phone, "button: Add to Cart"));
+
+                    Steps.Tap(phone, "button: Edit");
+                    Tap(phone, "Size");
+                    Tap(phone, "iconRadioButtonUnSelected.png");
+                    Tap(phone, "button: Continue");
+                    string cart = Tap(phone, "button: Save");
+                    Assert.Contains("16x20 Image wrap", cart);
+                    Assert.Contains("Subtotal: $59.99", cart);
+                    Assert.Contains("image button: icon_res_low.xml", cart);
+
+                    // The keyboard's Done leaves the field, and the line takes the quantity.
+                    Assert.Contains("Subtotal: $119.98", Steps.Type(phone, "entry: [1]", "2"));
+                }
+            });
+        }
+
+        [Fact]
         public void CanvasWrapGoesRoundFromThePhotoToWhiteToBlackEdges()
         {
             KeepingTours(() =>

@@ -162,6 +162,9 @@ namespace Mobile.ViewModels
                 if (IsEditing)
                 {
                     print.IsPhotoMissingFromSource = false;
+                    // A size changed in the editor shows in the cart's line and its resolution mark.
+                    print.updateProductString();
+                    await print.CheckResolution();
                     await _cartService.Save();
                     await GoToCart();
                     return;
