@@ -135,6 +135,72 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void PromoCodeIsPricedOnTheItemsOrderedAndEndsWithTheOrder()
+        {
+            using (Phone phone = StartWithTwoPrints(_fixture))
+            {
+                phone.OnUi(() => { Settings.ServicesPromoEngine = true; Settings.ServicesShipToHome = true; });
+                try
+                {
+                    ShipHome(phone);
+                    Type(phone, "entry: []", "prints20");
+                    Assert.Matches(new Regex(@"Total\n78¢\n\$5.09\n-16¢\n51¢\n\$6.22"), Tap(phone, "Apply"));
+
+                    // Through the review's cart button to the cart: five of each print.
+                    Assert.Contains("== Cart ==", Tap(phone, "Cart,"));
+                    Type(phone, "entry: [1]", "5", "4x6 Glossy");
+                    Type(phone, "entry: [1]", "5", "4x6 Glossy");
+
+                    // The review, the payment and the confirmation take 20% off the ten prints.
+                    Tap(phone, "Checkout");
+                    Tap(phone, "No");
+                    Tap(phone, "button: Shipping Address");
+                    var ten = new Regex(@"Total\n\$3.90\n\$5.49\n-78¢\n76¢\n\$9.37");
+                    Assert.Matches(ten, Tap(phone, "Continue"));
+                    Assert.Contains("Amount: $9.37", Tap(phone, "button: Continue"));
+                    Backend.Functions.PaymentsApproved = true;
+                    Tap(phone, "link: Pay $9.37");
+                    Tap(phone, "Place Order");
+                    Assert.Matches(ten, Tap(phone, "Proceed"));
+
+                    // The next cart has no discount.
+                    Tap(phone, "Finish");
+                    AddTheAlbumsPrints(phone);
+                    Assert.Matches(new Regex(@"Total\n90¢\n8¢\n98¢"), PickUpInBrooklyn(phone));
+                }
+                finally
+                {
+                    File.Delete(AccountService.AccountFilePath);
+                    Backend.Functions.PaymentsApproved = false;
+                    phone.OnUi(() => { Settings.ServicesPromoEngine = false; Settings.ServicesShipToHome = false; });
+                }
+            }
+        }
+
+        [Fact]
+        public void AnotherStoreChosenThroughEditTakesPlaceOrderRightAway()
+        {
+            using (Phone phone = StartWithTwoPrints(_fixture))
+            {
+                PickUpInBrooklyn(phone);
+                Tap(phone, "Edit");
+                Type(phone, "entry: [", "Bellevue, WA", "Warehouse Pickup");
+                Tap(phone, "Seattle Downtown");
+                string verify = Tap(phone, "Select This Warehouse");
+                Assert.Contains("Pickup Location\nSeattle Downtown", verify);
+
+                // Place Order at once after Select: the double-tap guard ignores the tap (unless the
+                // store took longer to check), and the button still places the order.
+                phone.Tap(Number(verify, "Place Order"));
+                if (!phone.Screen().Contains("Proceed"))
+                    Tap(phone, "Place Order");
+                string confirmation = Tap(phone, "Proceed");
+                Assert.Contains("== Order Confirmation ==", confirmation);
+                Assert.Contains("Pickup Location\nSeattle Downtown", confirmation);
+            }
+        }
+
+        [Fact]
         public void CancelledUploadSendsNothingAndTheOrderStaysProcessing()
         {
             using (Phone phone = StartWithTwoPrints(_fixture))

@@ -1205,6 +1205,8 @@ namespace Mobile.Models
             this.StartOrderResult = null;
             this.OrderVerified = false;
             this.OrderPaymentAuth = false;
+            SaveAppliedDiscount(new List<DiscountModel>());
+            this.PromoCodeApplied = false;
             ClearShippingInfo();
             ResetPrintOptions();
             RefreshTotals();

@@ -212,15 +212,7 @@ namespace Mobile.ViewModels
             IsBusy = true;
             try
             {
-                var request = new ApplyPromoCodeRequest(App.ClientDetails)
-                {
-                    OrderId = cart.StartOrderResult?.OrderId,
-                    PromoCode = code,
-                    AppliedCodes = (cart.Discounts ?? new List<DiscountModel>()).Select(d => d.Code).ToList(),
-                    Items = cart.GetItemSummaries()
-                };
-                string json = await App.Container.GetInstance<IServiceApi>().PostJson(App.GetApiDetails(ApiService.Function), request);
-                var result = JsonConvert.DeserializeObject<ApplyPromoCodeResult>(json);
+                var result = await PriceCodes(cart, code);
 
                 if (result?.Discounts == null || !result.Discounts.Any(d => string.Equals(d.Code, code, StringComparison.OrdinalIgnoreCase)))
                 {
@@ -247,6 +239,48 @@ namespace Mobile.ViewModels
             {
                 IsBusy = false;
             }
+        }
+
+        /// <summary>
+        /// Prices the applied codes again on the cart's current items, as the backend prices the
+        /// placed order: a code the items no longer reach comes off.
+        /// </summary>
+        public async Task RepriceAppliedCodes()
+        {
+            MobileCart cart = _cartService.CurrentCart;
+            if (cart?.Discounts == null || cart.Discounts.Count == 0) return;
+
+            try
+            {
+                var result = await PriceCodes(cart, cart.Discounts.Last().Code);
+                cart.SaveAppliedDiscount(result?.Discounts ?? new List<DiscountModel>());
+                cart.PromoCodeApplied = cart.Discounts.Count > 0;
+            }
+            catch (Exception ex)
+            {
+                await App.Container.GetInstance<ITelemetryService>().TrackError(ex, new Dictionary<string, string>
+                {
+                    { "Method", "VerifyOrderPageViewModel::RepriceAppliedCodes" },
+                    { "ClientId", $"{App.InstallId}" }
+                });
+            }
+        }
+
+        /// <summary>
+        /// The backend's ApplyPromoCode: the applied codes and <paramref name="code"/> priced on
+        /// the cart's items.
+        /// </summary>
+        private static async Task<ApplyPromoCodeResult> PriceCodes(MobileCart cart, string code)
+        {
+            var request = new ApplyPromoCodeRequest(App.ClientDetails)
+            {
+                OrderId = cart.StartOrderResult?.OrderId,
+                PromoCode = code,
+                AppliedCodes = (cart.Discounts ?? new List<DiscountModel>()).Select(d => d.Code).ToList(),
+                Items = cart.GetItemSummaries()
+            };
+            string json = await App.Container.GetInstance<IServiceApi>().PostJson(App.GetApiDetails(ApiService.Function), request);
+            return JsonConvert.DeserializeObject<ApplyPromoCodeResult>(json);
         }
 
         private async Task RemoveDiscount(DiscountModel discount)

@@ -48,9 +48,12 @@ namespace Mobile.Views
                 await Navigation.PushAsync(new ShipToHomePage());
             };
 
+            // The search and its list are the page's view model's, which also checks the chosen
+            // store and offers another one.
             warehouseView = new WarehouseLocatorView
             {
-                Margin = new Thickness(0, 10, 0, 0)
+                Margin = new Thickness(0, 10, 0, 0),
+                BindingContext = _viewModel
             };
             ValidationStack = new StackLayout
             {

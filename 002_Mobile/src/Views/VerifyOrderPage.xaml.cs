@@ -48,6 +48,9 @@ namespace Mobile.Views
             vm = new VerifyOrderPageViewModel();
             // The summary shows the view model's lines and amounts (the page's context is the cart).
             OrderSummary.BindingContext = vm;
+            // The cart button needs its own context for GoToCartCommand, as CompleteWorkflow below
+            // (its IsEnabled binding writes to the source, so not the summary's view model).
+            CartToolbarItem.BindingContext = new CommonViewModel();
 
             Title = AppResources.VerifyOrder;
 
@@ -64,6 +67,9 @@ namespace Mobile.Views
             _cartService.CurrentCart.KeyboardPrompted = true;
 
             SetShippingInformation();
+            // An applied promo code is priced on the order's current items before the amounts
+            // are shown or paid (the constructor waits, as for the payment details).
+            Task.Run(() => vm.RepriceAppliedCodes()).Wait();
             // The shipping option SetShippingInformation chose is in the summary's amounts.
             vm.LoadFromCart();
 
@@ -143,14 +149,14 @@ namespace Mobile.Views
             if (!(sender is Button))
                 return;
 
+            if (await MultiTapHandler.IsMultiButtonTap())
+                return;
+
             var verifyOrderButton = (sender as Button);
             // The handler is detached for the whole async flow so repeated taps cannot start a
             // second order. The finally block reattaches it.
             verifyOrderButton.Clicked -= PlaceOrderClicked;
 
-
-            if (await MultiTapHandler.IsMultiButtonTap())
-                return;
 
             try
             {

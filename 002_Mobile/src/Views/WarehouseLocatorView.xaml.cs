@@ -36,8 +36,9 @@ namespace Mobile.Views
             var vm = new WarehouseLocatorViewModel();
             BindingContext = vm;
             vm.IsNotBusy = false;
-            // Pressing the Search return key runs the address search with the typed text.
-            Address.Completed += (s, e) => { vm.GetStoresByAddressCommand.Execute(Address.Text); };          
+            // Pressing the Search return key runs the address search with the typed text, on the
+            // view model the list shows (a page may give the view its own).
+            Address.Completed += (s, e) => { (BindingContext as WarehouseLocatorViewModel).GetStoresByAddressCommand.Execute(Address.Text); };          
         }
 
         public Entry AddressEntry => Address;
