@@ -34,7 +34,10 @@ namespace FormsHost
             DependencyService.RegisterSingleton<IDeviceMedia>(new DeviceMedia(photosFolder));
         }
 
-        /// <summary>Online, a 1080x1920 screen, and a secure store kept in a file of the app's storage.</summary>
+        /// <summary>
+        /// Online, a 360x640 screen at one pixel per unit (as the canvas stand-in paints), and a secure
+        /// store kept in a file of the app's storage.
+        /// </summary>
         sealed class Essentials : IDeviceEssentials
         {
             readonly string file;
@@ -42,7 +45,7 @@ namespace FormsHost
 
             public Essentials(string file) => this.file = file;
             public NetworkAccess NetworkAccess => NetworkAccess.Internet;
-            public DisplayInfo MainDisplayInfo => new DisplayInfo(1080, 1920, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+            public DisplayInfo MainDisplayInfo => new DisplayInfo(360, 640, 1, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
             public string DeviceDescription => "phone stand-in " + Environment.OSVersion;
 
             public Task<string> GetSecureAsync(string key)

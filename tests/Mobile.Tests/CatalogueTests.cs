@@ -126,6 +126,28 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void FilterCancelPutsTheTicksBackToTheFiltersInUse()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                OpenKidsBirthdayCards(phone);
+                Tap(phone, "Filter By");
+                Tap(phone, "Landscape");
+                Tap(phone, "button: Continue");
+
+                Tap(phone, "Filter By");
+                Tap(phone, "Landscape");
+                Tap(phone, "Portrait");
+                Tap(phone, "button: Cancel");
+                Assert.Contains("[4] Dinosaurs", phone.Screen());
+                Tap(phone, "Filter By");
+                string ticks = phone.Screen();
+                Assert.Matches(@"\] Landscape\s+\(off\) image: iconRadioButtonSelected", ticks);
+                Assert.Matches(@"\] Portrait\s+\(off\) image: iconRadioButtonUnSelected", ticks);
+            }
+        }
+
+        [Fact]
         public void ADesignIsSwipedToPreviewedInTwoColoursAndPersonalized()
         {
             using (Phone phone = _fixture.StartApp())

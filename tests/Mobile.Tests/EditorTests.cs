@@ -1,7 +1,10 @@
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Bradetec.Libraries.TemplateRender;
 using FormsHost;
+using Mobile.Models;
+using Mobile.ViewModels;
 using SkiaSharp;
 using Xunit;
 
@@ -96,6 +99,13 @@ namespace Mobile.Tests
             TypeText(phone, 0.5, 0.12, "Happy 7th Sam");
         }
 
+        /// <summary>Continues from the envelope form to the card's review; its alert shows once a run.</summary>
+        private static string ReviewCard(Phone phone)
+        {
+            string review = Tap(phone, "button: Continue");
+            return review.Contains("== alert: Review Your Product ==") ? Tap(phone, "OK") : review;
+        }
+
         [Fact]
         public void CanvasOfOwnPhotoIsRotatedResizedAndAddedToTheCart()
         {
@@ -175,12 +185,90 @@ namespace Mobile.Tests
                     phone.Type(Number(phone.Screen(), "entry: []"), "1 Main St");
                     phone.Type(Number(phone.Screen(), "entry: []"), "Albany");
                     phone.Type(Number(phone.Screen(), "entry: [] (ZIP code)"), "12207");
-                    Tap(phone, "button: Continue");
-                    Assert.Contains("Front", Tap(phone, "OK"));
+                    Assert.Contains("Front", ReviewCard(phone));
                     Assert.Contains("Inside", Tap(phone, "button: Continue"));
 
-                    Assert.Contains("== Cart ==", Tap(phone, "button: Continue"));
-                    Assert.Contains("GC-5x7-FOLD", phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));
+                    Assert.Contains("Envelope", Tap(phone, "button: Continue"));
+                    Assert.True(Shows(Drawing(phone), SKColors.Black));
+                    Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
+                    Assert.Equal("Sam Smith|1 Main St|Albany, AL, 12207", phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Last().AdditionalInfo["InternalEnvelopeReturnAddress"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void CardIsChangedThroughTheBuilderTabsAndGoesToTheCartWithABlankEnvelope()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Greeting Cards | As low as");
+                    Tap(phone, "button: Create a new card");
+                    Tap(phone, "Birthday");
+                    Tap(phone, "Kids");
+                    Tap(phone, "Balloons");
+                    Tap(phone, "button: Personalize");
+                    Touch(phone, 0.5, 0.6);
+                    ChoosePhoto(phone);
+
+                    Tap(phone, "Design");
+                    Tap(phone, "Color");
+                    Tap(phone, "(Color scheme 2)");
+                    Tap(phone, "button: Apply");
+                    Assert.True(Shows(Drawing(phone), new SKColor(0x15, 0x65, 0xC0)));
+
+                    Tap(phone, "Photo");
+                    Tap(phone, "Corners");
+                    Tap(phone, "Round");
+                    Tap(phone, "button: Apply");
+                    Tap(phone, "Replace");
+                    Tap(phone, "Device Photos");
+                    string photos = Tap(phone, "Holiday");
+                    phone.Tap(int.Parse(Regex.Matches(photos, @"\[(\d+)\] button: icon_checkbox_unselected").Last().Groups[1].Value));
+                    Tap(phone, "button: Continue");
+                    SKBitmap front = Drawing(phone);
+                    Assert.True(Shows(front, SKColors.Gold) && !Shows(front, SKColors.SkyBlue));
+                    Touch(phone, 0.5, 0.6);
+                    Assert.Contains("[5] Replace", phone.Screen());
+                    Tap(phone, "button: Save");
+
+                    // The Text tab opens the empty greeting with the template's font and size.
+                    Tap(phone, "Text");
+                    phone.Type(Number(phone.Screen(), "editor: ["), "Hi Sam");
+                    Tap(phone, "Done");
+                    TemplateText greeting = phone.OnUi(() => ((MultiSurfaceProductBuilderViewModel)App.MultiSurfaceProductBuilder.BindingContext).Template.GetFirstTextPlaceholder());
+                    Assert.Equal((28f, "Arial/Bold"), phone.OnUi(() => (greeting.FontSize, greeting.Typeface)));
+                    Tap(phone, "Font Color");
+                    phone.Tap(Number(phone.Screen(), "button: ") + 1);
+                    Tap(phone, "button: Apply");
+                    Tap(phone, "Font Size");
+                    phone.Type(Number(phone.Screen(), "slider:"), "14");
+                    Tap(phone, "button: Apply");
+                    Assert.Equal((14f, "#ffffeb3b"), phone.OnUi(() => (greeting.FontSize, greeting.FontColor.Code)));
+                    Assert.True(Shows(Drawing(phone), new SKColor(0xFF, 0xEB, 0x3B)));
+
+                    Tap(phone, "button: Continue to Inside");
+                    Tap(phone, "button: Continue to Envelope");
+                    Tap(phone, "OK");
+                    TypeText(phone, 0.5, 0.8, "Love, Grandma");
+                    TypeText(phone, 0.5, 0.4, "Have a great day");
+                    // The blue scheme offers a dark colour for the white inside.
+                    Tap(phone, "Font Color");
+                    phone.Tap(Number(phone.Screen(), "button: ") + 2);
+                    Tap(phone, "button: Apply");
+                    Assert.True(Shows(Drawing(phone), new SKColor(0x21, 0x21, 0x21)));
+
+                    string envelope = Tap(phone, "button: Continue to Envelope");
+                    phone.Tap(Number(envelope, "iconRadioButtonUnSelected.png"));
+                    Assert.Contains("(off) Use my saved address", phone.Screen());
+                    ReviewCard(phone);
+                    Tap(phone, "button: Continue");
+                    Assert.Contains("Envelope", Tap(phone, "button: Continue"));
+                    Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
+                    MobilePrint card = phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Last());
+                    Assert.Equal("", card.AdditionalInfo["InternalEnvelopeReturnAddress"]);
+                    Assert.Equal(CornerType.Round, card.Templates[0].CurrentCornerType);
                 }
             });
         }

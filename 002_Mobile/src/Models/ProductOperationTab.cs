@@ -65,7 +65,8 @@ namespace Mobile.Models
         }
 
         /// <summary>
-        /// Photo tab: zoom and rotate, for image objects.
+        /// Photo tab: zoom, rotate, replace and corner type (EditPhoto marks the photo tab), for
+        /// image objects.
         /// </summary>
         public static ProductOperationTab CreatePhotoOperationTab(string title)
         {
@@ -75,14 +76,18 @@ namespace Mobile.Models
                 Operations = new List<ProductOperation>
                 {
                     ProductOperation.Zoom,
-                    ProductOperation.Rotate
+                    ProductOperation.Rotate,
+                    ProductOperation.EditPhoto,
+                    ProductOperation.Replace,
+                    ProductOperation.CornerType
                 },
                 OperationForObjectType = ObjectType.TOT_IMAGE
             };
         }
 
         /// <summary>
-        /// Text tab: kerning, line spacing, letter spacing and orientation, for text objects.
+        /// Text tab: kerning, line spacing, letter spacing and orientation, and the text's edit,
+        /// font family, font colour and font size, for text objects.
         /// </summary>
         public static ProductOperationTab CreateTextOperationTab(string title)
         {
@@ -94,14 +99,19 @@ namespace Mobile.Models
                     ProductOperation.Kerning,
                     ProductOperation.LineSpacing,
                     ProductOperation.LetterSpacing,
-                    ProductOperation.Orientation
+                    ProductOperation.Orientation,
+                    ProductOperation.EditText,
+                    ProductOperation.FontFamily,
+                    ProductOperation.FontColor,
+                    ProductOperation.FontSize
                 },
                 OperationForObjectType = ObjectType.TOT_TEXT
             };
         }
 
         /// <summary>
-        /// Nudge is offered only when foilED is true, listed between the two alignment operations.
+        /// Theme tab: the theme colour and foil (ChangeDesign marks the theme tab) and the two
+        /// alignment operations. Nudge is offered only when foilED is true, listed between them.
         /// Every call builds a new list, so tabs never share one.
         /// </summary>
         public static ProductOperationTab CreateDesignOperationTab(string title, bool foilED)
@@ -115,7 +125,10 @@ namespace Mobile.Models
                     {
                         ProductOperation.AlignToTopLeft,
                         ProductOperation.Nudge,
-                        ProductOperation.AlignToBottomRight
+                        ProductOperation.AlignToBottomRight,
+                        ProductOperation.ChangeDesign,
+                        ProductOperation.Color,
+                        ProductOperation.Foil
                     },
                     OperationForObjectType = ObjectType.Design
                 };
@@ -127,7 +140,10 @@ namespace Mobile.Models
                 Operations = new List<ProductOperation>
                 {
                     ProductOperation.AlignToTopLeft,
-                    ProductOperation.AlignToBottomRight
+                    ProductOperation.AlignToBottomRight,
+                    ProductOperation.ChangeDesign,
+                    ProductOperation.Color,
+                    ProductOperation.Foil
                 },
                 OperationForObjectType = ObjectType.Design
             };

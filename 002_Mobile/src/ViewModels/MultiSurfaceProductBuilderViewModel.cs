@@ -1967,19 +1967,19 @@ namespace Mobile.ViewModels
         }
 
         /// <summary>
-        /// Tapping the tab that already matches the selection does nothing. The text tab always
-        /// jumps to the first text placeholder and opens the editor when that placeholder has no
-        /// text.
+        /// Shows the tapped tab's controls. Tapping the tab that already matches the selection
+        /// changes nothing else. The text tab always jumps to the first text placeholder and opens
+        /// the editor when that placeholder has no text.
         /// </summary>
         private async Task OnFlowItemTapped()
         {
+            ChangeControlView();
+
             if (Template.SelectedObject != null &&
                 SelectedProductOperationTab.OperationForObjectType == Template.SelectedObject.Type)
             {
                 return;
             }
-
-            ChangeControlView();
 
             if (Template.Objects.Any(x => x.Type == SelectedProductOperationTab.OperationForObjectType))
             {
@@ -1995,7 +1995,8 @@ namespace Mobile.ViewModels
             if (SelectedProductOperationTab.OperationForObjectType == ObjectType.TOT_TEXT)
             {
                 Template.ChangeSelectedObject(Template.GetFirstTextPlaceholder());
-                EntryText = ((TemplateText)Template.SelectedObject).UserText;
+                // As a tap on the text does: its font, size, colour and text, before the editor opens.
+                GetFontPropertiesOfSelectedTemplateText();
                 if (string.IsNullOrEmpty(EntryText))
                 {
                     EditText();

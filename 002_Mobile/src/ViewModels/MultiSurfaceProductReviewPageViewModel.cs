@@ -260,7 +260,7 @@ namespace Mobile.ViewModels
         private bool HasEnvelope()
         {
             return _print.AdditionalInfo != null
-                   && _print.AdditionalInfo.ContainsKey(SpecificationKey.ReturnToAddress.ToString());
+                   && _print.AdditionalInfo.ContainsKey(SpecificationKey.InternalEnvelopeReturnAddress.ToString());
         }
     }
 }

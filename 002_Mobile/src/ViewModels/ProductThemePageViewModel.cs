@@ -81,7 +81,11 @@ namespace Mobile.ViewModels
                 if (filters != null)
                 {
                     foreach (var filter in filters)
+                    {
                         filter.isSelected = _appliedFilters.Any(a => a.Filter == filter.Filter);
+                        if (filter.isSelected) filter.ViewModel?.SelectRadioButtonMethod();
+                        else filter.ViewModel?.UnselectRadioButtonMethod();
+                    }
                 }
                 IsFilterThemeVisible = false;
             });

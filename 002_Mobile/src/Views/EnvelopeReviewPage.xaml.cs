@@ -51,16 +51,16 @@ namespace Mobile.Views
 		{
 			Title = App.WorkingProduct.Type.GetLocalization("Title", App.CultureInfo.Name);
 			_multiSurfaceBuilderState = multiSurfaceBuilderState;
-			BindingContext = new EnvelopeReviewPageViewModel(currentTheme, product, _multiSurfaceBuilderState);
+			BindingContext = new EnvelopeReviewPageViewModel(currentTheme, product, _multiSurfaceBuilderState) { Navigation = Navigation };
 
 			_product = product;
 
-			if (!string.IsNullOrWhiteSpace(product.AdditionalInfo[SpecificationKey.ReturnToAddress.ToString()]))
+			if (!string.IsNullOrWhiteSpace(product.AdditionalInfo[SpecificationKey.InternalEnvelopeReturnAddress.ToString()]))
 			{
 				// Needs at least three '|'-separated parts, or the [1] and [2] reads throw
 				// IndexOutOfRangeException. Parts beyond the third are ignored. A blank value
 				// leaves all three lines empty.
-				var addressLines = product.AdditionalInfo[SpecificationKey.ReturnToAddress.ToString()].Split('|');
+				var addressLines = product.AdditionalInfo[SpecificationKey.InternalEnvelopeReturnAddress.ToString()].Split('|');
 				_addressLine1 = addressLines[0];
 				_addressLine2 = addressLines[1];
 				_addressLine3 = addressLines[2];
