@@ -76,11 +76,10 @@ namespace Mobile.Tests
             EditorTests.Tap(phone, "button: Continue to Envelope");
             foreach (string line in new[] { "Sam Smith", "1 Main St", "Albany", "12207" })
                 phone.Type(EditorTests.Number(phone.Screen(), "entry: []"), line);
-            // The review's alert comes on the first review only.
-            if (EditorTests.Tap(phone, "button: Continue").Contains("== alert: Review Your Product =="))
-                EditorTests.Tap(phone, "OK");
+            EditorTests.ReviewCard(phone);
             EditorTests.Tap(phone, "button: Continue");
-            Assert.Contains("== Cart ==", EditorTests.Tap(phone, "button: Continue"));
+            EditorTests.Tap(phone, "button: Continue");
+            Assert.Contains("== Cart ==", EditorTests.Tap(phone, "button: Add to Cart"));
         }
 
         [Fact]

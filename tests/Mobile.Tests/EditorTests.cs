@@ -100,7 +100,7 @@ namespace Mobile.Tests
         }
 
         /// <summary>Continues from the envelope form to the card's review; its alert shows once a run.</summary>
-        private static string ReviewCard(Phone phone)
+        internal static string ReviewCard(Phone phone)
         {
             string review = Tap(phone, "button: Continue");
             return review.Contains("== alert: Review Your Product ==") ? Tap(phone, "OK") : review;
