@@ -39,7 +39,10 @@ namespace FormsHost
         /// <summary>Switches the phone's network on or off (the `network on|off` command).</summary>
         public static void SetNetwork(bool on) => ((Essentials)DependencyService.Get<IDeviceEssentials>()).Online = on;
 
-        /// <summary>Online until switched off, a 1080x1920 screen, and a secure store kept in a file of the app's storage.</summary>
+        /// <summary>
+        /// Online until switched off, a 360x640 screen at one pixel per unit (as the canvas stand-in paints),
+        /// and a secure store kept in a file of the app's storage.
+        /// </summary>
         sealed class Essentials : IDeviceEssentials
         {
             readonly string file;
@@ -48,7 +51,7 @@ namespace FormsHost
             public Essentials(string file) => this.file = file;
             public bool Online { get; set; } = true;
             public NetworkAccess NetworkAccess => Online ? NetworkAccess.Internet : NetworkAccess.None;
-            public DisplayInfo MainDisplayInfo => new DisplayInfo(1080, 1920, 3, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+            public DisplayInfo MainDisplayInfo => new DisplayInfo(360, 640, 1, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
             public string DeviceDescription => "phone stand-in " + Environment.OSVersion;
 
             public Task<string> GetSecureAsync(string key)
