@@ -88,6 +88,13 @@ namespace Mobile.Tests
         /// <summary>Home to the builder's front of the Balloons card, with a photo and a greeting on it.</summary>
         internal static void PersonaliseFront(Phone phone)
         {
+            FrontWithPhoto(phone);
+            TypeText(phone, 0.5, 0.12, "Happy 7th Sam");
+        }
+
+        /// <summary>Home to the builder's front of the Balloons card, with a photo on it.</summary>
+        private static void FrontWithPhoto(Phone phone)
+        {
             Tap(phone, "Greeting Cards | As low as");
             Tap(phone, "button: Create a new card");
             Tap(phone, "Birthday");
@@ -96,7 +103,6 @@ namespace Mobile.Tests
             Tap(phone, "button: Personalize");
             Touch(phone, 0.5, 0.6);
             ChoosePhoto(phone);
-            TypeText(phone, 0.5, 0.12, "Happy 7th Sam");
         }
 
         /// <summary>Continues from the envelope form to the card's review; its alert shows once a run.</summary>
@@ -231,14 +237,7 @@ namespace Mobile.Tests
             {
                 using (Phone phone = _fixture.StartApp())
                 {
-                    Tap(phone, "Greeting Cards | As low as");
-                    Tap(phone, "button: Create a new card");
-                    Tap(phone, "Birthday");
-                    Tap(phone, "Kids");
-                    Tap(phone, "Balloons");
-                    Tap(phone, "button: Personalize");
-                    Touch(phone, 0.5, 0.6);
-                    ChoosePhoto(phone);
+                    FrontWithPhoto(phone);
 
                     Tap(phone, "Design");
                     Tap(phone, "Color");
