@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using Bradetec.Libraries.TemplateRender;
 using FormsHost;
 using Mobile.Models;
+using Mobile.Services.Account;
 using Mobile.ViewModels;
 using SkiaSharp;
 using Xunit;
@@ -199,6 +200,7 @@ namespace Mobile.Tests
         {
             KeepingTours(() =>
             {
+                Steps.Forget(Path.Combine(_fixture.Folder, "data", AccountService.AccountFileName), Steps.SavedCart(_fixture));
                 using (Phone phone = _fixture.StartApp())
                 {
                     PersonaliseFront(phone);
@@ -216,6 +218,9 @@ namespace Mobile.Tests
                     string envelope = Tap(phone, "button: Continue to Envelope");
                     Assert.Contains("Use a return address", envelope);
                     phone.Type(Number(envelope, "entry: []"), "Sam Smith");
+                    // With no address saved, the link says so and keeps what was typed.
+                    Assert.Contains("== alert: Attention ==", Tap(phone, "Use my saved address"));
+                    Assert.Contains("entry: [Sam Smith]", Tap(phone, "OK"));
                     phone.Type(Number(phone.Screen(), "entry: []"), "1 Main St");
                     phone.Type(Number(phone.Screen(), "entry: []"), "Albany");
                     phone.Type(Number(phone.Screen(), "entry: [] (ZIP code)"), "12207");
@@ -235,6 +240,7 @@ namespace Mobile.Tests
         {
             KeepingTours(() =>
             {
+                Steps.Forget(Steps.SavedCart(_fixture));
                 using (Phone phone = _fixture.StartApp())
                 {
                     FrontWithPhoto(phone);
@@ -286,9 +292,11 @@ namespace Mobile.Tests
                     Tap(phone, "button: Apply");
                     Assert.True(Shows(Drawing(phone), new SKColor(0x21, 0x21, 0x21)));
 
-                    string envelope = Tap(phone, "button: Continue to Envelope");
-                    phone.Tap(Number(envelope, "iconRadioButtonUnSelected.png"));
-                    Assert.Contains("(off) Use my saved address", phone.Screen());
+                    phone.OnUi(() => App.Container.GetInstance<IAccountService>().SaveAccountInfo(new Account { FirstName = "Sam", Street = "1 Main St", City = "Albany", State = "NY", ZipCode = "12207" }));
+                    Tap(phone, "button: Continue to Envelope");
+                    Assert.Contains("picker: New York", Tap(phone, "Use my saved address"));
+                    string blank = Tap(phone, "iconRadioButtonUnSelected.png");
+                    Assert.Equal(6, Regex.Matches(blank, @"\(off\) (entry|picker|Use my saved address)").Count);
                     ReviewCard(phone);
                     Tap(phone, "button: Continue");
                     Assert.Contains("Envelope", Tap(phone, "button: Continue"));

@@ -111,6 +111,8 @@ namespace Mobile.Tests
 
                 Tap(phone, "Facebook");
                 Assert.Contains("Lake weekend | 2 photos", Tap(phone, "Sign in"));
+                // The album page of the cancelled sign-in reads the albums too; it adds no copy.
+                Assert.Single(phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.FacebookPhotoVideo).Albums));
                 // Both photos' thumbnails, side by side in the grid's row.
                 Assert.Contains("image: (StreamImageSource) | icon_product_zoom.xml | (StreamImageSource) | icon_product_zoom.xml", Tap(phone, "Lake weekend"));
                 Tap(phone, "icon_checkbox_unselected.xml");

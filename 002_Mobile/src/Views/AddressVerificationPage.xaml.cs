@@ -115,7 +115,7 @@ namespace Mobile.Views
             App.CartLandingPage.CurrentCart.TaxRate = (decimal)_addressResponse.TaxPercent;
             App.CartLandingPage.CurrentCart.OrderPaymentAuth = false;
 
-            Account accountInfo = _accountService.GetAccountInfo().Result;
+            Account accountInfo = _accountService.GetAccountInfo().Result ?? new Account();
             accountInfo.Street = _shippingAddress.AddressLine1;
             accountInfo.Street2 = _shippingAddress.AddressLine2;
             accountInfo.City = _shippingAddress.City;

@@ -44,7 +44,7 @@ namespace Mobile.Services.Account
             {
                 Report(ex, nameof(GetAccountInfo));
             }
-            return Task.FromResult(new Mobile.Models.Account());
+            return Task.FromResult<Mobile.Models.Account>(null);
         }
 
         public Task SaveAccountInfo(Mobile.Models.Account account)

@@ -8,7 +8,7 @@ namespace Mobile.Services.Account
     public interface IAccountService
     {
         /// <summary>
-        /// The saved account, or a new empty one when none was saved. Completes at once, so
+        /// The saved account, or null when none was saved. Completes at once, so
         /// callers may read Result.
         /// </summary>
         Task<Mobile.Models.Account> GetAccountInfo();

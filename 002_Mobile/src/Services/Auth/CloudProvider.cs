@@ -129,8 +129,10 @@ namespace Mobile.Services.Auth
                     return false;
                 if (!Initialized)
                 {
+                    // A read replaces the albums, so reads that overlap leave one copy.
+                    List<Album> albums = await _photos.GetAlbums(Service.Token);
                     Albums.Clear();
-                    Albums.AddRange(await _photos.GetAlbums(Service.Token));
+                    Albums.AddRange(albums);
                     Initialized = true;
                 }
                 return true;

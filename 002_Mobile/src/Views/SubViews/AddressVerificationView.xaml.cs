@@ -131,7 +131,7 @@ namespace Mobile.Views.SubViews
             // Any earlier payment authorization is reset because the ship-to address has changed.
             _cartService.CurrentCart.OrderPaymentAuth = false;
 
-            Account accountInfo = _accountService.GetAccountInfo().Result;
+            Account accountInfo = _accountService.GetAccountInfo().Result ?? new Account();
             accountInfo.Street = _shippingAddress.AddressLine1;
             accountInfo.Street2 = _shippingAddress.AddressLine2;
             accountInfo.City = _shippingAddress.City;
