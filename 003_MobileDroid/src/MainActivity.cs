@@ -1,6 +1,9 @@
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using AndroidX.Core.App;
+using AndroidX.Core.Content;
 using Bradetec.Libraries.Common.Interfaces;
 using Bradetec.Libraries.Localization;
 using Mobile.Droid.Localization;
@@ -23,6 +26,10 @@ namespace Mobile.Droid
 		ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation | ConfigChanges.UiMode | ConfigChanges.ScreenLayout | ConfigChanges.SmallestScreenSize)]
 	public class MainActivity : FormsAppCompatActivity
 	{
+		const int PhotoReadRequest = 22;
+		static MainActivity current;
+		static TaskCompletionSource<bool> photoRead;
+
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			// The resource ids first, so the layouts handed to Forms are the package's own.
@@ -35,6 +42,7 @@ namespace Mobile.Droid
 			Xamarin.Essentials.Platform.Init(this, savedInstanceState);
 			Forms.Init(this, savedInstanceState);
 			CrossCurrentActivity.Current.Init(this, savedInstanceState);
+			current = this;
 
 			// The platform's services before the app, which asks for them as it starts.
 			RegisterServices();
@@ -54,6 +62,22 @@ namespace Mobile.Droid
 		{
 			Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 			base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+			if (requestCode == PhotoReadRequest)
+				photoRead.TrySetResult(grantResults.Length > 0 && grantResults[0] == Permission.Granted);
+		}
+
+		/// <summary>
+		/// Asks for the permission to read the device's photos (READ_MEDIA_IMAGES from Android 13, READ_EXTERNAL_STORAGE
+		/// before it) unless the app has it; true once granted. The answer comes back to this activity.
+		/// </summary>
+		public static Task<bool> RequestPhotoRead()
+		{
+			string permission = Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu ? "android.permission.READ_MEDIA_IMAGES" : "android.permission.READ_EXTERNAL_STORAGE";
+			if (ContextCompat.CheckSelfPermission(current, permission) == Permission.Granted)
+				return Task.FromResult(true);
+			photoRead = new TaskCompletionSource<bool>();
+			ActivityCompat.RequestPermissions(current, new[] { permission }, PhotoReadRequest);
+			return photoRead.Task;
 		}
 
 		/// <summary>

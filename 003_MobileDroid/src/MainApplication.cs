@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
@@ -14,8 +15,10 @@ using Bradetec.Libraries.TemplateRender;
 using Com.Valsato.App.Models.OutputJson;
 using Com.Valsato.App.Nowvelsdk;
 using Mobile.Helpers;
+using Mobile.Services;
 using Mobile.Services.Auth;
 using Mobile.Services.Cart;
+using Mobile.Services.ServicesApi.IntegrationServices;
 using Mobile.ViewModels;
 using Xamarin.Auth;
 using Xamarin.Auth.Presenters;
@@ -38,7 +41,8 @@ namespace Mobile.Droid
 
 		/// <summary>
 		/// The finished book into the cart as a PhotoBook item whose template is named with the book's id (the id the
-		/// cart's edit button and deleted-book check read), its cover's first photo as the preview; then the answer.
+		/// cart's edit button and deleted-book check read), its cover's first photo (else its pages' first) as the preview,
+		/// a local file as the cart reads it (a cloud photo downloaded into the app's data folder); then the answer.
 		/// </summary>
 		public void AddToCart(Activity activity, ValsatoBook book, IValsatoCallBack callBack)
 		{
@@ -46,10 +50,17 @@ namespace Mobile.Droid
 			{
 				var cartService = App.Container.GetInstance<ICartService>();
 				var print = new MobileMultipagePrint(cartService.CurrentCart, new Template { Name = book.BookId.ToString() }, PhotoBook(book.Sku));
-				var coverPhoto = book.Cover?.Photos?.FirstOrDefault()?.PhotoData;
+				var coverPhoto = (book.Cover?.Photos?.FirstOrDefault() ?? book.Pages?.FirstOrDefault(p => p.Photos?.Count > 0)?.Photos[0])?.PhotoData;
 				if (coverPhoto != null)
 				{
-					print.PreviewPath = RequestImageUrl(coverPhoto.PhotoSource, coverPhoto.PhotoId, ValsatoCloudPhotoSize.Medium);
+					string preview = RequestImageUrl(coverPhoto.PhotoSource, coverPhoto.PhotoId, ValsatoCloudPhotoSize.Medium);
+					if (coverPhoto.PhotoSource != nameof(RepositorySource.Device))
+					{
+						string file = Path.Combine(LocalFolders.AppData, $"PhotoBook{book.BookId}.jpg");
+						File.WriteAllBytes(file, await PhotoApi.Http.GetByteArrayAsync(preview));
+						preview = file;
+					}
+					print.PreviewPath = preview;
 				}
 				await cartService.AddToCart(print);
 				await cartService.Save();

@@ -115,7 +115,7 @@ namespace Android.Content.Res
 
 namespace Android.OS
 {
-    public enum BuildVersionCodes { Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29, R = 30 }
+    public enum BuildVersionCodes { Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29, R = 30, Tiramisu = 33 }
 
     public class Build : JObject
     {
@@ -525,6 +525,16 @@ namespace AndroidX.Core.Content
     {
         protected ContextCompat () { }
         public static Drawable GetDrawable (Context context, int id) => throw Android.AndroidHost.Missing ();
+        public static Permission CheckSelfPermission (Context context, string permission) => throw Android.AndroidHost.Missing ();
+    }
+}
+
+namespace AndroidX.Core.App
+{
+    public class ActivityCompat : AndroidX.Core.Content.ContextCompat
+    {
+        protected ActivityCompat () { }
+        public static void RequestPermissions (Android.App.Activity activity, string[] permissions, int requestCode) => throw Android.AndroidHost.Missing ();
     }
 }
 

@@ -138,6 +138,12 @@ namespace Mobile.Tests
                 Assert.Contains("2 selected", Tap(phone, "icon_checkbox_unselected.xml"));
                 Assert.Contains("== Cart ==", Tap(phone, "Continue"));
                 Assert.Equal(2, phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Count));
+
+                // Each photo of either album is found again by its id as MainApplication.RequestImageUrl finds it.
+                var albums = phone.OnUi(() => App.CloudProvider.GetProvider(RepositorySource.GooglePhotos).Albums.ToList());
+                Assert.Equal(new[] { "Roses and boats", "Lakeside" }, albums.Select(a => a.DisplayName));
+                var photos = albums.SelectMany(a => a.Photos).ToList();
+                Assert.All(photos, p => Assert.Equal(p.ScreenSizeUrl, photos.First(q => q.Id == p.Id).ScreenSizeUrl));
             }
         }
 

@@ -32,7 +32,14 @@ namespace Mobile.Droid.Services
             repository = albumRepository;
         }
 
-        public Task BuildDeviceAlbums() => Task.Run(() =>
+        /// <summary>The albums once the app may read the device's photos; none when it may not.</summary>
+        public async Task BuildDeviceAlbums()
+        {
+            if (await MainActivity.RequestPhotoRead())
+                await ReadAlbums();
+        }
+
+        Task ReadAlbums() => Task.Run(() =>
         {
             ContentResolver resolver = Android.App.Application.Context.ContentResolver;
             var albums = new Dictionary<string, Album>();

@@ -24,7 +24,7 @@ namespace Mobile.Services.ServicesApi.IntegrationServices
                 foreach (JToken item in page["albums"] ?? new JArray())
                 {
                     var album = new Album { Id = (string)item["id"], DisplayName = (string)item["title"], RepositorySource = RepositorySource.GooglePhotos };
-                    album.Photos = await GetPhotos(album.Id, token);
+                    album.Photos = await GetPhotos(album.Id, token, albums.Sum(a => a.Photos.Count));
                     album.KeyPhoto = album.Photos.FirstOrDefault();
                     albums.Add(album);
                 }
@@ -34,9 +34,10 @@ namespace Mobile.Services.ServicesApi.IntegrationServices
         }
 
         /// <summary>
-        /// An album's photos: a media item's base address with "=d" is the photo, with a size its thumbnail.
+        /// An album's photos, numbered on from the photos of the albums before it, so an id names one photo of the
+        /// account: a media item's base address with "=d" is the photo, with a size its thumbnail.
         /// </summary>
-        private static async Task<List<Photo>> GetPhotos(string albumId, string token)
+        private static async Task<List<Photo>> GetPhotos(string albumId, string token, int numbered)
         {
             var photos = new List<Photo>();
             string pageToken = null;
@@ -46,7 +47,7 @@ namespace Mobile.Services.ServicesApi.IntegrationServices
                 if (pageToken != null)
                     search["pageToken"] = pageToken;
                 JObject page = await PhotoApi.Send(HttpMethod.Post, Settings.GooglePhotosApiUrl + "mediaItems:search", token, search);
-                int first = photos.Count;
+                int first = numbered + photos.Count;
                 photos.AddRange((page["mediaItems"] ?? new JArray()).Where(i => i["mediaMetadata"]?["photo"] != null).Select((item, i) => new Photo
                 {
                     Id = first + i + 1, Guid = (string)item["id"], DisplayName = (string)item["filename"],

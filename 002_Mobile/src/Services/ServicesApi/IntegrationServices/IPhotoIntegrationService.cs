@@ -24,7 +24,7 @@ namespace Mobile.Services.ServicesApi.IntegrationServices
     /// </summary>
     public static class PhotoApi
     {
-        private static readonly HttpClient Http = new HttpClient();
+        public static readonly HttpClient Http = new HttpClient();
 
         public static async Task<JObject> Send(HttpMethod method, string url, string token, JObject body = null)
         {
