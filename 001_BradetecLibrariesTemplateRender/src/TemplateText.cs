@@ -96,7 +96,16 @@ namespace Bradetec.Libraries.TemplateRender
             }
 
             //Default usecase and backup for mislabled fonts.
-            return SKTypeface.FromFamilyName(this.Typeface);
+            return FromTypefaceName(this.Typeface);
+        }
+
+        private static SKTypeface FromTypefaceName(string typeface)
+        {
+            var parts = typeface?.Split('/') ?? new string[] { null };
+            var style = parts.Length > 1 ? parts[1].ToLowerInvariant() : "";
+            var weight = style.Contains("bold") ? SKFontStyleWeight.Bold : SKFontStyleWeight.Normal;
+            var slant = style.Contains("italic") ? SKFontStyleSlant.Italic : SKFontStyleSlant.Upright;
+            return SKTypeface.FromFamilyName(parts[0], weight, SKFontStyleWidth.Normal, slant);
         }
 
         /// <summary>
@@ -158,9 +167,8 @@ namespace Bradetec.Libraries.TemplateRender
             // to feedback text since it contains vertical tab
             if (UserText != null)
             {
-                // Writes the wrapped lines back joined with U+2028, so UserText afterwards holds
-                // the wrapped form rather than the text as typed.
-                UserText = String.Join(new string('\u2028', 1), lines);
+                // Writes the typed line breaks back as U+2028; the text itself is kept as typed.
+                UserText = String.Join(new string('\u2028', 1), UserText.Split(new char[] { '\u2028', '\n' }));
             }
         }
 
@@ -541,7 +549,7 @@ namespace Bradetec.Libraries.TemplateRender
 
         /// <summary>
         /// Reads default scheme colours from the part of Name after the first ':' as a comma list.
-        /// More than three entries would overflow schemeDefaultFontColor.
+        /// Entries beyond the length of schemeDefaultFontColor are ignored.
         /// </summary>
         public void InitText()
         {
@@ -554,7 +562,7 @@ namespace Bradetec.Libraries.TemplateRender
                     {
                         string nameWithDefaultColour = Name.Substring(index + 1);
                         string[] arryDefColor = nameWithDefaultColour.Split(',');
-                        for (int i = 0; i < arryDefColor.Count(); i++)
+                        for (int i = 0; i < arryDefColor.Count() && i < schemeDefaultFontColor.Length; i++)
                         {
                             schemeDefaultFontColor[i] = arryDefColor[i];
                         }
