@@ -15,13 +15,13 @@ namespace Mobile.Controls
         #region Bindable Properties
         public int CultureHeight
         {
-            get { return (int)GetValue(CultureHeightChange); }
+            get { return (int)(double)GetValue(CultureHeightChange); }
             set { SetValue(CultureHeightChange, value); }
         }
 
         public int FontZoomHeight
         {
-            get { return (int)GetValue(IncreasedFontSizeHeight); }
+            get { return (int)(double)GetValue(IncreasedFontSizeHeight); }
             set { SetValue(IncreasedFontSizeHeight, value); }
         }
 
