@@ -91,6 +91,8 @@ namespace Mobile.Controls
                 // _targetLayout still holds this element's bounds, captured when its bubble was
                 // shown.
                 _elements[_currentPosition].Layout(_targetLayout);
+                _elements[_currentPosition].BackgroundColor = _previousHighlightColor;
+                _highlightedObject = null;
                 InfoIconDoneEvent();
             }
             else if (_currentPosition > _elements.Length - 1)
@@ -386,8 +388,8 @@ namespace Mobile.Controls
         {
             // Reset so the tour can run again on this instance.
             _currentPosition = 0;
-            // With highlightOn false the view argument isn't used. This sets _highlightedObject's
-            // background Transparent, clears it and removes the page dim.
+            // With highlightOn false the view argument isn't used. _highlightedObject was already
+            // cleared when the last element's colour was restored; this removes the page dim.
             HighLightController(_elements[_currentPosition], false);
             _infoIconTapped = false;
             _tooltipsRunning = false;
