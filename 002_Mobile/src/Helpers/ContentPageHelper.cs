@@ -15,7 +15,7 @@ namespace Mobile.Helpers
 			UpdateToolBarBadge(page, item);
 			// Only a toolbar item with an icon gets the spoken cart label as text; a text-only
 			// item is left blank.
-			if (!item.Icon.File.Equals(string.Empty) && !item.Icon.Equals(string.Empty))
+			if (item.Icon != null && !string.IsNullOrEmpty(item.Icon.File) && !item.Icon.Equals(string.Empty))
 				item.Text = CartAccessibility();
 			else
 				item.Text = string.Empty;
