@@ -862,7 +862,14 @@ namespace Mobile.Models
             {
                 var printItem = printItems[i];
                 printItem.PropertyChanged += OnItemPropertyChanged;
-                this.InsertPrintItem(printItem, currentPrintItems);
+                if (currentPrintItems.Any(x => x is MobilePrint && ViewModel.ArePhotosTheSame(((MobilePrint)x).FirstPhoto, printItem.FirstPhoto)))
+                {
+                    this.InsertPrintItem(printItem, currentPrintItems);
+                }
+                else
+                {
+                    currentPrintItems.Add(printItem);
+                }
             }
 
             head = head.Concat(currentPrintItems).ToList();
@@ -1031,7 +1038,7 @@ namespace Mobile.Models
         public void RemoveMultipleItems(IEnumerable<MobilePrint> prints)
         {
             var cellsForRemoval = new List<CartCell>(prints);
-            var productTypes = prints.Select(p => p.ProductType).Distinct();
+            var productTypes = prints.Select(p => p.ProductType).Distinct().ToList();
 
             // find header of product types of the items being removed (possible to have different product types in one call)
             foreach (var productType in productTypes)
