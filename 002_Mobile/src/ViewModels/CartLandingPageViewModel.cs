@@ -311,6 +311,7 @@ namespace Mobile.ViewModels
                 else
                 {
                     ((VisualElement)App.CartLandingPage.CartLayout).IsEnabled = true;
+                    AreButtonsEnabled = true;
                     return;
                 }
             }
@@ -487,7 +488,15 @@ namespace Mobile.ViewModels
                     }
                     catch (Exception)
                     {
+                        if (_loadingPageService.IsShowing)
+                        {
+                            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                            {
+                                _loadingPageService.HideLoadingPage();
+                            });
+                        }
                         await Application.Current.MainPage.DisplayAlert(AppResources.ServiceNotAvailable, AppResources.NoServiceMessagebody, AppResources.OK);
+                        AreButtonsEnabled = true;
                         return;
                     }
 
