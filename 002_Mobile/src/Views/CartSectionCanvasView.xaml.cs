@@ -68,7 +68,7 @@ namespace Mobile.Views {
 			MobilePrint print = e.Item as MobilePrint;
 
 			ViewModel.SetCroppedThumbnailBytes (print);
-			((CartLandingPageViewModel)this.BindingContext).CheckLowResolution(print);
+			((CartLandingPageViewModel)App.CartLandingPage.BindingContext).CheckLowResolution(print);
 		}
 
 		async void QuantityEntry_TextChanged (object sender, TextChangedEventArgs e) {
