@@ -141,11 +141,12 @@ namespace Mobile.Views
                 //if checked and res device is too low, prompt user for priority
                 if (!photo.IsResolutionOkay)
                 {
-                    if (!photo.IsSelected)
+                    if (photo.IsSelected)
                     {
                         var result = await DisplayAlert(Localization.Resx.AppResources.WishToContinue, Localization.Resx.AppResources.LowResolutionWarning, Localization.Resx.AppResources.OK, Localization.Resx.AppResources.Cancel);
                         if (!result)
                         {
+                            photo.IsSelected = false;
                             return;
                         }
                     }
