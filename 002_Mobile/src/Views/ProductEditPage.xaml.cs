@@ -64,6 +64,12 @@ namespace Mobile.Views
         public static MobilePrint _currentMPrint { get; set; }
         ChangeSizeView _changeSizeView = null;
         private bool _layoutDisabled = false;
+        private bool _isLandscapeLayout = false;
+        private double _portraitCanvasWidth;
+        private double _portraitControlsWidth;
+        private LayoutOptions _portraitControlsHorizontal;
+        private LayoutOptions _portraitControlsVertical;
+        private StackOrientation _portraitOrientation;
 
         /// <summary>
         /// Paint runs on every redraw, so this one-shot flag limits the resolution tooltip to once
@@ -240,6 +246,15 @@ namespace Mobile.Views
                 // the side column while the header wrapper is hidden.
                 if (width > height)
                 {
+                    if (!_isLandscapeLayout)
+                    {
+                        _portraitCanvasWidth = canvasView.WidthRequest;
+                        _portraitControlsWidth = ProductControls.WidthRequest;
+                        _portraitControlsHorizontal = ProductControls.HorizontalOptions;
+                        _portraitControlsVertical = ProductControls.VerticalOptions;
+                        _portraitOrientation = Controls.Orientation;
+                        _isLandscapeLayout = true;
+                    }
                     canvasView.WidthRequest = padding;
                     canvasView.HorizontalOptions = LayoutOptions.StartAndExpand;
                     ProductControls.WidthRequest = padding;
@@ -251,6 +266,15 @@ namespace Mobile.Views
                 }
                 else
                 {
+                    if (_isLandscapeLayout)
+                    {
+                        canvasView.WidthRequest = _portraitCanvasWidth;
+                        ProductControls.WidthRequest = _portraitControlsWidth;
+                        ProductControls.HorizontalOptions = _portraitControlsHorizontal;
+                        ProductControls.VerticalOptions = _portraitControlsVertical;
+                        Controls.Orientation = _portraitOrientation;
+                        _isLandscapeLayout = false;
+                    }
                     canvasView.HorizontalOptions = LayoutOptions.FillAndExpand;
                     var y = AddToCartBtn.Height + Controls.Height + HeaderStack.Height + 50;
                     // Portrait height uses the heights of the other parts from the previous layout
