@@ -114,9 +114,14 @@ namespace Mobile.Views.SubViews
                 CountryRegion = App.CountryRegion,
             };
             // The chosen address is verified again to get its tax rates. If the result is null,
-            // the address is still applied but TaxRate and ShippingTaxRate keep their previous
-            // values.
+            // the address is not applied.
             VerifyAddressResponse verifyAddressResponse = await VerifyAddress(request);
+            if (verifyAddressResponse == null)
+            {
+                _callingPage.SetActivityIndicator(false);
+                await _callingPage.DisplayAlert(Localization.Resx.AppResources.ServiceNotAvailable, Localization.Resx.AppResources.NoServiceMessagebody, Localization.Resx.AppResources.OK);
+                return;
+            }
 
             _cartService.CurrentCart.ShipTo.Street = _shippingAddress.AddressLine1;
             _cartService.CurrentCart.ShipTo.Street2 = _shippingAddress.AddressLine2;
@@ -162,13 +167,14 @@ namespace Mobile.Views.SubViews
         {
             try
             {
-                // Any failure, network or JSON, comes back as null instead of an exception, so a
-                // failed lookup does not stop the address change.
+                // Any failure, network or JSON, is logged and comes back as null instead of an
+                // exception.
                 var response = await _serviceApi.PostJson(App.GetApiDetails(ApiService.Function), addressRequest);
                 return Newtonsoft.Json.JsonConvert.DeserializeObject<VerifyAddressResponse>(response);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                await App.Container.GetInstance<ITelemetryService>().TrackError(ex, new Dictionary<string, string> { { "Method", "AddressVerificationView::VerifyAddress" } });
                 return null;
             }
         }
