@@ -88,7 +88,7 @@ namespace Mobile.Views.SubViews
             
             // Shows whatever source was rendered and hides the spinner on the UI thread.
             Device.BeginInvokeOnMainThread(new Action(() => {
-                currentimage.Source = this.Photo.Source;
+                currentimage.Source = this.Photo?.Source;
                 this.SetSpinners(false);
             }));
         }
@@ -114,11 +114,12 @@ namespace Mobile.Views.SubViews
                         SKBitmap scaledbitmap = SKBitmap.Decode(codec, targetInfo);
                         SKDynamicMemoryWStream streamPixmap = new SKDynamicMemoryWStream();
                         SKPixmap.Encode(streamPixmap, scaledbitmap, SKEncodedImageFormat.Png, 90);
+                        byte[] pngBytes = streamPixmap.DetachAsData().ToArray();
                         Photo.Source = ImageSource.FromStream(() =>
                         {
                             // The factory runs each time the image loads, so it builds a new
                             // stream positioned at the start.
-                            MemoryStream ms = new MemoryStream(streamPixmap.DetachAsData().ToArray())
+                            MemoryStream ms = new MemoryStream(pngBytes)
                             {
                                 Position = 0
                             };
@@ -187,7 +188,8 @@ namespace Mobile.Views.SubViews
             AbsoluteLayout.SetLayoutBounds(Indicator,
             new Rectangle(0.5, 0.5,
             AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize));
-            MainContainer.Children.Add(Indicator);
+            if (!MainContainer.Children.Contains(Indicator))
+                MainContainer.Children.Add(Indicator);
         }
 
         /// <summary>
