@@ -58,12 +58,14 @@ namespace Mobile.Views.SubViews
 
 
  
-                // A repeat tap on the last chosen option clears the choice and returns before
-                // anything else is updated.
+                // A repeat tap on the last chosen option clears the choice, resets Continue to an
+                // empty SortSelect and returns early.
                 if (lastTappedOption == tappedOption)
                 {
                     tappedOption.SetValue(AutomationProperties.HelpTextProperty, tappedOption.ViewModel.LabelName + AppResources.AccessibilityNotSelected);
                     SelectedSortOption = null;
+                    lastTappedOption = null;
+                    ThemeSortContinue.CommandParameter = new SortSelect();
                     return;
                 }
 
@@ -90,6 +92,7 @@ namespace Mobile.Views.SubViews
         void UnselectAllOption(object sender, EventArgs e)
         {
             AvailableSortOptions.ToList().ForEach(x => x.ViewModel.UnselectRadioButtonMethod());
+            lastTappedOption = null;
 
 
         }
