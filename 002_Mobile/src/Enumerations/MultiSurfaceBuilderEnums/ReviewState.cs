@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Input;
 using Mobile.Extensions;
 using Xamarin.Forms;
@@ -28,12 +29,19 @@ namespace Mobile.Enumerations.MultiSurfaceBuilderEnums
         public override bool IsEditState => false;
 
         /// <summary>
-        /// Unlike Normal and Edit, this always pushes the cart page without checking whether it is
-        /// already on the stack.
+        /// Returns to the cart page if it is already on the stack; otherwise pushes it.
         /// </summary>
         public override ICommand GotoCartLandingPage => new Command(async navigation =>
         {
-            await ((INavigation)navigation).PushAsync(App.CartLandingPage);
+            var nav = (INavigation)navigation;
+            if (nav.NavigationStack.Contains(App.CartLandingPage))
+            {
+                await App.PopToPage(typeof(Mobile.Views.CartLandingPage));
+            }
+            else
+            {
+                await nav.PushAsync(App.CartLandingPage);
+            }
         });
 
         public override bool IsInitialLoadOfTemplateTextPropertyRequired => false;
