@@ -57,13 +57,15 @@ namespace Mobile.Views
                 newButton.BindingContext = _productPreviewVm;
                 newButton.HeightRequest = 40;
                 newButton.WidthRequest = 40;
-                newButton.Source = ImageSource.FromFile(color);
+                newButton.Source = ImageSource.FromFile(_foilcolorsImage[i]);
+                newButton.BackgroundColor = Color.FromHex(color);
                 newButton.SetBinding(ImageButton.CommandProperty, "ColorRadioButtonClickedCommand");
                 // The command gets the zero-based position of the colour.
                 newButton.CommandParameter = i;
                 newButton.Clicked += ThemeColorControl_ColorRadioButton_Clicked;
                 newButton.SetValue(AutomationProperties.IsInAccessibleTreeProperty, true);
                 newButton.AutomationId = AppResources.AccessibilityColorScheme + (i + 1);
+                ThemeContainer.Children.Add(CreateFrameAroundThemeColorButtons(newButton));
                 ThemeContainer.ForceLayout();
                 i++;
             }
@@ -232,6 +234,8 @@ namespace Mobile.Views
             // The stored key is lowercased before the lookup. A key not in _foilcolors gives -1,
             // so no button starts highlighted. FoilColorIndex must not be null here.
             SelectedButtonIndex = Array.IndexOf(_foilcolors, selectedThemeColor.ToLower());
+            ThemeContainer.Children.Clear();
+            ColorNameContainer.Children.Clear();
             AddThemeColorControlbuttonsAsync(_foilcolorsList);
             SetUpApplyCancelCommandForMultiSurfaceBuilder();
         }
@@ -247,7 +251,8 @@ namespace Mobile.Views
         {
             ApplyAndCancelButton.ApplyCommand = new Command(async () =>
             {
-                _multiSurfaceVm.FoilColorIndex = _foilcolors[SelectedButtonIndex];
+                if (SelectedButtonIndex >= 0)
+                    _multiSurfaceVm.FoilColorIndex = _foilcolors[SelectedButtonIndex];
 
                 _multiSurfaceVm.HasContent = false;
                 _multiSurfaceVm.ChangeControlView();
