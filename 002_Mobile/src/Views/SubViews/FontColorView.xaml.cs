@@ -29,9 +29,10 @@ namespace Mobile.Views.SubViews
 
                 // Without a color list, no swatches are built and Apply and Cancel get no
                 // commands.
-                if (_viewModel.FontColorList != null)
+                if (_viewModel?.FontColorList != null)
                 {
                     selectedFontColorIndex = previousFontColorIndex;
+                    ThemeContainer.Children.Clear();
                     AddFontColorButtons(_viewModel.FontColorList.ToArray());
                     SetUpApplyCancelCommandForMultiSurfaceBuilder();
                 }
