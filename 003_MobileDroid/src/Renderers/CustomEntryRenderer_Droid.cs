@@ -48,10 +48,14 @@ namespace Mobile.Droid.Renderers
 
 				var font = entry.FontFamily;
 
-				// FontFamily is treated as a file path here, not as an asset or font name.
-				var typeface = Typeface.CreateFromFile(font);
+				// A FontFamily that names an existing file is loaded from that path; other names
+				// are left as applied by the base renderer.
+				if (System.IO.File.Exists(font))
+				{
+					var typeface = Typeface.CreateFromFile(font);
 
-				Control.Typeface = typeface;
+					Control.Typeface = typeface;
+				}
 
 			}
 
