@@ -96,6 +96,7 @@ namespace Xamarin.Forms.Platform.Android
     public class CellRenderer
     {
         protected Cell Cell { get => throw global::Android.AndroidHost.Missing (); set => throw global::Android.AndroidHost.Missing (); }
+        protected virtual AView GetCellCore (Cell item, AView convertView, ViewGroup parent, Context context) => throw global::Android.AndroidHost.Missing ();
         protected virtual void OnCellPropertyChanged (object sender, PropertyChangedEventArgs e) { }
     }
 

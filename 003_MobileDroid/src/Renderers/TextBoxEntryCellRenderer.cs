@@ -11,6 +11,14 @@ namespace Mobile.Droid.Renderers
     /// </summary>
     public class TextBoxEntryCellRenderer : EntryCellRenderer
     {
+        private global::Android.Views.View _cellView;
+
+        protected override global::Android.Views.View GetCellCore(Xamarin.Forms.Cell item, global::Android.Views.View convertView, global::Android.Views.ViewGroup parent, global::Android.Content.Context context)
+        {
+            _cellView = base.GetCellCore(item, convertView, parent, context);
+            return _cellView;
+        }
+
         protected override void OnCellPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             base.OnCellPropertyChanged(sender, e);
@@ -26,6 +34,7 @@ namespace Mobile.Droid.Renderers
                     gd.SetShape(ShapeType.Rectangle);
                     gd.SetColor(cell.BorderColor.ToAndroid());
                     gd.SetStroke(cell.BorderWidth, cell.BorderColor.ToAndroid());
+                    _cellView?.SetBackground(gd);
                 }
 
 
