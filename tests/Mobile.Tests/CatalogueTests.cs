@@ -90,6 +90,32 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void TheChosenSortTappedAgainIsDroppedAndCanBeChosenAgainAsAfterCancel()
+        {
+            using (Phone phone = _fixture.StartApp())
+            {
+                OpenKidsBirthdayCards(phone);
+                Tap(phone, "Sort By");
+                Tap(phone, "Newest");
+                Tap(phone, "Newest");
+                Tap(phone, "button: Continue");
+                Assert.Contains("Balloons | Dinosaurs", phone.Screen());
+
+                Tap(phone, "Sort By");
+                Tap(phone, "Newest");
+                Tap(phone, "button: Continue");
+                Assert.Contains("Dinosaurs | Balloons", phone.Screen());
+
+                Tap(phone, "Sort By");
+                Tap(phone, "button: Cancel");
+                Tap(phone, "Sort By");
+                Tap(phone, "Newest");
+                Tap(phone, "button: Continue");
+                Assert.Contains("Dinosaurs | Balloons", phone.Screen());
+            }
+        }
+
+        [Fact]
         public void FiltersOfOneKindAreAlternativesOfDifferentKindsMustAllMatch()
         {
             using (Phone phone = _fixture.StartApp())

@@ -40,6 +40,8 @@ namespace Mobile.Tests
             Environment.SetEnvironmentVariable("MOBILE_PHOTOS_FOLDER", Path.Combine(Folder, "photos"));
             Photo("Holiday", "beach.jpg", 1800, 1200, SKColors.SkyBlue);
             Photo("Holiday", "sun.jpg", 1200, 1800, SKColors.Gold);
+            // Too small for a good 4x6 print.
+            Photo("Old phone", "tiny.jpg", 300, 200, SKColors.Gray);
         }
 
         private void Photo(string album, string name, int width, int height, SKColor color)

@@ -68,6 +68,33 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void ALowResolutionPrintIsWarnedOfWhenTickedAndCancelLeavesItUnticked()
+        {
+            using (Phone phone = StartSignedOut())
+            {
+                Tap(phone, "Prints |");
+                Tap(phone, "Get Started");
+                Tap(phone, "Device Photos");
+                Tap(phone, "Old phone");
+                // Its low resolution is found once its print is in the cart.
+                string added = Tap(phone, "icon_checkbox_unselected.xml");
+                Assert.Contains("icon_res_low.xml", added);
+
+                string untick = Tap(phone, "icon_checkbox_selected.xml");
+                Assert.Contains("This photo will be removed from your cart.", untick);
+                Assert.DoesNotContain("resolution is low", untick);
+                Tap(phone, "OK");
+                Assert.Empty(phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems()));
+
+                Assert.Contains("resolution is low", Tap(phone, "icon_checkbox_unselected.xml"));
+                string cancelled = Tap(phone, "Cancel");
+                Assert.Contains("0 selected", cancelled);
+                Assert.Contains("icon_checkbox_unselected.xml", cancelled);
+                Assert.Empty(phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems()));
+            }
+        }
+
+        [Fact]
         public void PhotoCentreRefusesAWrongPasswordThenListsTheAccountsAlbums()
         {
             using (Phone phone = StartSignedOut())
