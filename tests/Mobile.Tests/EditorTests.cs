@@ -7,6 +7,8 @@ using Mobile.Models;
 using Mobile.Services.Account;
 using Mobile.ViewModels;
 using SkiaSharp;
+using SkiaSharp.Views.Forms;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Mobile.Tests
@@ -133,6 +135,13 @@ namespace Mobile.Tests
                     Tap(phone, "Size");
                     Tap(phone, "iconRadioButtonUnSelected.png");
                     Assert.Contains("16x20 Canvas: $59.99", Tap(phone, "button: Continue"));
+
+                    // Turned to landscape and back, the canvas takes its portrait width again.
+                    Page page = phone.OnUi(() => App.MainNavgation.NavigationStack.Last());
+                    var canvas = phone.OnUi(() => page.FindByName<SKCanvasView>("canvasView"));
+                    (Rectangle portrait, double width) = phone.OnUi(() => (page.Bounds, canvas.WidthRequest));
+                    phone.OnUi(() => { page.Layout(new Rectangle(0, 0, portrait.Height, portrait.Width)); page.Layout(portrait); });
+                    Assert.Equal(width, phone.OnUi(() => canvas.WidthRequest));
 
                     Assert.Contains("== Cart ==", Tap(phone, "button: Add to Cart"));
                     Assert.Contains("CNV-16x20", phone.OnUi(() => Steps.Cart.CurrentCart.GetAllItems().Select(i => i.ProductSku).ToList()));

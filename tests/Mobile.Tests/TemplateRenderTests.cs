@@ -97,6 +97,36 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void WrappedTextKeepsTheTextAsTyped()
+        {
+            Template template = NewTemplate(1, 1, SKColors.White);
+            var text = new TemplateText() { BoundingRect = Inches(0, 0, 1, 1), Placeholder = true, MultiLine = true, FontColor = SKColors.Black, FontSize = 12, Typeface = "DejaVu Sans" };
+            const string typed = "Happy birthday to the best  grandma in the world";
+            text.SetUserText(typed);
+            Add(template, text);
+
+            Assert.True(template.Render(true, false));
+            Assert.Equal(typed, text.UserText);
+        }
+
+        [Fact]
+        public void TypefaceStyleAfterTheSlashDrawsTheStyledFace()
+        {
+            int Dark(string typeface)
+            {
+                Template template = NewTemplate(2, 1, SKColors.White);
+                var text = new TemplateText() { BoundingRect = Inches(0, 0, 2, 1), Placeholder = true, FontColor = SKColors.Black, FontSize = 24, Typeface = typeface };
+                text.SetUserText("MM");
+                Add(template, text);
+                template.Render(true, false);
+                return Enumerable.Range(0, 200 * 100).Count(i => Near(template.Image.GetPixel(i % 200, i / 200), SKColors.Black));
+            }
+
+            int regular = Dark("DejaVu Sans"), bold = Dark("DejaVu Sans/Bold");
+            Assert.True(bold > regular * 1.2, $"bold {bold}, regular {regular} text pixels");
+        }
+
+        [Fact]
         public void RenderRegionsChooseWhatScreenAndPrintShow()
         {
             Template template = NewTemplate(2, 1, SKColors.White);
