@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
@@ -233,6 +234,66 @@ namespace Mobile.Tests
                 {
                     phone.OnUi(() => Settings.ServicesShipToHome = false);
                 }
+            }
+        }
+
+        /// <summary>Empties the cart as the user does; its Shop Now, off while the cart's buttons are, leads home.</summary>
+        private static void EmptyAndShopAgain(Phone phone)
+        {
+            Tap(phone, "Empty Cart");
+            string empty = Tap(phone, "OK");
+            Assert.Contains("Your cart is empty", empty);
+            Assert.DoesNotContain("(off)", empty);
+            Assert.Contains("Prints | As low as", Tap(phone, "Shop Now"));
+        }
+
+        [Fact]
+        public void CheckoutWithAPhotoGoneFromThePhoneCancelledKeepsItAndTheCartsButtonsOn()
+        {
+            using (Phone phone = StartWithTwoPrints(_fixture))
+            {
+                string photo = Path.Combine(_fixture.Folder, "photos", "Holiday", "beach.jpg");
+                File.Move(photo, photo + ".gone");
+                try
+                {
+                    Assert.Matches(@"== alert: Missing Photos ==(.|\n)*\n beach\.jpg\n", Tap(phone, "Checkout"));
+                    Assert.Contains("Cart, 2 items", Tap(phone, "Cancel"));
+                    EmptyAndShopAgain(phone);
+                }
+                finally
+                {
+                    File.Move(photo + ".gone", photo);
+                }
+            }
+        }
+
+        [Fact]
+        public void CheckoutToHomeWithTheBackendOutOfReachSaysSoAndLeavesTheCartUsable()
+        {
+            // Without store pickup, Checkout goes straight to shipping home; the cart reads that as it is made.
+            Settings.ServicesShipToStore = false;
+            try
+            {
+                using (Phone phone = StartWithTwoPrints(_fixture))
+                {
+                    string api = Settings.GetWhitelabelApiUrl(false);
+                    phone.OnUi(() => Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("whitelabel_api_url_prod", "http://127.0.0.1:1/api/"));
+                    try
+                    {
+                        Tap(phone, "Checkout");
+                        Assert.Contains("== alert: Service Unavailable ==", Tap(phone, "No"));
+                        Assert.StartsWith("== Cart ==", Tap(phone, "OK"));
+                        EmptyAndShopAgain(phone);
+                    }
+                    finally
+                    {
+                        phone.OnUi(() => Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("whitelabel_api_url_prod", api));
+                    }
+                }
+            }
+            finally
+            {
+                Settings.ServicesShipToStore = true;
             }
         }
     }
