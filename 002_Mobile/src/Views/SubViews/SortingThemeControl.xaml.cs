@@ -32,7 +32,7 @@ namespace Mobile.Views.SubViews
             // One recognizer serves every option; the sender tells which option was tapped.
             ContentTapped.Tapped += ContentTappedAction;
             int increment = 0;
-            foreach (var name in Models.FilterSelection_testdata_.SortingOptions.SortingTitle)
+            foreach (var name in Models.FilterSelection.SortingOptions.SortingTitle)
             {
                 ExpandableListElement Element = new ExpandableListElement(name);
                 AvailableSortOptions.Add(Element);

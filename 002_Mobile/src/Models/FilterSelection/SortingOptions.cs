@@ -1,6 +1,6 @@
 using Mobile.Localization.Resx;
 
-namespace Mobile.Models.FilterSelection_testdata_
+namespace Mobile.Models.FilterSelection
 {
     /// <summary>
     /// This array stores the sorting options.
