@@ -66,14 +66,14 @@ namespace Mobile.Views.SubViews
                 MobileShippingAddress last = _addresses.LastOrDefault();
                 last.SelectButtonText = Localization.Resx.AppResources.UseAddressEntered;
             }
-            // firstENTERED holds the first suggestion and lastSUGGESTED holds the entered address
+            // firstSuggested holds the first suggestion and lastEntered holds the entered address
             // appended above. Re-adding them in this order puts the entered address at index 0 and
             // the suggestion at index 1.
-            MobileShippingAddress firstENTERED = _addresses.FirstOrDefault();
-            MobileShippingAddress lastSUGGESTED= _addresses.LastOrDefault();
+            MobileShippingAddress firstSuggested = _addresses.FirstOrDefault();
+            MobileShippingAddress lastEntered = _addresses.LastOrDefault();
             _addresses.Clear();
-            _addresses.Add(lastSUGGESTED);
-            _addresses.Add(firstENTERED);
+            _addresses.Add(lastEntered);
+            _addresses.Add(firstSuggested);
 
             if (_addresses != null)
             {
