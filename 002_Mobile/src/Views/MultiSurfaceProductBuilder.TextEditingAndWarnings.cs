@@ -76,7 +76,7 @@ namespace Mobile.Views
                 verticalScaleFactor = GetVerticalScaleFactor();
                 var textObjectOnScreenCoordinates =
                     _viewModel.GetOnScreenCoordinateOfTemplateObjectRect(textObj, horizontalScaleFactor, verticalScaleFactor);
-                var xamTextBoxHeight = (((float)textObjectOnScreenCoordinates.Height) / 72f);
+                var xamTextBoxHeight = (textObjectOnScreenCoordinates.Height / 72f);
                 // Font size scales the template size by on-screen height over bounding height.
                 // Example: FontSize 12, on-screen height 144 (144 / 72 = 2), BoundingRect height
                 // 720 (720 / 1440 = 0.5), giving 12 * 2 / 0.5 = 48. This assumes a non-zero
@@ -433,7 +433,7 @@ namespace Mobile.Views
                     TapGestureRecognizer warnningTapGestureRecognizer = new TapGestureRecognizer();
                     warnningTapGestureRecognizer.Tapped += CropWarnningIconTapped;
 
-                    warningIcon.Layout(new Rectangle((double)warningIcon.X, (double)warningIcon.Y, (double)warningIcon.Width, (double)warningIcon.Height));
+                    warningIcon.Layout(new Rectangle(warningIcon.X, warningIcon.Y, warningIcon.Width, warningIcon.Height));
                     warningIcon.Margin = new Thickness(5, 5);
                     CropWarningViews.Add(tempObject.Id.ToString(), warningIcon);
                     MultiBuilderPage.Children.Add(warningIcon);

@@ -310,7 +310,7 @@ namespace Mobile.Views
 
            foreach (string s in LowResWarningViews.Keys)
            {
-               ((View)LowResWarningViews[s]).IsVisible = false;
+               LowResWarningViews[s].IsVisible = false;
            }
         }
 
@@ -509,23 +509,23 @@ namespace Mobile.Views
                 TemplateRect r2 = _viewModel.GetOnScreenCoordinateOfTemplateObjectRect(selectedObject, thh, tvh);
                 Rectangle rb = ViewHelper.ToXamarinRect(r2);
 
-                ((VisualElement)(Editor)entryToMove).Scale = tscale;
-                ((VisualElement)entryToMove).TranslationY = rb.Center.Y - _selectedObjectBeforeKeyboard.Center.Y;
-                ((VisualElement)entryToMove).TranslationX = rb.Center.X - _selectedObjectBeforeKeyboard.Center.X;
+                entryToMove.Scale = tscale;
+                entryToMove.TranslationY = rb.Center.Y - _selectedObjectBeforeKeyboard.Center.Y;
+                entryToMove.TranslationX = rb.Center.X - _selectedObjectBeforeKeyboard.Center.X;
 
                 // The normal has to be pre divided so it can be multiplied in editor to get a good size
                 float oneInchHeight =
-                    (float) selectedObject.BoundingRect.Height / 1440f;
+                    selectedObject.BoundingRect.Height / 1440f;
                 // Example: a BoundingRect height of 2880 gives 2, and r2 height 144 gives 2
                 // inches. FontSize 12 at scale 1 stays 12. At scale 0.5 it becomes 24, because the
                 // view's Scale shrinks it back.
-                float desiredInches = (float) r2.Height / 72f;
+                float desiredInches = r2.Height / 72f;
 
                 string currentFont = entryToMove.FontFamily;
                 entryToMove.FontFamily = "";
-                float newFontSize = ((TemplateText) (object) selectedObject).FontSize * desiredInches /
+                float newFontSize = ((TemplateText)selectedObject).FontSize * desiredInches /
                                     oneInchHeight /
-                                    (float)((VisualElement)entryToMove).Scale;
+                                    (float)entryToMove.Scale;
                 entryToMove.FontSize = newFontSize;
 
                 // The canvas zoom is chosen so the object fills the tighter axis. For example, a
@@ -534,12 +534,12 @@ namespace Mobile.Views
                                  GetHorizontalScaleFactor(), selectedObject.GetPixelRect().Width));
                 double cfy =  (CanvasView.Height / TemplateHelper.GetXamarinCordinates(_viewModel.Template,
                                  GetHorizontalScaleFactor(), selectedObject.GetPixelRect().Height));
-                ((VisualElement)CanvasView).Scale = Math.Min(cfx, cfy);
-                ((VisualElement)CanvasView).TranslationY = this._verticalShiftOfCanvas * ((VisualElement)CanvasView).Scale;
-                ((VisualElement)CanvasView).TranslationX = (this._horizontalShiftOfCanvas) * ((VisualElement)CanvasView).Scale;
-                ((VisualElement)entryToMove).TranslationY += this._verticalShiftOfCanvas;
-                ((VisualElement)entryToMove).TranslationX += this._horizontalShiftOfCanvas;
-                ((VisualElement)entryToMove).Scale *= ((VisualElement)CanvasView).Scale;
+                CanvasView.Scale = Math.Min(cfx, cfy);
+                CanvasView.TranslationY = this._verticalShiftOfCanvas * CanvasView.Scale;
+                CanvasView.TranslationX = (this._horizontalShiftOfCanvas) * CanvasView.Scale;
+                entryToMove.TranslationY += this._verticalShiftOfCanvas;
+                entryToMove.TranslationX += this._horizontalShiftOfCanvas;
+                entryToMove.Scale *= CanvasView.Scale;
                 entryToMove.FontFamily = currentFont;
                 
                 // Only the selected object's warning stays visible and follows the editor. Its
@@ -550,12 +550,12 @@ namespace Mobile.Views
                     WarningImage wi = (WarningImage)CropWarningViews[s];
                     if (wi.ObjectId != selectedObject.Id.ToString())
                     {
-                        ((VisualElement)wi).IsVisible = false;
+                        wi.IsVisible = false;
                         continue;
                     }
-                    ((VisualElement)wi).TranslationY = ((VisualElement) entryToMove).TranslationY;
-                    ((VisualElement)wi).TranslationX = ((VisualElement) entryToMove).TranslationX;
-                    ((VisualElement)wi).Scale = Math.Min(((VisualElement) entryToMove).Scale, 2.0);
+                    wi.TranslationY = entryToMove.TranslationY;
+                    wi.TranslationX = entryToMove.TranslationX;
+                    wi.Scale = Math.Min(entryToMove.Scale, 2.0);
                 }
 
                 foreach (String s in LowResWarningViews.Keys)
@@ -563,13 +563,13 @@ namespace Mobile.Views
                     WarningImage wi = (WarningImage) LowResWarningViews[s];
                     if (wi.ObjectId != selectedObject.Id.ToString())
                     {
-                        ((VisualElement)wi).IsVisible = false;
+                        wi.IsVisible = false;
                         continue;
                     }
 
-                    ((VisualElement) wi).TranslationY = ((VisualElement) entryToMove).TranslationY;
-                    ((VisualElement) wi).TranslationX = ((VisualElement) entryToMove).TranslationX;
-                    ((VisualElement) wi).Scale = Math.Min(((VisualElement) entryToMove).Scale, 2.0);
+                    wi.TranslationY = entryToMove.TranslationY;
+                    wi.TranslationX = entryToMove.TranslationX;
+                    wi.Scale = Math.Min(entryToMove.Scale, 2.0);
                 }
             }
         }
