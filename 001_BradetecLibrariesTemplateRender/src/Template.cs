@@ -806,7 +806,7 @@ namespace Bradetec.Libraries.TemplateRender
         public bool SwapDimensions()
         {
             TemplateRect origBounds = BoundingRect;
-            TemplateRect newBounds  = new TemplateRect(0, 0, (float) origBounds.Height, (float) origBounds.Width);
+            TemplateRect newBounds  = new TemplateRect(0, 0, origBounds.Height, origBounds.Width);
             BoundingRect = newBounds;
 
             foreach (TemplateObject o in Objects)
@@ -833,7 +833,7 @@ namespace Bradetec.Libraries.TemplateRender
         public bool SwapTemplateObjectDimensions(TemplateObject obj)
         {
             TemplateRect origBounds = BoundingRect;
-            TemplateRect newBounds = new TemplateRect(0, 0, (float)origBounds.Height, (float)origBounds.Width);
+            TemplateRect newBounds = new TemplateRect(0, 0, origBounds.Height, origBounds.Width);
             BoundingRect = newBounds;
 
             TemplateRect origObj = obj.BoundingRect;
