@@ -240,7 +240,7 @@ namespace Mobile.Views
                     {
                         int templateId = -1;
 
-                        int.TryParse((string)item.Template.Name, out templateId);
+                        int.TryParse(item.Template.Name, out templateId);
 
                         // Only photobooks whose template name parses to an id reported as deleted
                         // are removed from the cart.

@@ -69,7 +69,7 @@ namespace Mobile.Views.SubViews
                     return;
                 }
 
-                SelectedSortOption = new SortSelect { SortName = tappedOption.ViewModel.LabelName, Value = ((Models.SortingOptionEnum)(int)tappedOption.ViewModel.Value) };
+                SelectedSortOption = new SortSelect { SortName = tappedOption.ViewModel.LabelName, Value = ((Models.SortingOptionEnum)tappedOption.ViewModel.Value) };
                 // Other options are found by label, so two options with the same label would stay
                 // selected together.
                 UnselectOtherSortOptions(AvailableSortOptions.Where(x => x.ViewModel.LabelName != tappedOption.ViewModel.LabelName).ToList<ExpandableListElement>());
