@@ -1252,7 +1252,7 @@ namespace Mobile.ViewModels
                 {
                     // The bounding rect is divided by 1440 to give the size passed to
                     // CreatePrintTemplate. A width of 2880 gives 2.0.
-                    Template t = TemplateHelper.CreatePrintTemplate(_savedImgForswap.BoundingRect.Width / 1440.0f, _savedImgForswap.BoundingRect.Height / 1440.0f, _savedImgForswap.Rotation, _savedImgForswap.DPI.X);
+                    Template t = TemplateHelper.CreatePrintTemplate(_savedImgForswap.BoundingRect.Width / TemplateObject.TWIPS_PER_INCH, _savedImgForswap.BoundingRect.Height / TemplateObject.TWIPS_PER_INCH, _savedImgForswap.Rotation, _savedImgForswap.DPI.X);
                     t.GetFirstImagePlaceholder().Id = _savedImgForswap.Id;
                     var mobilePrint = await ViewModel.SetupTemplate(_savedImgForswap, App.WorkingProduct, t);
                     await App.MainNavgation.PushAsyncSingle(new Mobile.Views.ProductEditPage(mobilePrint, true));

@@ -71,7 +71,7 @@ namespace Mobile.Views
                 var canvasMidPointY = _viewModel.Template.GetPixelRect().MidY;
                 var xTranslation = canvasMidPointX - selectedObject.GetPixelRect().MidX;
                 var yTranslation = canvasMidPointY - selectedObject.GetPixelRect().MidY;
-                var canvasScale = selectedObject.BoundingRect.Height / 1440f;
+                var canvasScale = selectedObject.BoundingRect.Height / TemplateObject.TWIPS_PER_INCH;
                 horizontalScaleFactor = GetHorizontalScaleFactor();
                 verticalScaleFactor = GetVerticalScaleFactor();
                 var textObjectOnScreenCoordinates =

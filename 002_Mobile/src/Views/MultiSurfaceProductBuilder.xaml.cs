@@ -515,7 +515,7 @@ namespace Mobile.Views
 
                 // The normal has to be pre divided so it can be multiplied in editor to get a good size
                 float oneInchHeight =
-                    selectedObject.BoundingRect.Height / 1440f;
+                    selectedObject.BoundingRect.Height / TemplateObject.TWIPS_PER_INCH;
                 // Example: a BoundingRect height of 2880 gives 2, and r2 height 144 gives 2
                 // inches. FontSize 12 at scale 1 stays 12. At scale 0.5 it becomes 24, because the
                 // view's Scale shrinks it back.
