@@ -27,7 +27,7 @@ namespace Mobile.Droid
 		{
 			// Below API 26 the view uses a wide viewport and hardware layers; from API 26 on it
 			// renders in software.
-			if ((int)Build.VERSION.SdkInt < 26)
+			if (Build.VERSION.SdkInt < BuildVersionCodes.O)
 			{
 				Control.Settings.UseWideViewPort = true;
 				Control.SetLayerType(Android.Views.LayerType.Hardware, null);
