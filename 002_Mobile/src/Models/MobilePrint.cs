@@ -950,10 +950,9 @@ namespace Mobile.Models
             IsCropOkay = true;
 
             TemplateImage imagePh = Template.GetFirstImagePlaceholder();
-            TemplateImage ImagePlaceholder = imagePh;
             TemplateSize imageSize = new TemplateSize(FirstPhoto.Width, FirstPhoto.Height);
             double warningThreshold = Mobile.Helpers.Settings.CropWarningThreshold;
-            IsCropOkay = ImagePlaceholder.IsCropOK(imageSize, warningThreshold);
+            IsCropOkay = imagePh.IsCropOK(imageSize, warningThreshold);
         }
 
         public async Task<bool> CheckResolution() {
@@ -962,11 +961,10 @@ namespace Mobile.Models
             IsResolutionOkay = true;
 
             TemplateImage imagePh = Template.GetFirstImagePlaceholder();
-            TemplateImage ImagePlaceholder = imagePh;
             TemplateSize imageSize = new TemplateSize(FirstPhoto.Width, FirstPhoto.Height);
             float minimumDpi = Product.GetMinimumDpi();
 
-            IsResolutionOkay = ImagePlaceholder.IsResolutionOK(imageSize, minimumDpi);
+            IsResolutionOkay = imagePh.IsResolutionOK(imageSize, minimumDpi);
             return IsResolutionOkay;
         }
         private string getFoilColor(bool suffix = false) {

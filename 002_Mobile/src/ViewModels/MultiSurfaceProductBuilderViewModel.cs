@@ -2549,10 +2549,7 @@ namespace Mobile.ViewModels
 
         public List<TemplateImage> GetAllEmptyImageplaceholder()
         {
-            List<TemplateImage> emptyImagePlacholders = TemplateHelper.GetAllEmptyImageplaceholderOfTemplates(Print.Templates);
-
-           
-            return emptyImagePlacholders;
+            return TemplateHelper.GetAllEmptyImageplaceholderOfTemplates(Print.Templates);
 
         }
 
