@@ -2020,9 +2020,9 @@ namespace Mobile.ViewModels
             }
             BuilderControlsView newContentView = new BuilderControlsView(SelectedProductOperationTab.Operations);
             newContentView.GetSelectedTheme += GetTheTheme;
-            ContentView prevControl = newContentView;
-            prevControl.BindingContext = this;
-            MultiSurfaceControlView = prevControl;
+            ContentView newControl = newContentView;
+            newControl.BindingContext = this;
+            MultiSurfaceControlView = newControl;
             if (ShowFontColorControl && (SelectedProductOperationTab.Operations.Contains(ProductOperation.EditText)
                                         || SelectedProductOperationTab.Operations.Contains(ProductOperation.EditFullBleedText)
                                         || SelectedProductOperationTab.Operations.Contains(ProductOperation.AddText)))

@@ -91,9 +91,9 @@ namespace Mobile.Views
                 // price, with wording chosen by product type.
                 if (String.IsNullOrEmpty(sp))
                 {
-                    bool ac = true;
-                    double price = _viewModel.GetLowestPrice(productType.Id, ref ac);
-                    if (ac == true)
+                    bool allSame = true;
+                    double price = _viewModel.GetLowestPrice(productType.Id, ref allSame);
+                    if (allSame == true)
                     {
                         view.ProductPrice = String.Format(AppResources.SamePriceFormat, App.TenantContext.FormatPrice((decimal)price));
                     }

@@ -151,10 +151,10 @@ namespace Mobile.Views
             else
             {
                 //This is a reupload process, so we want to make sure to update the count to reflect the mb that were already uploaded
-                long count2 = _orderUploadService.PhotosUploaded.Values.ToList().Sum(x => x.Photo.Size);
+                long uploadedPhotoBytes = _orderUploadService.PhotosUploaded.Values.ToList().Sum(x => x.Photo.Size);
                 // The photo megabytes are rebuilt from the summed raw sizes. Template megabytes
                 // were stored already converted, so they are added after the conversion.
-                UploadCount = _orderUploadService.CalculateMB(count2);
+                UploadCount = _orderUploadService.CalculateMB(uploadedPhotoBytes);
                 UploadCount += _orderUploadService.UploadedTemplatesSize;
             }
 
