@@ -2020,9 +2020,8 @@ namespace Mobile.ViewModels
             }
             BuilderControlsView newContentView = new BuilderControlsView(SelectedProductOperationTab.Operations);
             newContentView.GetSelectedTheme += GetTheTheme;
-            ContentView newControl = newContentView;
-            newControl.BindingContext = this;
-            MultiSurfaceControlView = newControl;
+            newContentView.BindingContext = this;
+            MultiSurfaceControlView = newContentView;
             if (ShowFontColorControl && (SelectedProductOperationTab.Operations.Contains(ProductOperation.EditText)
                                         || SelectedProductOperationTab.Operations.Contains(ProductOperation.EditFullBleedText)
                                         || SelectedProductOperationTab.Operations.Contains(ProductOperation.AddText)))
