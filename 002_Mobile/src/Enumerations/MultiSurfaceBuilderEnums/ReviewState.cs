@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Input;
 using Mobile.Extensions;
 using Xamarin.Forms;
@@ -29,20 +28,10 @@ namespace Mobile.Enumerations.MultiSurfaceBuilderEnums
         public override bool IsEditState => false;
 
         /// <summary>
-        /// Returns to the cart page if it is already on the stack; otherwise pushes it.
+        /// Goes to the cart as Normal does: back to the cart page if it is already on the stack,
+        /// otherwise pushed.
         /// </summary>
-        public override ICommand GotoCartLandingPage => new Command(async navigation =>
-        {
-            var nav = (INavigation)navigation;
-            if (nav.NavigationStack.Contains(App.CartLandingPage))
-            {
-                await App.PopToPage(typeof(Mobile.Views.CartLandingPage));
-            }
-            else
-            {
-                await nav.PushAsync(App.CartLandingPage);
-            }
-        });
+        public override ICommand GotoCartLandingPage => Normal.GotoCartLandingPage;
 
         public override bool IsInitialLoadOfTemplateTextPropertyRequired => false;
     }
