@@ -128,11 +128,8 @@ namespace Mobile.Views.SubViews
             _cartService.CurrentCart.ShipTo.City = _shippingAddress.City;
             _cartService.CurrentCart.ShipTo.Province = _shippingAddress.StateProvince;
             _cartService.CurrentCart.ShipTo.PostalCode = _shippingAddress.PostalCode;
-            if (verifyAddressResponse != null)
-            {
-                _cartService.CurrentCart.TaxRate = (decimal)verifyAddressResponse.TaxPercent;
-                _cartService.CurrentCart.ShippingTaxRate = (decimal)verifyAddressResponse.ShippingTaxPercent;
-            }
+            _cartService.CurrentCart.TaxRate = (decimal)verifyAddressResponse.TaxPercent;
+            _cartService.CurrentCart.ShippingTaxRate = (decimal)verifyAddressResponse.ShippingTaxPercent;
             // Any earlier payment authorization is reset because the ship-to address has changed.
             _cartService.CurrentCart.OrderPaymentAuth = false;
 
