@@ -267,9 +267,9 @@ namespace Bradetec.Libraries.TemplateRender
                 {
                     DefaultPlaceHolderText = "";
                 }
-                // SampleText is dereferenced here, so it must not be null when UserText is null.
-                // Any non-blank SampleText overrides the choice on this line.
-                SampleUserText = (SampleText.Length > 1) ? DefaultPlaceHolderText : "A";
+                // A null SampleText counts as empty. Any non-blank SampleText overrides the choice
+                // on this line.
+                SampleUserText = (SampleText?.Length > 1) ? DefaultPlaceHolderText : "A";
                 if (!string.IsNullOrWhiteSpace(SampleText)) SampleUserText = SampleText;
             }
             else SampleUserText = UserText;

@@ -1,8 +1,10 @@
 using System.IO;
+using System.Threading;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Bradetec.Libraries.TemplateRender;
 using FormsHost;
+using Mobile.Helpers;
 using Mobile.Models;
 using Mobile.Services.Account;
 using Mobile.ViewModels;
@@ -133,6 +135,9 @@ namespace Mobile.Tests
                     Assert.Equal(90, phone.OnUi(() => App.WorkingMobilePrints.Single().Template.GetFirstImagePlaceholder().ImageCrop.RotationAngle));
 
                     Tap(phone, "Size");
+                    // While the size popup is up, the cart is off: a tap on it leaves the page usable.
+                    Thread.Sleep(MultiTapHandler.TapInterval);
+                    phone.OnUi(() => App.MainNavgation.NavigationStack.Last().ToolbarItems.First().Command.Execute(null));
                     Tap(phone, "iconRadioButtonUnSelected.png");
                     Assert.Contains("16x20 Canvas: $59.99", Tap(phone, "button: Continue"));
 
@@ -227,6 +232,9 @@ namespace Mobile.Tests
                     string envelope = Tap(phone, "button: Continue to Envelope");
                     Assert.Contains("Use a return address", envelope);
                     phone.Type(Number(envelope, "entry: []"), "Sam Smith");
+                    // A name alone is no return address.
+                    Assert.Contains("== alert: Incomplete Address ==", Tap(phone, "button: Continue"));
+                    Tap(phone, "OK");
                     // With no address saved, the link says so and keeps what was typed.
                     Assert.Contains("== alert: Attention ==", Tap(phone, "Use my saved address"));
                     Assert.Contains("entry: [Sam Smith]", Tap(phone, "OK"));
@@ -301,9 +309,14 @@ namespace Mobile.Tests
                     Tap(phone, "button: Apply");
                     Assert.True(Shows(Drawing(phone), new SKColor(0x21, 0x21, 0x21)));
 
-                    phone.OnUi(() => App.Container.GetInstance<IAccountService>().SaveAccountInfo(new Account { FirstName = "Sam", Street = "1 Main St", City = "Albany", State = "NY", ZipCode = "12207" }));
+                    phone.OnUi(() => App.Container.GetInstance<IAccountService>().SaveAccountInfo(new Account { FirstName = "Sam", Street = "1 Main St", Street2 = "Apt 2", City = "Albany", State = "NY", ZipCode = "12207" }));
                     Tap(phone, "button: Continue to Envelope");
                     Assert.Contains("picker: New York", Tap(phone, "Use my saved address"));
+                    // The street field shows both lines; edited, it is the whole street.
+                    phone.Type(Number(phone.Screen(), "entry: [1 Main St, Apt 2]"), "1 Main St, Apt 2B");
+                    ReviewCard(phone);
+                    Assert.Equal("Sam|1 Main St, Apt 2B|Albany, NY, 12207", phone.OnUi(() => ((MultiSurfaceProductBuilderViewModel)App.MultiSurfaceProductBuilder.BindingContext).Print.AdditionalInfo["InternalEnvelopeReturnAddress"]));
+                    phone.Back();
                     string blank = Tap(phone, "iconRadioButtonUnSelected.png");
                     Assert.Equal(6, Regex.Matches(blank, @"\(off\) (entry|picker|Use my saved address)").Count);
                     ReviewCard(phone);

@@ -110,6 +110,16 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void TextWithNeitherUserNorSampleTextDrawsAStandInLetter()
+        {
+            Template template = NewTemplate(1, 1, SKColors.White);
+            Add(template, new TemplateText() { BoundingRect = Inches(0, 0, 1, 1), Placeholder = true, FontColor = SKColors.Black, FontSize = 48, Typeface = "DejaVu Sans" });
+
+            Assert.True(template.Render(true, false));
+            Assert.Contains(Enumerable.Range(0, 100 * 100), i => Near(template.Image.GetPixel(i % 100, i / 100), SKColors.Black));
+        }
+
+        [Fact]
         public void TypefaceStyleAfterTheSlashDrawsTheStyledFace()
         {
             int Dark(string typeface)

@@ -63,9 +63,11 @@ namespace Mobile.ViewModels
 
         public async System.Threading.Tasks.Task GoToCartPage()
         {
-            // A repeated tap returns here, before the overlay is shown or the buttons are
-            // disabled.
+            // A repeated tap, or one while the page has the cart turned off, returns here, before
+            // the overlay is shown or the buttons are disabled.
             if (await MultiTapHandler.IsMultiButtonTap()) return;
+
+            if (!CartBtnEnabled) return;
 
             if (AreButtonsEnabled)
             {
@@ -73,8 +75,6 @@ namespace Mobile.ViewModels
             }
 
             _loadingPageService.ShowLoadingPage();
-
-            if (!CartBtnEnabled) return;
 
             // PreviousPage is the top of the navigation stack, the page the tap came from. This
             // needs a non-empty stack.

@@ -105,7 +105,10 @@ namespace Mobile.ViewModels
             set
             {
                 _street = value;
+                // The field shows Street2 joined to Street (PopulateFields), so the edited text is
+                // the whole street.
                 ReturnAddress.Street = _street;
+                ReturnAddress.Street2 = string.Empty;
                 OnPropertyChanged(nameof(Street));
             }
         }
@@ -349,11 +352,15 @@ namespace Mobile.ViewModels
         }
 
         /// <summary>
-        /// Backing fields are set directly, so ReturnAddress is not rewritten and Name is not split
-        /// again. State goes through its property so that SelectedRegion updates.
+        /// Backing fields are set directly, so Name is not split again. The bound entries still
+        /// write each notified value back through the setters, so the Street setter takes the
+        /// joined street and clears Street2, which is read first. State goes through its property
+        /// so that SelectedRegion updates.
         /// </summary>
         void PopulateFields(Account address)
         {
+            string street2 = address.Street2;
+
             if (address.FirstName != null)
             {
                 _name = address.FirstName.Trim();
@@ -381,7 +388,7 @@ namespace Mobile.ViewModels
             {
                 _street = address.Street;
 
-                if (!string.IsNullOrWhiteSpace(address.Street2))
+                if (!string.IsNullOrWhiteSpace(street2))
                 {
                     // Street "1 Main" with Street2 "Apt 2" gives "1 Main, Apt 2".
                     _street += ", ";
@@ -390,15 +397,15 @@ namespace Mobile.ViewModels
                 OnPropertyChanged(nameof(Street));
             }
 
-            if (address.Street2 != null)
+            if (street2 != null)
             {
                 if (!string.IsNullOrWhiteSpace(Street))
                 {
-                    _street += address.Street2.Trim();
+                    _street += street2.Trim();
                 }
                 else
                 {
-                    _street = address.Street2.Trim();
+                    _street = street2.Trim();
                 }
 
                 OnPropertyChanged(nameof(Street));
@@ -430,17 +437,14 @@ namespace Mobile.ViewModels
         }
 
         /// <summary>
-        /// If all four fields are blank, the result is valid only when SelectedRegion is not 0.
-        /// Otherwise it is valid when any field has two or more characters, or when all four have
-        /// exactly one. Name "Ab" with the rest empty is valid. Name "A" with the rest empty is
-        /// not.
+        /// Valid only when name, street, city and postal code are all filled in; the state always
+        /// has a value. Name "Ab" with the rest empty is not valid.
         /// </summary>
         bool IsValidAddressFields()
         {
-            if (string.IsNullOrWhiteSpace(Name) && string.IsNullOrWhiteSpace(Street) && string.IsNullOrWhiteSpace(City) && string.IsNullOrWhiteSpace(PostalCode))
+            if (string.IsNullOrWhiteSpace(Name) || string.IsNullOrWhiteSpace(Street) || string.IsNullOrWhiteSpace(City) || string.IsNullOrWhiteSpace(PostalCode))
             {
-                if (SelectedRegion != 0) return true;
-                else return false;
+                return false;
             }
             else if (Name.Length == 1 && Street.Length == 1 && City.Length == 1 && PostalCode.Length == 1)
             {

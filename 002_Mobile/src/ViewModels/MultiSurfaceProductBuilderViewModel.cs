@@ -180,6 +180,8 @@ namespace Mobile.ViewModels
 
         private SKImage _previewImage;
 
+        private readonly object _previewImageLock = new object();
+
         private string _cornerTypeOneImage;
         
         private string _cornerTypeTwoImage;
@@ -972,8 +974,13 @@ namespace Mobile.ViewModels
             {
                 // The snapshot is taken after the card and its corners are drawn and before any
                 // selection or warning frames. The saved preview therefore shows the card alone,
-                // and only the first surface feeds it.
-                _previewImage = surface.Snapshot();
+                // and only the first surface feeds it. The previous snapshot is released under the
+                // lock, so a save encoding it on a worker thread finishes first.
+                lock (_previewImageLock)
+                {
+                    _previewImage?.Dispose();
+                    _previewImage = surface.Snapshot();
+                }
             }
             HighlightSelectedObject(canvas);
             HighlightEmptyObjectIfPlaceholderIsEmpty(canvas);
@@ -1416,7 +1423,7 @@ namespace Mobile.ViewModels
 
         private void SetFontPropertiesForTemplateTextForAllSurfaces()
         {
-            if (Template.SelectedObject.Type == ObjectType.TOT_TEXT)
+            if (Template.SelectedObject?.Type == ObjectType.TOT_TEXT)
             {
                 SelectedFontSize  = (int) (((TemplateText) Template.SelectedObject).FontSize);
             }
@@ -1434,16 +1441,14 @@ namespace Mobile.ViewModels
             {
                 var templateText = templateObject as TemplateText;
                 var availableFontColors = _selectedTheme.Types[ThemeColorIndex].AvailableFontColors;
-                // This assigns the property, not the field, so UpdateTemplateText runs on every
-                // pass of the loop. It always acts on the currently selected text, not on the text
-                // handled in this pass.
-                FontColorIndex = templateText.CurrentFontColorIndex;
+                // Each text keeps its own colour index; the selected text's is not touched here.
+                var fontColorIndex = templateText.CurrentFontColorIndex;
                 // An index past the end of the new palette falls back to its first colour. With
                 // three colours, index 4 gives colour 0.
-                if (_fontColorIndex > availableFontColors.GetUpperBound(0))
+                if (fontColorIndex > availableFontColors.GetUpperBound(0))
                     templateText.SetFontColor(availableFontColors[0]);
                 else
-                    templateText.SetFontColor(availableFontColors[FontColorIndex]);
+                    templateText.SetFontColor(availableFontColors[fontColorIndex]);
                 // When a scheme default colour exists for this theme index, it overrides the
                 // colour set above. CurrentFontColorIndex moves to that colour only if the palette
                 // contains it.
@@ -1629,7 +1634,10 @@ namespace Mobile.ViewModels
             }
             else
             {
-                imageData = _previewImage.Encode();
+                lock (_previewImageLock)
+                {
+                    imageData = _previewImage.Encode();
+                }
             }
 
             return imageData;
@@ -1981,7 +1989,8 @@ namespace Mobile.ViewModels
                 return;
             }
 
-            if (Template.Objects.Any(x => x.Type == SelectedProductOperationTab.OperationForObjectType))
+            if (Template.Objects.Any(x => (x.Placeholder || SelectedProductOperationTab.OperationForObjectType == ObjectType.Undefined) &&
+                                          x.Type == SelectedProductOperationTab.OperationForObjectType))
             {
                 var objForTappedControl =
                     Template.Objects.Where(
