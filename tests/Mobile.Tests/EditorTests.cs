@@ -331,6 +331,26 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void TheTabsOfAFrontWhoseOnlyTextIsFixedSelectNoTextToEdit()
+        {
+            KeepingTours(() =>
+            {
+                using (Phone phone = _fixture.StartApp())
+                {
+                    Tap(phone, "Greeting Cards | As low as");
+                    Tap(phone, "button: Create a new card");
+                    Tap(phone, "Thank You");
+                    // The one sub-category and its one design, each listed under its own heading.
+                    phone.Tap(Number(phone.Screen(), "Simple") + 1);
+                    phone.Tap(Number(phone.Screen(), "Simply Thanks") + 1);
+                    Tap(phone, "button: Personalize");
+                    Tap(phone, "Text");
+                    Assert.DoesNotContain("editor: [", Tap(phone, "Edit Text"));
+                }
+            });
+        }
+
+        [Fact]
         public void SavedCardProjectReopensWithItsPhotoAndText()
         {
             KeepingTours(() =>

@@ -2170,6 +2170,9 @@ namespace Mobile.ViewModels
         /// </summary>
         public async void EditText()
         {
+            // A surface whose texts are all fixed has no text placeholder: the Text tab selects
+            // none, and the next paint selects the first photo, so there is no text to edit.
+            if (Template.SelectedObject?.Type != ObjectType.TOT_TEXT) return;
             IsEditingText = true;
             SetUpViewToEdit?.Invoke(Template.SelectedObject); 
         }
