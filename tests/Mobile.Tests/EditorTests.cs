@@ -1,7 +1,7 @@
 using System.IO;
-using System.Threading;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Bradetec.Libraries.TemplateRender;
 using FormsHost;
 using Mobile.Helpers;

@@ -446,16 +446,8 @@ namespace Mobile.ViewModels
             {
                 return false;
             }
-            else if (Name.Length == 1 && Street.Length == 1 && City.Length == 1 && PostalCode.Length == 1)
-            {
-                return true;
-            }
-            else if (!(Name.Length < 2 && Street.Length < 2 && City.Length < 2) || !(PostalCode.Length < 2))
-            {
-                return true;
-            }
 
-            return false;
+            return true;
         }
 
         /// <summary>
